@@ -1,0 +1,129 @@
+using BRINEBEX.Vap.Web.Base;
+using System;
+using Caldedex.Vap.Runtime.DAL.Objects.Documentation;
+using Caldedex.Vap.Runtime.BLL.Helper;
+using Zeta.EnterpriseLibrary.Common.IO;
+using Caldedex.Vap.Runtime.BLL.Extensions;
+
+namespace BRINEBEX.Vap.Web.ListItems
+{
+	/// <summary>
+	/// Binds documentation files to rows grouped by documentation type. The rows must arrive sorted
+	/// by type.
+	/// </summary>
+	public class DocumentationListItem : ListItemBase<DocumentationListItem, DocumentationFile>
+	{
+		#region Properties
+
+		/// <summary>
+		/// These fields are static, so the grouping state is shared by every instance and every
+		/// request in the app domain. It is not reset between lists.
+		/// </summary>
+		private static int _lastDocumentationTypeId = 0;
+		private static int _documentationItemCounter = 0;
+
+		/// <summary>
+		/// This getter changes state, so it must be read exactly once per row and before ItemClass.
+		/// Reading it twice counts the row twice.
+		/// </summary>
+		public bool IsNewGroup
+		{
+			get
+			{
+				int dtID = Item.DocumentationTypeID;
+				bool result = dtID != _lastDocumentationTypeId;
+				if (result)
+				{
+					_lastDocumentationTypeId = dtID;
+					_documentationItemCounter = 0;
+					return result;
+				}
+				_documentationItemCounter++;
+				return result;
+			}
+		}
+
+		public bool IsExistingGroup
+		{
+			get
+			{
+				return Item.DocumentationTypeID == _lastDocumentationTypeId;
+			}
+		}
+
+		public string GroupCaption
+		{
+			get
+			{
+				return Caldedex.Vap.Runtime.BLL.Helper.HtmlHelper.ReplaceGreekCharsHtml(Item.DocumentationType.Name);
+			}
+		}
+		
+		public string ItemClass
+		{
+			get
+			{
+				// The counter resets to 0 on a new group, so the first row of each group gets
+				// tabrow1.
+				return _documentationItemCounter % 2 == 0 ? "tabrow1" : "tabrow2";
+			}
+		}
+
+		public string ItemName
+		{
+			get
+			{
+				// The file name is always taken in "de", whatever the user's language is.
+				return Caldedex.Vap.Runtime.BLL.Helper.HtmlHelper.ReplaceGreekCharsHtml(Item.NameMl.GetString("de"));
+			}
+		}
+
+		public string ItemDate
+		{
+			get
+			{
+				return Item.FormattedPublishDate;
+			}
+		}
+
+		public string ItemFileExt
+		{
+			get
+			{
+				// Only the first language decides the extension. An empty array would throw here
+				// instead of returning empty.
+				if ((Item.LinkedLanguages == null) || (Item.LinkedLanguages[0] == null))
+				{
+					return string.Empty;
+				}
+				return PathHelper.GetExtension(Item.LinkedLanguages[0].Filename).Trim('.').ToUpper();
+			}
+		}
+
+		public string ItemLanguageLinksHtml
+		{
+			get
+			{
+				DocumentationFileLanguage[] ll = Item.LinkedLanguages;
+				if (ll != null)
+				{
+					string links = string.Empty;
+					// Each language becomes its own link, separated by <br />. Only the language
+					// name is HTML-encoded.
+					foreach (DocumentationFileLanguage dl in ll)
+					{
+						if (links.Length > 0)
+						{
+							links += "<br />";
+						}
+						links += "<a href=\"" + Item.AppHost.Settings.GetDocumentationFileUrl(dl.Filename) + "\" target=\"_blank\" extern=\"true\">" + dl.DocumentationLanguage.Name.HtmlEncode() + "</a>";
+					}
+					return Caldedex.Vap.Runtime.BLL.Helper.HtmlHelper.ReplaceTilde(links);
+				}
+				return null;
+			}
+		}
+
+		#endregion
+	}
+}
