@@ -2,7 +2,6 @@ using System;
 using Caldedex.Vap.Runtime.Web.UI.Base;
 using Zeta.EnterpriseLibrary.Common;
 using Zeta.EnterpriseLibrary.Tools;
-using Zeta.EnterpriseLibrary.Web.Base;
 
 namespace BRINEBEX.Vap.Web.Controls
 {

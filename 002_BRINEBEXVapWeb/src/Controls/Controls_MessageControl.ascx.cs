@@ -4,7 +4,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Caldedex.Vap.Runtime.BLL.Extensions;
 using Caldedex.Vap.Runtime.Web.UI.Base;
-using Zeta.EnterpriseLibrary.Web.Base;
 
 namespace BRINEBEX.Vap.Web.Controls
 {

@@ -7,7 +7,7 @@ using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxLoadingPanel;
 using DevExpress.Web.ASPxPopupControl;
 
-using BRINEBEX.Vap.Web.EventArgs;
+using BRINEBEX.Vap.Web.Events;
 
 namespace BRINEBEX.Vap.Web.Controls {
     /// <summary>

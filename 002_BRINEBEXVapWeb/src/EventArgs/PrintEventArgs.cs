@@ -1,6 +1,6 @@
 using Caldedex.Vap.Runtime.BLL.Print;
 
-namespace BRINEBEX.Vap.Web.EventArgs
+namespace BRINEBEX.Vap.Web.Events
 {
     /// <summary>
     /// Carries cover-letter fields and the chosen print options from the print dialog to its

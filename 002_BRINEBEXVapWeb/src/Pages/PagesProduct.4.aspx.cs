@@ -13,7 +13,7 @@ using Caldedex.Vap.Runtime.Web.UI.Base;
 using Caldedex.Vap.Runtime.Web.UI.Controller;
 using Caldedex.Vap.Runtime.Web.UI.View;
 using BRINEBEX.Vap.Web.Base;
-using BRINEBEX.Vap.Web.Base.BreadCrumbs;
+using static BRINEBEX.Vap.Web.Base.BreadCrumbs;
 using BRINEBEX.Vap.Web.Code.ListItems;
 using BRINEBEX.Vap.Web.ListItems;
 using Zeta.EnterpriseLibrary.Common;

@@ -374,7 +374,6 @@ namespace BRINEBEX.Vap.Web.Pages
 
         #region interne Daten
 
-        private TechnicalMaskController _controller;
         public TechnicalMaskController Controller
         {
             get { return _controller ?? (_controller = new TechnicalMaskController(this)); }
@@ -385,7 +384,6 @@ namespace BRINEBEX.Vap.Web.Pages
             get { return _currentMenuStructureItem ?? (_currentMenuStructureItem = AppHost.Settings.Menu.GetMenuStructureItem(Request["ItemObjectID"])); }
         }
 
-        private Article _effectiveProduct;
         public Article CurrentEffectiveProduct
         {
             // Resolves the product through its ghost link. A missing article yields null because
@@ -393,13 +391,11 @@ namespace BRINEBEX.Vap.Web.Pages
             get { return _effectiveProduct ?? (_effectiveProduct = AppHost.DboManager.GetArticleByID(Request["ProductID"].ToInt32())?.EffectiveGhostLinkedArticle); }
         }
 
-        private Article _product;
         public Article CurrentProduct
         {
             get { return _product ?? (_product = AppHost.DboManager.GetArticleByID(Request["ProductID"].ToInt32())); }
         }
 
-        private VapCapacityData _capacityData;
         public VapCapacityData CurrentCapacityData
         {
             get
@@ -419,7 +415,6 @@ namespace BRINEBEX.Vap.Web.Pages
             }
         }
 
-        private VapCapacityData _seprCapacityData;
         public VapCapacityData CurrentSeprCapacityData
         {
             get
@@ -441,7 +436,6 @@ namespace BRINEBEX.Vap.Web.Pages
             }
         }
 
-        private VapMotor _motor;
         public VapMotor CurrentMotor
         {
             get
@@ -457,7 +451,6 @@ namespace BRINEBEX.Vap.Web.Pages
             }
         }
 
-        private IList<VapDefaultOperatingConditionMapping> _defaultOperatingConditionMappings;
         public IList<VapDefaultOperatingConditionMapping> CurrentDefaultOperatingConditionMappings
         {
             // Loaded on first access and then kept for the rest of the request.

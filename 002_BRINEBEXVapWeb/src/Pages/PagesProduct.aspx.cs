@@ -32,7 +32,7 @@ using Caldedex.Vap.Runtime.BLL.Helpers;
 using Caldedex.Vap.Runtime.BLL.Http;
 using Caldedex.Vap.Runtime.DAL.Objects;
 using Caldedex.Vap.Runtime.DAL.Objects.Article;
-using BRINEBEX.Vap.Web.EventArgs;
+using BRINEBEX.Vap.Web.Events;
 using Caldedex.Vap.Runtime.Web.UI.Helpers;
 using Caldedex.Vap.Runtime.Web.UI.Controller;
 using Caldedex.Vap.Runtime.BLL.MenuStructure;

@@ -37,7 +37,7 @@ namespace BRINEBEX.Vap.Web.Pages {
         /// The dialog event may be null; then only the selection, the chart and the named values
         /// are filled, and the letter fields keep their defaults.
         /// </summary>
-        private PrintArgs getPrintArgs(BRINEBEX.Vap.Web.EventArgs.PrintEventArgs p) {
+        private PrintArgs getPrintArgs(BRINEBEX.Vap.Web.Events.PrintEventArgs p) {
             var args = new PrintArgs(AppHost);
 
             // Set SelectionItems

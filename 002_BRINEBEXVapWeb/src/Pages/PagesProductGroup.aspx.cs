@@ -1,6 +1,6 @@
 using Caldedex.Vap.Runtime.BLL.MenuStructure;
 using Caldedex.Vap.Runtime.Web.UI.Base;
-using BRINEBEX.Vap.Web.Base.BreadCrumbs;
+using static BRINEBEX.Vap.Web.Base.BreadCrumbs;
 using System;
 using System.Web;
 using System.Web.UI.WebControls;

@@ -16,7 +16,7 @@ using Caldedex.Vap.Web;
 using Caldedex.Vap.Runtime;
 using Caldedex.Vap.Runtime.Web;
 using Caldedex.Vap.Calculation.Diagrams;
-using BRINEBEX.Vap.Web.Controls.Controls_ResultPanel;
+using static BRINEBEX.Vap.Web.Controls.Controls_ResultPanel;
 using Caldedex.Vap.Exceptions;
 using Caldedex.Vap.Calculation.Lib;
 

@@ -696,12 +696,6 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {__ctrl, null, 128900, 429, false});
             return __ctrl;
         }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control613(System.Web.UI.Control __ctrl) {
-            System.Web.UI.DataBoundLiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control614();
-            ((System.Web.UI.IParserAccessor)(__ctrl)).AddParsedSubObject(__ctrl1);
-        }
+
     }
 }

@@ -10,7 +10,7 @@ namespace ASP
         private void __BuildControl__control555(global::System.Web.UI.Control __ctrl)  {
             // This adds the single row literal to the repeater item container as its only child.
             global::System.Web.UI.DataBoundLiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control556();
+            __ctrl1 = this.BuildDimensionsRow();
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
         }
@@ -125,7 +125,7 @@ namespace ASP
             // The header, item and alternating item templates are each built fresh for every
             // repeater row from these builder delegates. Changing the markup of one template does
             // not change the others.
-            @__ctrl.HeaderTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control553));
+            @__ctrl.HeaderTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildDimensionsHeader));
             // Item rows come from __BuildControl__control555 and alternating rows from
             // __BuildControl__control557. Any column added to one must also be added to the other,
             // or the interface table will have ragged rows.
@@ -158,17 +158,17 @@ namespace ASP
             // child here makes the render method output the wrong control in a cell or throw an
             // index exception.
             controls_literalcontrol_ascx @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control552();
+            @__ctrl1 = this.BuildDimensionsImageTitle();
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(@__ctrl1);
             global::System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.__BuildControlConstructionMeasurementImage1DownloadFormatControl2();
+            @__ctrl2 = this.BuildConstructionMeasurementImage1DownloadFormatControl2();
             __parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.WebControls.HyperLink @__ctrl3;
-            @__ctrl3 = this.__BuildControlConstructionMeasurementImage1DownloadControl2();
+            @__ctrl3 = this.BuildConstructionMeasurementImage1DownloadControl2();
             __parser.AddParsedSubObject(@__ctrl3);
             global::System.Web.UI.WebControls.Image @__ctrl4;
-            @__ctrl4 = this.__BuildControlImageConstructionMeasurement();
+            @__ctrl4 = this.BuildImageConstructionMeasurement();
             __parser.AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.WebControls.Repeater @__ctrl5;
             @__ctrl5 = this.__BuildControlRepeaterInterfaces();
@@ -287,7 +287,7 @@ namespace ASP
             #line 99 "C:\SVN-Data-2012\Web2011\WebVAP\Pages\ProductMobile.aspx"
             // The tab style is applied before the content collection is filled. Both are
             // properties of the same new TabPage.
-            this.__BuildControl__control549(@__ctrl.TabStyle);
+            this.ApplyTabWidth(@__ctrl.TabStyle);
             
             #line default
             #line hidden

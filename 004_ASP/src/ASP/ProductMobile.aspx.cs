@@ -10,11 +10,10 @@ using System.Web.UI.WebControls;
 using DevExpress.Utils;
 using DevExpress.Web.ASPxClasses;
 using DevExpress.Web.ASPxMenu;
-using BRINEBEX.Vap.Web.EventArgs;
+using BRINEBEX.Vap.Web.Events;
 
 namespace ASP
 {
-    [CompilerGlobalScope]
     public partial class pages_productmobile_aspx : BRINEBEX.Vap.Web.Pages.PagesProductMobile, IRequiresSessionState, IHttpHandler
     {
         private static bool __initialized;

@@ -6,24 +6,17 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-using BRINEBEX.Vap.Calculation.ConstructionMeasurement;
 using BRINEBEX.Vap.Web.Controls;
 using BRINEBEX.Vap.Web.Pages;
-using BRINEBEX.Web;
 using System.Data.OleDb;
 using System.Globalization;
 
-using BRINEBEX.Web.WebClasses;
-using BRINEBEX.Web.WebClasses.DevX;
-using BRINEBEX.Web.WebClasses.DevX.Toolbar;
-using BRINEBEX.Web.WebClasses.DevX.Toolbar.DataItems;
-using BRINEBEX.Web.WebClasses.DevX.Toolbar.Commands;
 using DevExpress.Web.ASPxTabControl;
 using DevExpress.Web.ASPxClasses;
 
-namespace BRINEBEX_Web.Pages
+namespace ASP
 {
-    public partial class PagePagesProductMobile: PagesProductMobile
+    public partial class pages_productmobile_aspx : PagesProductMobile
     {
         private const string TableHeaderStart = "\r\n\t\t\t\t\t                        <table width=\"100%\" border=\"0\" cellspacing=\"0\" cellpadding=\"0\" style=\"border-collapse:collapse\">\r\n\t\t\t\t\t\t                        <tr> \r\n\t\t\t\t\t\t\t                        <td class=\"tabheader\">";
         private const string TableHeaderEnd = "</td>\r\n\t\t\t\t\t\t                        </tr>\r\n\t\t\t\t                        ";
@@ -177,11 +170,11 @@ namespace BRINEBEX_Web.Pages
             style.Width = new Unit(70d, UnitType.Pixel);
         }
 
-        private ControlsLiteralControl BuildDimensionsImageTitle()
+        private controls_literalcontrol_ascx BuildDimensionsImageTitle()
         {
-            // The cast requires that ascx to use ControlsLiteralControl as its class, or it throws
+            // The cast requires that ascx to use controls_literalcontrol_ascx as its class, or it throws
             // at load time.
-            ControlsLiteralControl title = (ControlsLiteralControl)LoadControl("~/Controls/LiteralControl.ascx");
+            controls_literalcontrol_ascx title = (controls_literalcontrol_ascx)LoadControl("~/Controls/LiteralControl.ascx");
             title.ResManID = "Vap.Product.DimensionsImage";
             return title;
         }
@@ -281,19 +274,6 @@ namespace BRINEBEX_Web.Pages
                 }
             };
             return literal;
-        }
-
-        /// <summary>
-        /// The children go through IParserAccessor, the same path parsed markup takes. They must be
-        /// passed in page order, because the literal fragments open and close HTML that spans
-        /// neighbouring controls.
-        /// </summary>
-        private static void AddParsedChildren(Control parent, params Control[] children)
-        {
-            foreach (Control child in children)
-            {
-                ((IParserAccessor)parent).AddParsedSubObject(child);
-            }
         }
 
         #endregion

@@ -1,6 +1,4 @@
-using BRINEBEX.Vap.Apps; 
-
-namespace BRINEBEX.Vap.Web.Controls 
+namespace ASP 
 { 
     using System;
     using System.Web;
@@ -8,8 +6,6 @@ namespace BRINEBEX.Vap.Web.Controls
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using BRINEBEX.Vap.Web;
-    using BRINEBEX.Vap.Application;
-    using Caldedex.Vap.Reflib;  
     using DevExpress.Web.ASPxClasses;
     using DevExpress.Web.ASPxPopupControl;
 
@@ -18,7 +14,7 @@ namespace BRINEBEX.Vap.Web.Controls
     /// Page control that stops links marked with an extern attribute from navigating while the
     /// browser reports no connection, and shows a modal notice instead.
     /// </summary>
-    public class Controls_CheckInternetConnectionControl : BRINEBEX.Vap.Web.BaseControl
+    public class controls_checkinternetconnectioncontrol_ascx : BRINEBEX.Vap.Web.Controls.Controls_CheckInternetConnectionControl
     { 
         private const string ExternalLinkScript =
             "\r\n<script type=\"text/javascript\">\r\n" +
@@ -36,8 +32,6 @@ namespace BRINEBEX.Vap.Web.Controls
             "        });\r\n" +
             "</script>\r\n";
 
-        protected ASPxPopupControl checkConnectionPopUp;
-        protected LinkButton ThreeDModelDownloadLinkAfterConfirm;
 
         protected override void OnInit(EventArgs e)
         {

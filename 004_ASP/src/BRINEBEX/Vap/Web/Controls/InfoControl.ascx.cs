@@ -1,6 +1,4 @@
-using BRINEBEX.Vap.Apps; 
-
-namespace BRINEBEX.Vap.Web.Controls 
+namespace ASP 
 { 
     using System;
     using System.Drawing;
@@ -9,9 +7,7 @@ namespace BRINEBEX.Vap.Web.Controls
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using BRINEBEX.Vap.Web;
-    using BRINEBEX.Vap.Application;
     using System.Globalization; 
-    using Caldedex.Vap.Reflib;  
     using DevExpress.Web.ASPxClasses;
     using DevExpress.Web.ASPxPopupControl;
 
@@ -20,11 +16,8 @@ namespace BRINEBEX.Vap.Web.Controls
     /// Page control showing an info icon that opens a modal popup with a resource-based heading and
     /// text set through LiteralInformationText.
     /// </summary>
-    public class Controls_InfoControl : BRINEBEX.Vap.Web.BaseControl
+    public class controls_infocontrol_ascx : BRINEBEX.Vap.Web.Controls.Controls_InfoControl
     { 
-        protected System.Web.UI.WebControls.Image ImageInfo;
-        protected ASPxPopupControl ASPxPopupControlInfoText;
-        protected Literal LiteralInformationText;
 
         protected override void OnInit(EventArgs e)
         {
