@@ -1,8 +1,6 @@
 using System;
 using Caldedex.Vap.Calculation.Units;
 using Caldedex.Vap.Runtime.Web.UI.Base;
-using BRINEBEX.Vap.Web.Application;
-using BRINEBEX.Vap.Web.Config;
 using Zeta.EnterpriseLibrary.Common;
 using Zeta.EnterpriseLibrary.Tools;
 

@@ -468,7 +468,7 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControlTree(@global::ASP.controls_startcentercontrol_ascx @__ctrl) {
+        private void @__BuildControlTree(global::ASP.controls_startcentercontrol_ascx @__ctrl) {
             global::DevExpress.Web.ASPxPopupControl.ASPxPopupControl @__ctrl1;
             @__ctrl1 = this.@__BuildControlStartCenterPopup();
             @__ctrl.AddParsedSubObject(@__ctrl1);

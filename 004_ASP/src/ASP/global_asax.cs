@@ -48,7 +48,7 @@ namespace ASP {
             // An unhandled page exception with no inner exception goes to the error page as it is.
             // The error is not cleared and nothing is logged or stored in the session.
             if ((Server.GetLastError() as HttpUnhandledException) != null && (Server.GetLastError() as HttpUnhandledException).InnerException == null) {
-                Server.TransferRequest("/Pages/Help/Error.aspx");
+                Server.Transfer("/Pages/Help/Error.aspx"); // Mono has no TransferRequest
                 return;
             }
 
@@ -57,7 +57,7 @@ namespace ASP {
             // because that check would otherwise catch it first.
             if ((Server.GetLastError() as HttpException) != null && (Server.GetLastError() as HttpException).GetHttpCode() == 404) {
                 Server.ClearError();
-                Server.TransferRequest("/Pages/Help/NotFound.aspx");
+                Server.Transfer("/Pages/Help/NotFound.aspx"); // Mono has no TransferRequest
                 return;
             }
 

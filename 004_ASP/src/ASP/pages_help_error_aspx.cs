@@ -166,7 +166,7 @@ namespace ASP {
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             // Alias for the container that receives every child after the first.
             System.Web.UI.Control __parameterContainer = @__ctrl;
-            global::controls_literalcontrol_ascx __ctrl2;
+            global::ASP.controls_literalcontrol_ascx __ctrl2;
             __ctrl2 = this.@__BuildControl__control3();
             ((System.Web.UI.IParserAccessor)(__parameterContainer)).AddParsedSubObject(__ctrl2);
             System.Web.UI.LiteralControl __ctrl3;

@@ -1,4 +1,3 @@
-using Caldedex.Vap.Runtime.BLL.AppHost;
 using Caldedex.Vap.Runtime.Web.BLL.AppHost;
 using System;
 using Zeta.EnterpriseLibrary.Logging;
@@ -9,8 +8,6 @@ using System.Web.UI;
 using System.Web;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Caldedex.Vap.Runtime.DAL.Objects.Menu;
-using Caldedex.Vap.Runtime.Web.DAL.BLL;
 using Caldedex.Vap.Runtime.BLL;
 using Caldedex.Vap.Runtime.DAL.Base;
 using System.Web.Security;

@@ -1,0 +1,143 @@
+using System.Collections.Generic;
+using System.Configuration;
+using Caldedex.Vap.Runtime.BLL.Base.AppHost;
+using Caldedex.Vap.Runtime.BLL.MenuStructure;
+using Zeta.EnterpriseLibrary.Common;
+
+namespace Caldedex.Vap.Runtime.BLL.Base
+{
+    /// <summary>
+    /// Application settings from the configuration, and the user's own settings, which are kept in
+    /// a cookie.
+    /// </summary>
+    public class VapSettings
+    {
+        private const string UserCookie = "VapUserSettings";
+
+        private readonly IVapHttpContext _httpContext;
+        private readonly IVapHost _host;
+        private readonly Dictionary<string, string> _changed = new Dictionary<string, string>();
+        private MenuStructure.MenuStructure _menu;
+
+        public VapSettings(IVapHttpContext httpContext, IVapHost host)
+        {
+            _httpContext = httpContext;
+            _host = host;
+        }
+
+        #region application settings
+
+        public string ApplicationTitle => appSetting("ApplicationTitle");
+        public string ApplicationVersion => appSetting("ApplicationVersion");
+        public bool IsOfflineVersion => ConvertHelper.ToBoolean(appSetting("IsOfflineVersion"));
+        public bool IsBeta => ApplicationVersion.ToLowerInvariant().Contains("beta");
+        public bool ShowNewBanner => ConvertHelper.ToBoolean(appSetting("ShowNewBanner"));
+        public string StandardVersionUrl => appSetting("StandardVersionUrl");
+        public string MobileVersionUrl => appSetting("MobileVersionUrl");
+
+        /// <summary>
+        /// The menu of the current version.
+        /// </summary>
+        public MenuStructure.MenuStructure Menu => _menu ?? (_menu = new MenuStructure.MenuStructure(_host, Version));
+
+        #endregion
+
+        #region user settings
+
+        /// <summary>
+        /// The edition the user works in, "stationary" or "mobile"; set by <see cref="InitializeVersion"/>.
+        /// </summary>
+        public string Version
+        {
+            get
+            {
+                var version = userSetting("Version");
+                return version == "stationary" || version == "mobile" ? version : appSetting("Version");
+            }
+        }
+
+        public bool IsStationaryVersion => Version == "stationary";
+
+        public string UserLanguage
+        {
+            get
+            {
+                var language = userSetting("Language");
+                return string.IsNullOrEmpty(language) ? _httpContext.GetFirstUserLanguage() : language;
+            }
+            set { setUserSetting("Language", value); }
+        }
+
+        /// <summary>
+        /// The edition the start center opens at once: "standard", "mobile" or null.
+        /// </summary>
+        public string UserStartDefault
+        {
+            get
+            {
+                var value = userSetting("StartDefault");
+                return string.IsNullOrEmpty(value) ? null : value;
+            }
+            set { setUserSetting("StartDefault", value); }
+        }
+
+        /// <summary>
+        /// The user's units, as names of Caldedex.Vap.Calculation.Units.Unit members.
+        /// </summary>
+        public string UserTemperatureUnit
+        {
+            get { return userSetting("TemperatureUnit", "DefaultTemperatureUnit"); }
+            set { setUserSetting("TemperatureUnit", value); }
+        }
+
+        public string UserPressureUnit
+        {
+            get { return userSetting("PressureUnit", "DefaultPressureUnit"); }
+            set { setUserSetting("PressureUnit", value); }
+        }
+
+        public string UserDrivePowerUnit
+        {
+            get { return userSetting("DrivePowerUnit", "DefaultDrivePowerUnit"); }
+            set { setUserSetting("DrivePowerUnit", value); }
+        }
+
+        public string UserRefrigerantCapacityUnit
+        {
+            get { return userSetting("RefrigerantCapacityUnit", "DefaultRefrigerantCapacityUnit"); }
+            set { setUserSetting("RefrigerantCapacityUnit", value); }
+        }
+
+        public bool HasDefaultVersion => UserStartDefault == "standard" || UserStartDefault == "mobile";
+
+        #endregion
+
+        private static string appSetting(string name)
+        {
+            return ConfigurationManager.AppSettings[name] ?? string.Empty;
+        }
+
+        private string userSetting(string key)
+        {
+            // A value set during this request is read back from here, because the request's
+            // cookies still hold the old one.
+            string value;
+            return _changed.TryGetValue(key, out value) ? value : _httpContext.GetCookieValue(UserCookie, key);
+        }
+
+        /// <summary>
+        /// The user's value, else the application setting that holds the default.
+        /// </summary>
+        private string userSetting(string key, string defaultSetting)
+        {
+            var value = userSetting(key);
+            return string.IsNullOrEmpty(value) ? appSetting(defaultSetting) : value;
+        }
+
+        private void setUserSetting(string key, string value)
+        {
+            _changed[key] = value ?? string.Empty;
+            _httpContext.SetCookieValue(UserCookie, key, value ?? string.Empty);
+        }
+    }
+}

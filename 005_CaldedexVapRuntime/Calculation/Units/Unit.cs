@@ -1,0 +1,53 @@
+using System.ComponentModel;
+
+namespace Caldedex.Vap.Calculation.Units
+{
+    /// <summary>
+    /// Units of the quantities shown; the description is the label. Names that stand for the same
+    /// unit share its value. User settings store the name.
+    /// </summary>
+    public enum Unit
+    {
+        [Description("")] None = 0,
+
+        [Description("°C")] C = 1,
+        [Description("°C")] _C = C,
+        [Description("°F")] F = 2,
+        [Description("°F")] _F = F,
+        [Description("K")] Delta_C = 3,
+        [Description("°F")] Delta_F = 4,
+
+        [Description("bar")] bar = 10,
+        [Description("psi")] psi = 11,
+
+        [Description("kW")] kW = 20,
+        [Description("W")] Watt = 21,
+
+        [Description("m")] M = 30,
+        [Description("kg")] _kg = 31,
+        [Description("m/s")] _m_s = 32,
+        [Description("m³")] _m3 = 33,
+        [Description("m³/h")] _m3_h = 34,
+        [Description("kg/h")] _kg_h = 35,
+    }
+
+    /// <summary>
+    /// The kind of quantity a value holds; it chooses the unit and the conversion.
+    /// </summary>
+    public enum UnitType
+    {
+        None = 0,
+        Temperature,
+        TemperatureOffset,
+        Pressure,
+        DrivePower,
+        Power,
+        RefrigerantCapacity,
+        MassFlow,
+        Volume,
+        VolumeFlow,
+        Velocity,
+        Length,
+        Weight,
+    }
+}

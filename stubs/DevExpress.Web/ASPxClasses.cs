@@ -1,0 +1,150 @@
+// Stand-in for the DevExpress ASPx web controls (paid, not served): the controls render plain HTML and
+// work with ordinary WebForms postbacks; each ClientInstanceName gets a small client object in script.
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace DevExpress.Web.ASPxClasses
+{
+    public enum AnimationType { None, Fade, Slide, Auto }
+    public enum CloseAction { None, CloseButton, OuterMouseClick, MouseOut }
+    public enum PopupAction { None, LeftMouseClick, RightMouseClick, MouseOver }
+    public enum PopupHorizontalAlign { NotSet, LeftSides, RightSides, Center, WindowCenter, OutsideLeft, OutsideRight }
+    public enum PopupVerticalAlign { NotSet, TopSides, BottomSides, Middle, WindowCenter, Above, Below }
+
+    /// <summary>
+    /// Base of the controls. A control with a ClientInstanceName gets a client object of that name.
+    /// </summary>
+    public class ASPxWebControl : WebControl
+    {
+        private const string ClientLibrary = @"
+window.ASPxClientControl = function (id) { this.id = id; };
+ASPxClientControl.prototype.GetMainElement = function () { return document.getElementById(this.id); };
+ASPxClientControl.prototype.Show = function () { var e = this.GetMainElement(); if (e) { e.style.display = 'block'; } var m = document.getElementById(this.id + '_modal'); if (m) { m.style.display = 'block'; } };
+ASPxClientControl.prototype.Hide = function () { var e = this.GetMainElement(); if (e) { e.style.display = 'none'; } var m = document.getElementById(this.id + '_modal'); if (m) { m.style.display = 'none'; } };
+ASPxClientControl.prototype.SetVisible = function (v) { if (v) { this.Show(); } else { this.Hide(); } };
+ASPxClientControl.prototype.GetVisible = function () { var e = this.GetMainElement(); return !!e && e.style.display !== 'none'; };
+ASPxClientControl.prototype.GetInput = function () { return document.getElementById(this.id + '_I'); };
+ASPxClientControl.prototype.GetChecked = function () { var i = this.GetInput(); return !!i && i.checked; };
+ASPxClientControl.prototype.SetChecked = function (v) { var i = this.GetInput(); if (i) { i.checked = !!v; } };
+ASPxClientControl.prototype.GetValue = function () { var i = this.GetInput(); return i ? i.value : null; };
+ASPxClientControl.prototype.SetValue = function (v) { var i = this.GetInput(); if (i) { i.value = v; } };
+ASPxClientControl.prototype.GetText = ASPxClientControl.prototype.GetValue;
+ASPxClientControl.prototype.SetImageUrl = function (u) { var e = this.GetMainElement(); if (e) { e.src = u; } };
+ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
+";
+
+        public ASPxWebControl()
+            : base(HtmlTextWriterTag.Div)
+        {
+        }
+
+        protected ASPxWebControl(HtmlTextWriterTag tag)
+            : base(tag)
+        {
+        }
+
+        public string ClientInstanceName
+        {
+            get { return (string)ViewState["ClientInstanceName"] ?? string.Empty; }
+            set { ViewState["ClientInstanceName"] = value; }
+        }
+
+        /// <summary>
+        /// A control that is not client-visible is rendered hidden.
+        /// </summary>
+        public bool ClientVisible
+        {
+            get { return (bool?)ViewState["ClientVisible"] ?? true; }
+            set { ViewState["ClientVisible"] = value; }
+        }
+
+        public void ApplyStyleSheetThemeInternal()
+        {
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            Page?.ClientScript.RegisterClientScriptBlock(typeof(ASPxWebControl), "ASPxClientControl", ClientLibrary, true);
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            base.AddAttributesToRender(writer);
+            if (!ClientVisible)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+        }
+
+        public override void RenderEndTag(HtmlTextWriter writer)
+        {
+            base.RenderEndTag(writer);
+            RenderClientObject(writer);
+        }
+
+        /// <summary>
+        /// Writes the script that creates the client object named by ClientInstanceName.
+        /// </summary>
+        protected void RenderClientObject(HtmlTextWriter writer)
+        {
+            var name = string.IsNullOrEmpty(ClientInstanceName) ? ClientID : ClientInstanceName;
+            writer.Write("<script type=\"text/javascript\">window['" + name + "'] = new ASPxClientControl('" + ClientID + "');</script>");
+        }
+    }
+
+    public class Paddings
+    {
+        public Unit Padding { get; set; }
+        public Unit PaddingLeft { get; set; }
+        public Unit PaddingRight { get; set; }
+        public Unit PaddingTop { get; set; }
+        public Unit PaddingBottom { get; set; }
+
+        internal void AddStyles(CssStyleCollection style)
+        {
+            if (!Padding.IsEmpty) style["padding"] = Padding.ToString();
+            if (!PaddingLeft.IsEmpty) style["padding-left"] = PaddingLeft.ToString();
+            if (!PaddingRight.IsEmpty) style["padding-right"] = PaddingRight.ToString();
+            if (!PaddingTop.IsEmpty) style["padding-top"] = PaddingTop.ToString();
+            if (!PaddingBottom.IsEmpty) style["padding-bottom"] = PaddingBottom.ToString();
+        }
+    }
+
+    public class AppearanceStyleBase : Style
+    {
+        public Paddings Paddings { get; } = new Paddings();
+
+        /// <summary>
+        /// The style as attributes of the element the writer opens next.
+        /// </summary>
+        internal void AddToRender(HtmlTextWriter writer)
+        {
+            var attributes = new System.Web.UI.HtmlControls.HtmlGenericControl().Style;
+            FillStyleAttributes(attributes, null);
+            Paddings.AddStyles(attributes);
+            if (!string.IsNullOrEmpty(CssClass))
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            if (attributes.Count > 0)
+                writer.AddAttribute(HtmlTextWriterAttribute.Style, attributes.Value);
+        }
+    }
+
+    public class LoadingDivStyle : AppearanceStyleBase
+    {
+    }
+
+    /// <summary>
+    /// Holds controls that a container renders as its content.
+    /// </summary>
+    public class ContentControl : Control
+    {
+    }
+
+    public class ContentControlCollection : ControlCollection
+    {
+        public ContentControlCollection(Control owner)
+            : base(owner)
+        {
+        }
+    }
+}

@@ -1,0 +1,191 @@
+// Stand-in for the DevExpress ASPx web controls (paid, not served): image and combo box.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace DevExpress.Web.ASPxEditors
+{
+    public class ASPxImage : ASPxEdit
+    {
+        public ASPxImage()
+            : base(HtmlTextWriterTag.Img)
+        {
+        }
+
+        public string ImageUrl
+        {
+            get { return (string)ViewState["ImageUrl"] ?? string.Empty; }
+            set { ViewState["ImageUrl"] = value; }
+        }
+
+        public ImageAlign ImageAlign { get; set; }
+        public string Cursor { get; set; }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            base.AddAttributesToRender(writer);
+            writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveClientUrl(ImageUrl));
+            writer.AddAttribute(HtmlTextWriterAttribute.Alt, string.Empty);
+            if (ImageAlign != ImageAlign.NotSet) writer.AddAttribute(HtmlTextWriterAttribute.Align, ImageAlign.ToString().ToLowerInvariant());
+            if (!string.IsNullOrEmpty(Cursor)) writer.AddStyleAttribute(HtmlTextWriterStyle.Cursor, Cursor.ToLowerInvariant());
+        }
+
+        public override void RenderEndTag(HtmlTextWriter writer)
+        {
+            // An img has no end tag; the client object follows it.
+            RenderClientObject(writer);
+        }
+
+        public override void RenderBeginTag(HtmlTextWriter writer)
+        {
+            AddAttributesToRender(writer);
+            writer.RenderBeginTag(HtmlTextWriterTag.Img);
+            writer.RenderEndTag();
+        }
+    }
+
+    public class ListEditItem
+    {
+        public ListEditItem()
+        {
+        }
+
+        public ListEditItem(string text, object value)
+        {
+            Text = text;
+            Value = value;
+        }
+
+        public string Text { get; set; }
+        public object Value { get; set; }
+        public bool Selected { get; set; }
+    }
+
+    public class ListEditItemCollection : IEnumerable<ListEditItem>
+    {
+        private readonly List<ListEditItem> _items = new List<ListEditItem>();
+
+        public int Count => _items.Count;
+        public ListEditItem this[int index] => _items[index];
+
+        public ListEditItem Add(string text, object value)
+        {
+            var item = new ListEditItem(text, value);
+            _items.Add(item);
+            return item;
+        }
+
+        public void Add(ListEditItem item) => _items.Add(item);
+        public void AddRange(IEnumerable<ListEditItem> items) => _items.AddRange(items);
+        public void Clear() => _items.Clear();
+
+        public int IndexOfValue(object value)
+        {
+            return _items.FindIndex(i => string.Equals(Convert.ToString(i.Value), Convert.ToString(value), StringComparison.Ordinal));
+        }
+
+        public ListEditItem FindByValue(object value)
+        {
+            var index = IndexOfValue(value);
+            return index < 0 ? null : _items[index];
+        }
+
+        public IEnumerator<ListEditItem> GetEnumerator() => _items.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>
+    /// A drop-down list; the items are kept in view state and the posted choice is read back.
+    /// </summary>
+    public class ASPxComboBox : ASPxEdit, IPostBackDataHandler
+    {
+        public ASPxComboBox()
+            : base(HtmlTextWriterTag.Select)
+        {
+        }
+
+        public ListEditItemCollection Items { get; } = new ListEditItemCollection();
+        public object DataSource { get; set; }
+        public string TextField { get; set; }
+        public string ValueField { get; set; }
+        public int DropDownRows { get; set; }
+
+        public int SelectedIndex
+        {
+            get { return Items.Count == 0 ? -1 : Items.ToList().FindIndex(i => i.Selected); }
+            set
+            {
+                for (var i = 0; i < Items.Count; i++)
+                    Items[i].Selected = i == value;
+            }
+        }
+
+        public ListEditItem SelectedItem => SelectedIndex < 0 ? null : Items[SelectedIndex];
+        public event EventHandler SelectedIndexChanged;
+
+        public override void DataBind()
+        {
+            base.DataBind();
+            if (DataSource == null) return;
+            Items.Clear();
+            foreach (var data in (IEnumerable)DataSource)
+            {
+                var text = string.IsNullOrEmpty(TextField) ? Convert.ToString(data) : Convert.ToString(DataBinder.Eval(data, TextField));
+                var value = string.IsNullOrEmpty(ValueField) ? data : DataBinder.Eval(data, ValueField);
+                Items.Add(text, value);
+            }
+        }
+
+        protected override object SaveViewState()
+        {
+            return new Pair(base.SaveViewState(), Items.Select(i => new Triplet(i.Text, Convert.ToString(i.Value), i.Selected)).ToArray());
+        }
+
+        protected override void LoadViewState(object savedState)
+        {
+            var pair = (Pair)savedState;
+            base.LoadViewState(pair.First);
+            Items.Clear();
+            foreach (Triplet t in (Triplet[])pair.Second)
+                Items.Add(new ListEditItem((string)t.First, t.Second) { Selected = (bool)t.Third });
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            if (AutoPostBack && Page != null)
+                writer.AddAttribute(HtmlTextWriterAttribute.Onchange, Page.ClientScript.GetPostBackEventReference(this, string.Empty));
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            for (var i = 0; i < Items.Count; i++)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, i.ToString());
+                if (Items[i].Selected) writer.AddAttribute(HtmlTextWriterAttribute.Selected, "selected");
+                writer.RenderBeginTag(HtmlTextWriterTag.Option);
+                writer.WriteEncodedText(Items[i].Text ?? string.Empty);
+                writer.RenderEndTag();
+            }
+        }
+
+        public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
+        {
+            int index;
+            if (!int.TryParse(postCollection[postDataKey], out index) || index < 0 || index >= Items.Count || index == SelectedIndex)
+                return false;
+            SelectedIndex = index;
+            return true;
+        }
+
+        public void RaisePostDataChangedEvent()
+        {
+            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}

@@ -1,0 +1,122 @@
+// Stand-in for the DevExpress ASPx web controls (paid, not served): a popup window as a positioned div.
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using DevExpress.Web.ASPxClasses;
+
+namespace DevExpress.Web.ASPxPopupControl
+{
+    public class PopupWindowStyle : AppearanceStyleBase
+    {
+    }
+
+    public class PopupWindowContentStyle : AppearanceStyleBase
+    {
+    }
+
+    public class PopupControlContentControl : ContentControl
+    {
+    }
+
+    public class ASPxPopupControlBase : ASPxWebControl
+    {
+    }
+
+    /// <summary>
+    /// Renders a header and its content collection; shown on load when ShowOnPageLoad is set,
+    /// otherwise by its client object's Show().
+    /// </summary>
+    public class ASPxPopupControl : ASPxPopupControlBase
+    {
+        private Control _headerContainer;
+
+        public string HeaderText
+        {
+            get { return (string)ViewState["HeaderText"] ?? string.Empty; }
+            set { ViewState["HeaderText"] = value; }
+        }
+
+        public bool ShowOnPageLoad
+        {
+            get { return (bool?)ViewState["ShowOnPageLoad"] ?? false; }
+            set { ViewState["ShowOnPageLoad"] = value; }
+        }
+
+        public bool Modal { get; set; }
+        public bool ShowCloseButton { get; set; } = true;
+        public CloseAction CloseAction { get; set; } = CloseAction.CloseButton;
+        public bool AutoUpdatePosition { get; set; }
+        public AnimationType PopupAnimationType { get; set; }
+        public PopupHorizontalAlign PopupHorizontalAlign { get; set; }
+        public PopupVerticalAlign PopupVerticalAlign { get; set; }
+        public bool ShowPageScrollbarWhenModal { get; set; }
+        public ScrollBars ScrollBars { get; set; }
+        public ITemplate HeaderContentTemplate { get; set; }
+        public PopupWindowContentStyle ContentStyle { get; } = new PopupWindowContentStyle();
+        public PopupWindowStyle HeaderStyle { get; } = new PopupWindowStyle();
+
+        public ContentControlCollection ContentCollection => (ContentControlCollection)Controls;
+
+        protected override ControlCollection CreateControlCollection()
+        {
+            return new ContentControlCollection(this);
+        }
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            if (HeaderContentTemplate != null)
+            {
+                _headerContainer = new Control();
+                HeaderContentTemplate.InstantiateIn(_headerContainer);
+                Controls.AddAt(0, _headerContainer);
+            }
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            base.AddAttributesToRender(writer);
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, ("dxpc " + CssClass).Trim());
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Display, ShowOnPageLoad && ClientVisible ? "block" : "none");
+            if (PopupHorizontalAlign == PopupHorizontalAlign.WindowCenter || PopupVerticalAlign == PopupVerticalAlign.WindowCenter)
+            {
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Position, "fixed");
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Left, "50%");
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Top, "50%");
+                writer.AddStyleAttribute("transform", "translate(-50%, -50%)");
+                writer.AddStyleAttribute(HtmlTextWriterStyle.ZIndex, "10000");
+            }
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            HeaderStyle.AddToRender(writer);
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, ("dxpc-header " + HeaderStyle.CssClass).Trim());
+            writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            if (_headerContainer != null)
+                _headerContainer.RenderControl(writer);
+            else
+                writer.WriteEncodedText(HeaderText);
+            if (ShowCloseButton)
+                writer.Write("<a class=\"dxpc-close\" href=\"javascript:void(0)\" onclick=\"document.getElementById('" + ClientID + "').style.display='none';var m=document.getElementById('" + ClientID + "_modal');if(m){m.style.display='none';}\">&times;</a>");
+            writer.RenderEndTag();
+
+            ContentStyle.AddToRender(writer);
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, ("dxpc-content " + ContentStyle.CssClass).Trim());
+            writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            foreach (Control child in Controls)
+            {
+                if (child != _headerContainer)
+                    child.RenderControl(writer);
+            }
+            writer.RenderEndTag();
+        }
+
+        public override void RenderBeginTag(HtmlTextWriter writer)
+        {
+            if (Modal)
+                writer.Write("<div id=\"" + ClientID + "_modal\" class=\"dxpc-modal\" style=\"display:" + (ShowOnPageLoad && ClientVisible ? "block" : "none") + ";position:fixed;left:0;top:0;width:100%;height:100%;z-index:9999;background:rgba(0,0,0,.3)\"></div>");
+            base.RenderBeginTag(writer);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+
+namespace Vap.Tests
+{
+    /// <summary>
+    /// A browser session against the started site (./site start): keeps cookies, does not follow
+    /// redirects, and posts back WebForms pages.
+    /// </summary>
+    public sealed class Site : IDisposable
+    {
+        public static readonly Uri Root = new Uri("http://127.0.0.1:" + (Environment.GetEnvironmentVariable("VAP_PORT") ?? "8080") + "/");
+
+        private readonly HttpClient _client;
+
+        public Site()
+        {
+            _client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = Root };
+        }
+
+        public HttpResponseMessage Get(string path) => _client.GetAsync(path).Result;
+
+        public string Text(HttpResponseMessage response) => response.Content.ReadAsStringAsync().Result;
+
+        /// <summary>
+        /// Posts the page's hidden fields back with the given event target and form values.
+        /// </summary>
+        public HttpResponseMessage PostBack(string path, string page, string eventTarget, params KeyValuePair<string, string>[] values)
+        {
+            var form = Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
+                .Cast<Match>().ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+            form["__EVENTTARGET"] = eventTarget;
+            foreach (var value in values)
+                form[value.Key] = value.Value;
+            return _client.PostAsync(path, new FormUrlEncodedContent(form)).Result;
+        }
+
+        public void Dispose() => _client.Dispose();
+    }
+}
