@@ -20,6 +20,8 @@ namespace Vap.Tests
         public Site()
         {
             _client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) { BaseAddress = Root };
+            // The master pages pick a stylesheet by the browser's name, as a browser sends it.
+            _client.DefaultRequestHeaders.UserAgent.ParseAdd("Mozilla/5.0 (X11; Linux x86_64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0 Safari/537.36");
         }
 
         public HttpResponseMessage Get(string path) => _client.GetAsync(path).Result;

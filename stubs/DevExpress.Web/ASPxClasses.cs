@@ -31,6 +31,9 @@ ASPxClientControl.prototype.GetValue = function () { var i = this.GetInput(); re
 ASPxClientControl.prototype.SetValue = function (v) { var i = this.GetInput(); if (i) { i.value = v; } };
 ASPxClientControl.prototype.GetText = ASPxClientControl.prototype.GetValue;
 ASPxClientControl.prototype.SetImageUrl = function (u) { var e = this.GetMainElement(); if (e) { e.src = u; } };
+ASPxClientControl.prototype.GetContentElement = function () { return document.getElementById(this.id + '_C'); };
+ASPxClientControl.prototype.SetContentHtml = function (h) { var c = this.GetContentElement(); if (c) { c.innerHTML = h || ''; } };
+ASPxClientControl.prototype.SetContentUrl = function (u) { var c = this.GetContentElement(); if (c) { c.innerHTML = ''; var f = document.createElement('iframe'); f.src = u; f.style.border = '0'; f.style.width = '100%'; f.style.height = '100%'; c.appendChild(f); } };
 ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
 ";
 
@@ -115,15 +118,17 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
         public Paddings Paddings { get; } = new Paddings();
 
         /// <summary>
-        /// The style as attributes of the element the writer opens next.
+        /// The style as attributes of the element the writer opens next, with the control's own
+        /// class before the style's.
         /// </summary>
-        internal void AddToRender(HtmlTextWriter writer)
+        internal void AddToRender(HtmlTextWriter writer, string ownClass)
         {
             var attributes = new System.Web.UI.HtmlControls.HtmlGenericControl().Style;
             FillStyleAttributes(attributes, null);
             Paddings.AddStyles(attributes);
-            if (!string.IsNullOrEmpty(CssClass))
-                writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            var cssClass = (ownClass + " " + CssClass).Trim();
+            if (cssClass.Length > 0)
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, cssClass);
             if (attributes.Count > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Style, attributes.Value);
         }
@@ -131,6 +136,12 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
 
     public class LoadingDivStyle : AppearanceStyleBase
     {
+    }
+
+    public class ImageProperties
+    {
+        public string Url { get; set; }
+        public string UrlHottracked { get; set; }
     }
 
     /// <summary>

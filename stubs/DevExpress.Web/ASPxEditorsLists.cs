@@ -125,6 +125,13 @@ namespace DevExpress.Web.ASPxEditors
         }
 
         public ListEditItem SelectedItem => SelectedIndex < 0 ? null : Items[SelectedIndex];
+
+        public object Value
+        {
+            get { return SelectedItem?.Value; }
+            set { SelectedIndex = Items.IndexOfValue(value); }
+        }
+
         public event EventHandler SelectedIndexChanged;
 
         public override void DataBind()

@@ -20,6 +20,7 @@ namespace DevExpress.Web.ASPxLoadingPanel
         public string ContainerElementID { get; set; }
 
         public LoadingDivStyle LoadingDivStyle { get; } = new LoadingDivStyle();
+        public ImageProperties Image { get; } = new ImageProperties();
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -30,8 +31,10 @@ namespace DevExpress.Web.ASPxLoadingPanel
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            LoadingDivStyle.AddToRender(writer);
+            LoadingDivStyle.AddToRender(writer, null);
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            if (!string.IsNullOrEmpty(Image.Url))
+                writer.Write("<img src=\"" + ResolveClientUrl(Image.Url) + "\" alt=\"\" /> ");
             writer.WriteEncodedText(Text);
             writer.RenderEndTag();
         }

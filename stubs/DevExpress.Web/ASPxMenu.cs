@@ -14,6 +14,18 @@ namespace DevExpress.Web.ASPxMenu
         public string PopUp { get; set; }
         public string CloseUp { get; set; }
         public string ItemClick { get; set; }
+        public string Init { get; set; }
+    }
+
+    public class MenuItemStyle : AppearanceStyleBase
+    {
+        public DefaultBoolean Wrap { get; set; }
+    }
+
+    public class MenuStyle : AppearanceStyleBase
+    {
+        public Unit ItemSpacing { get; set; }
+        public Unit GutterWidth { get; set; }
     }
 
     public class MenuItem
@@ -70,6 +82,15 @@ namespace DevExpress.Web.ASPxMenu
             renderItems(writer, Items);
         }
 
+        private string clientName => string.IsNullOrEmpty(ClientInstanceName) ? ClientID : ClientInstanceName;
+
+        public override void RenderEndTag(HtmlTextWriter writer)
+        {
+            base.RenderEndTag(writer);
+            if (!string.IsNullOrEmpty(ClientSideEvents.Init))
+                writer.Write("<script type=\"text/javascript\">(" + ClientSideEvents.Init + ")(window['" + clientName + "'], {});</script>");
+        }
+
         private void renderItems(HtmlTextWriter writer, MenuItemCollection items)
         {
             if (items.Count == 0) return;
@@ -83,6 +104,8 @@ namespace DevExpress.Web.ASPxMenu
                     if (!string.IsNullOrEmpty(item.Target)) writer.AddAttribute(HtmlTextWriterAttribute.Target, item.Target);
                 }
                 if (!string.IsNullOrEmpty(item.Name)) writer.AddAttribute("data-name", item.Name);
+                if (!string.IsNullOrEmpty(ClientSideEvents.ItemClick))
+                    writer.AddAttribute(HtmlTextWriterAttribute.Onclick, "(" + ClientSideEvents.ItemClick + ")(window['" + clientName + "'], { item: { name: this.getAttribute('data-name') } });");
                 writer.RenderBeginTag(HtmlTextWriterTag.A);
                 if (!string.IsNullOrEmpty(item.ImageUrl))
                     writer.Write("<img src=\"" + HttpUtility.HtmlAttributeEncode(ResolveClientUrl(item.ImageUrl)) + "\" alt=\"\" />");
@@ -93,6 +116,26 @@ namespace DevExpress.Web.ASPxMenu
                 writer.RenderEndTag();
             }
             writer.RenderEndTag();
+        }
+    }
+
+    /// <summary>
+    /// The menu shown in the page; sub-items open below their item.
+    /// </summary>
+    public class ASPxMenu : ASPxMenuBase
+    {
+        public int AppearAfter { get; set; }
+        public HorizontalAlign HorizontalAlign { get; set; }
+        public bool ItemAutoWidth { get; set; }
+        public Orientation Orientation { get; set; }
+        public ImageProperties VerticalPopOutImage { get; } = new ImageProperties();
+        public MenuItemStyle ItemStyle { get; } = new MenuItemStyle();
+        public MenuStyle SubMenuStyle { get; } = new MenuStyle();
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            base.AddAttributesToRender(writer);
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, ("dxm dxm-" + Orientation.ToString().ToLowerInvariant() + " " + CssClass).Trim());
         }
     }
 

@@ -44,6 +44,7 @@ namespace DevExpress.Web.ASPxPopupControl
 
         public bool Modal { get; set; }
         public bool ShowCloseButton { get; set; } = true;
+        public bool ShowLoadingPanel { get; set; }
         public CloseAction CloseAction { get; set; } = CloseAction.CloseButton;
         public bool AutoUpdatePosition { get; set; }
         public AnimationType PopupAnimationType { get; set; }
@@ -54,6 +55,7 @@ namespace DevExpress.Web.ASPxPopupControl
         public ITemplate HeaderContentTemplate { get; set; }
         public PopupWindowContentStyle ContentStyle { get; } = new PopupWindowContentStyle();
         public PopupWindowStyle HeaderStyle { get; } = new PopupWindowStyle();
+        public ImageProperties CloseButtonImage { get; } = new ImageProperties();
 
         public ContentControlCollection ContentCollection => (ContentControlCollection)Controls;
 
@@ -90,19 +92,21 @@ namespace DevExpress.Web.ASPxPopupControl
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
-            HeaderStyle.AddToRender(writer);
-            writer.AddAttribute(HtmlTextWriterAttribute.Class, ("dxpc-header " + HeaderStyle.CssClass).Trim());
+            HeaderStyle.AddToRender(writer, "dxpc-header");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
             if (_headerContainer != null)
                 _headerContainer.RenderControl(writer);
             else
                 writer.WriteEncodedText(HeaderText);
             if (ShowCloseButton)
-                writer.Write("<a class=\"dxpc-close\" href=\"javascript:void(0)\" onclick=\"document.getElementById('" + ClientID + "').style.display='none';var m=document.getElementById('" + ClientID + "_modal');if(m){m.style.display='none';}\">&times;</a>");
+            {
+                var close = string.IsNullOrEmpty(CloseButtonImage.Url) ? "&times;" : "<img src=\"" + ResolveClientUrl(CloseButtonImage.Url) + "\" alt=\"x\" />";
+                writer.Write("<a class=\"dxpc-close\" href=\"javascript:void(0)\" onclick=\"document.getElementById('" + ClientID + "').style.display='none';var m=document.getElementById('" + ClientID + "_modal');if(m){m.style.display='none';}\">" + close + "</a>");
+            }
             writer.RenderEndTag();
 
-            ContentStyle.AddToRender(writer);
-            writer.AddAttribute(HtmlTextWriterAttribute.Class, ("dxpc-content " + ContentStyle.CssClass).Trim());
+            ContentStyle.AddToRender(writer, "dxpc-content");
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_C");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
             foreach (Control child in Controls)
             {

@@ -2,28 +2,15 @@
 
 using System;
 using System.Web;
-using BRINEBEX.VapBase.Application;
-using BRINEBEX.VapBase.Common;
-using BRINEBEX.Vap.Utility;
 
-using BRINEBEX.Vap.Web.Global;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using DevExpress.Web.ASPxEditors;
-using BRINEBEX.Vap.Web.Utility;
-using BRINEBEX.VapBase.Data.SqlServer;
-using BRINEBEX.Vap.Application.Use;
-using DevExpress.Web.ASPxTabControl;
 using BRINEBEX.Vap.Web.Master;
 using System.Web.Profile;
 using BRINEBEX.Vap.Web.Controls;
-using BRINEBEX.Vap.Application.User;
-using BRINEBEX.Vap.Web.Content;
 using DevExpress.Web;
 using System.Web.UI.HtmlControls;
-using BRINEBEX.Vap.Repository;
-using BRINEBEX.Vap.Application;
-using DevExpress.Web.ASPxSplitter;
 
 #endregion
 

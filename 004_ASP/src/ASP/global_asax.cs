@@ -48,7 +48,7 @@ namespace ASP {
             // An unhandled page exception with no inner exception goes to the error page as it is.
             // The error is not cleared and nothing is logged or stored in the session.
             if ((Server.GetLastError() as HttpUnhandledException) != null && (Server.GetLastError() as HttpUnhandledException).InnerException == null) {
-                Server.Transfer("/Pages/Help/Error.aspx"); // Mono has no TransferRequest
+                transferRequest("/Pages/Help/Error.aspx");
                 return;
             }
 
@@ -57,7 +57,7 @@ namespace ASP {
             // because that check would otherwise catch it first.
             if ((Server.GetLastError() as HttpException) != null && (Server.GetLastError() as HttpException).GetHttpCode() == 404) {
                 Server.ClearError();
-                Server.Transfer("/Pages/Help/NotFound.aspx"); // Mono has no TransferRequest
+                transferRequest("/Pages/Help/NotFound.aspx");
                 return;
             }
 
@@ -78,6 +78,18 @@ namespace ASP {
             }
         }
         
+        /// <summary>
+        /// Mono has no Server.TransferRequest (it needs IIS); this runs the page as the handler of
+        /// the current request instead, as TransferRequest would.
+        /// </summary>
+        private void transferRequest(string path) {
+            IHttpHandler handler = (IHttpHandler)System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath(path, typeof(IHttpHandler));
+            Response.Clear();
+            Context.Handler = handler;
+            Server.Execute(handler, Response.Output, false);
+            CompleteRequest();
+        }
+
         private void Application_BeginRequest(object sender, System.EventArgs e) {
             // disable browser cache
             if (AppHost.HostSettings.DisableBrowserCache)

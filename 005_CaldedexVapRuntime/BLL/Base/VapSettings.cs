@@ -31,6 +31,7 @@ namespace Caldedex.Vap.Runtime.BLL.Base
         public string ApplicationVersion => appSetting("ApplicationVersion");
         public bool IsOfflineVersion => ConvertHelper.ToBoolean(appSetting("IsOfflineVersion"));
         public bool IsBeta => ApplicationVersion.ToLowerInvariant().Contains("beta");
+        public bool ShowQuickSwitch => ConvertHelper.ToBoolean(appSetting("ShowQuickSwitch"));
         public bool ShowNewBanner => ConvertHelper.ToBoolean(appSetting("ShowNewBanner"));
         public string StandardVersionUrl => appSetting("StandardVersionUrl");
         public string MobileVersionUrl => appSetting("MobileVersionUrl");
@@ -57,6 +58,21 @@ namespace Caldedex.Vap.Runtime.BLL.Base
         }
 
         public bool IsStationaryVersion => Version == "stationary";
+        public bool IsMobileVersion => Version == "mobile";
+
+        /// <summary>
+        /// Switches the user to the version "stationary" or "mobile"; other values are ignored.
+        /// </summary>
+        public void InitializeVersion(string version)
+        {
+            if (version == "stationary" || version == "mobile")
+            {
+                setUserSetting("Version", version);
+                _menu = null;
+            }
+        }
+
+        public string CurrentUserLanguage => UserLanguage;
 
         public string UserLanguage
         {

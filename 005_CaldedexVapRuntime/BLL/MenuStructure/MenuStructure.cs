@@ -23,5 +23,10 @@ namespace Caldedex.Vap.Runtime.BLL.MenuStructure
         public StructureItem[] QuickStartMenuStructureItems =>
             _host.DboManager.Querier.Query(r => new StructureItem(_host, r),
                 "SELECT * FROM StructureItem WHERE Version = @p0 AND IsQuickStart = 1 ORDER BY SortOrder", _version).ToArray();
+
+        /// <summary>
+        /// The root above the top menu entries.
+        /// </summary>
+        public StructureItem RootStructureItem => new StructureItem(_host, _version);
     }
 }
