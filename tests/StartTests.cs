@@ -6,7 +6,7 @@ namespace Vap.Tests
 {
     public class StartTests
     {
-        private const string StartCenter = "ctl00$ContentPlaceHolderMain$StartCenter$";
+        private const string StartCenter = "ctl00$ContentPlaceHolderMain$StartCenter$StartCenterPopup$";
 
         [Fact]
         public void StartCenterRemembersTheChosenVersion()

@@ -1,6 +1,8 @@
+using System;
 using System.Linq;
 using Caldedex.Vap.Runtime.BLL.Base.AppHost;
 using Caldedex.Vap.Runtime.DAL.Base;
+using Caldedex.Vap.Runtime.DAL.Objects.Article;
 using Caldedex.Vap.Runtime.DAL.Objects.Misc;
 
 namespace Caldedex.Vap.Runtime.DAL
@@ -21,12 +23,34 @@ namespace Caldedex.Vap.Runtime.DAL
         internal DataQuerierBase Querier { get; }
 
         /// <summary>
+        /// The objects of the rows a query returns.
+        /// </summary>
+        internal T[] Query<T>(string sql, params object[] values) where T : DboBase, new()
+        {
+            return Querier.Query(r => new T { ID = r.Table.Columns.Contains("ID") ? Convert.ToInt32(r["ID"]) : 0, AppHost = _host, Row = r }, sql, values).ToArray();
+        }
+
+        /// <summary>
         /// The setting of that name, or null.
         /// </summary>
         public Setting GetSettingByName(string name)
         {
-            return Querier.Query(r => new Setting { AppHost = _host, Name = (string)r["Name"], Value = r["Value"] as string },
-                "SELECT Name, Value FROM Setting WHERE Name = @p0", name).FirstOrDefault();
+            return Query<Setting>("SELECT Name, Value FROM Setting WHERE Name = @p0", name).FirstOrDefault();
+        }
+
+        public Article GetArticleByID(int id)
+        {
+            return Query<Article>("SELECT * FROM Article WHERE ID = @p0", id).FirstOrDefault();
+        }
+
+        public Article[] GetArticlesByArticleSizeAndProductGroup(int productGroupId, string size)
+        {
+            return Query<Article>("SELECT * FROM Article WHERE ProductGroupID = @p0 AND Size = @p1 ORDER BY OrderPosition", productGroupId, size);
+        }
+
+        public ArticleSize[] GetArticleSizesByProductGroupID(int productGroupId)
+        {
+            return Query<ArticleSize>("SELECT * FROM ArticleSize WHERE ProductGroupID = @p0 ORDER BY SortOrder", productGroupId);
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 namespace DevExpress.Web.ASPxClasses
 {
     public enum AnimationType { None, Fade, Slide, Auto }
+    public enum BackgroundImageRepeat { Repeat, NoRepeat, RepeatX, RepeatY }
     public enum CloseAction { None, CloseButton, OuterMouseClick, MouseOut }
     public enum PopupAction { None, LeftMouseClick, RightMouseClick, MouseOver }
     public enum PopupHorizontalAlign { NotSet, LeftSides, RightSides, Center, WindowCenter, OutsideLeft, OutsideRight }
@@ -135,6 +136,25 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
     }
 
     public class LoadingDivStyle : AppearanceStyleBase
+    {
+    }
+
+    public class BackgroundImage
+    {
+        public string ImageUrl { get; set; }
+        public BackgroundImageRepeat Repeat { get; set; }
+        public string HorizontalPosition { get; set; }
+        public string VerticalPosition { get; set; }
+    }
+
+    public class Border
+    {
+        public System.Drawing.Color BorderColor { get; set; }
+        public BorderStyle BorderStyle { get; set; }
+        public Unit BorderWidth { get; set; }
+    }
+
+    public class BorderWrapper : Border
     {
     }
 

@@ -14,19 +14,23 @@ namespace DevExpress.Web.ASPxPopupControl
     {
     }
 
+    public class HeaderButtonImageProperties : ImageProperties
+    {
+    }
+
     public class PopupControlContentControl : ContentControl
     {
     }
 
-    public class ASPxPopupControlBase : ASPxWebControl
+    public class ASPxPopupControl : ASPxPopupControlBase
     {
     }
 
     /// <summary>
     /// Renders a header and its content collection; shown on load when ShowOnPageLoad is set,
-    /// otherwise by its client object's Show().
+    /// otherwise by its client object's Show() or a click on its popup element.
     /// </summary>
-    public class ASPxPopupControl : ASPxPopupControlBase
+    public class ASPxPopupControlBase : ASPxWebControl, INamingContainer
     {
         private Control _headerContainer;
 
@@ -45,6 +49,13 @@ namespace DevExpress.Web.ASPxPopupControl
         public bool Modal { get; set; }
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowLoadingPanel { get; set; }
+        public int AppearAfter { get; set; }
+
+        /// <summary>
+        /// The server ID of the element, in the same naming container, that opens the popup.
+        /// </summary>
+        public string PopupElementID { get; set; }
+        public PopupAction PopupAction { get; set; } = PopupAction.LeftMouseClick;
         public CloseAction CloseAction { get; set; } = CloseAction.CloseButton;
         public bool AutoUpdatePosition { get; set; }
         public AnimationType PopupAnimationType { get; set; }
@@ -55,7 +66,7 @@ namespace DevExpress.Web.ASPxPopupControl
         public ITemplate HeaderContentTemplate { get; set; }
         public PopupWindowContentStyle ContentStyle { get; } = new PopupWindowContentStyle();
         public PopupWindowStyle HeaderStyle { get; } = new PopupWindowStyle();
-        public ImageProperties CloseButtonImage { get; } = new ImageProperties();
+        public HeaderButtonImageProperties CloseButtonImage { get; } = new HeaderButtonImageProperties();
 
         public ContentControlCollection ContentCollection => (ContentControlCollection)Controls;
 
@@ -114,6 +125,16 @@ namespace DevExpress.Web.ASPxPopupControl
                     child.RenderControl(writer);
             }
             writer.RenderEndTag();
+        }
+
+        public override void RenderEndTag(HtmlTextWriter writer)
+        {
+            base.RenderEndTag(writer);
+            var element = string.IsNullOrEmpty(PopupElementID) ? null : NamingContainer.FindControl(PopupElementID);
+            if (element == null || PopupAction == PopupAction.None) return;
+            var clientName = string.IsNullOrEmpty(ClientInstanceName) ? ClientID : ClientInstanceName;
+            writer.Write("<script type=\"text/javascript\">(function(){var e=document.getElementById('" + element.ClientID + "');if(e){e.addEventListener('"
+                + (PopupAction == PopupAction.MouseOver ? "mouseover" : "click") + "',function(ev){ev.preventDefault();window['" + clientName + "'].Show();});}})();</script>");
         }
 
         public override void RenderBeginTag(HtmlTextWriter writer)

@@ -12,16 +12,8 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Caldedex.Vap;
     using Caldedex.Vap.Runtime;
-    using DevExpress.Data.Browsing;
-    using DevExpress.Data.Filtering;
-    using DevExpress.Data.Utils;
     using DevExpress.Utils;
-    using DevExpress.Utils.Drawing;
-    using DevExpress.Web.DataProcessing;
     using DevExpress.Web.ASPxClasses;
-    using DevExpress.Web.ASPxClasses.Internal;
-    using DevExpress.Web.ASPxFormLayout;
-    using DevExpress.Web.ASPxTabControl;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

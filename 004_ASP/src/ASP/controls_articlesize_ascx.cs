@@ -9,13 +9,7 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.Profile;
-    using Caldedex.Vap.Web.ImportClasses;
     using Caldedex.Vap.Runtime.Web;
-    using Caldedex.Vap.Runtime.Web.State;
-    using Caldedex.Vap.Runtime.Web.ControlClasses;
-    using Caldedex.Web.UI;
-    using Caldedex.Web.UI.Caching;
-    using Caldedex.Web.UI.DataFormTemplates;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -133,7 +133,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControlTree(@global::ASP.controls_noitemscontrol_ascx @__ctrl) {
+        private void @__BuildControlTree(global::ASP.controls_noitemscontrol_ascx @__ctrl) {
             global::System.Web.UI.WebControls.Panel @__ctrl1;
             @__ctrl1 = this.@__BuildControlPanelWrapper();
             // The panel is added first and the trailing line breaks after it, so the markup order

@@ -18,7 +18,6 @@ namespace ASP {
     #line hidden
     
     #line 2 "..\..\Controls\NoteControl.ascx"
-    using BRINEBEX.Vap.Calculation;
     
     #line default
     #line hidden

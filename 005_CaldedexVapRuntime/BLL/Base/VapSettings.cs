@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Configuration;
 using Caldedex.Vap.Runtime.BLL.Base.AppHost;
@@ -33,46 +34,57 @@ namespace Caldedex.Vap.Runtime.BLL.Base
         public bool IsBeta => ApplicationVersion.ToLowerInvariant().Contains("beta");
         public bool ShowQuickSwitch => ConvertHelper.ToBoolean(appSetting("ShowQuickSwitch"));
         public bool ShowNewBanner => ConvertHelper.ToBoolean(appSetting("ShowNewBanner"));
+        /// <summary>
+        /// The refrigerants (ASHRAE names) under which articles show their longer name.
+        /// </summary>
+        public string[] RefrigerantsWithTitleSuffix => appSetting("RefrigerantsWithTitleSuffix").Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+
         public string StandardVersionUrl => appSetting("StandardVersionUrl");
         public string MobileVersionUrl => appSetting("MobileVersionUrl");
 
         /// <summary>
-        /// The menu of the current version.
+        /// The menu of the user's edition.
         /// </summary>
-        public MenuStructure.MenuStructure Menu => _menu ?? (_menu = new MenuStructure.MenuStructure(_host, Version));
+        public MenuStructure.MenuStructure Menu => _menu ?? (_menu = new MenuStructure.MenuStructure(_host, edition));
 
         #endregion
 
         #region user settings
 
         /// <summary>
+        /// The release, as resource keys and image names use it, e.g. "11.5".
+        /// </summary>
+        public string Version => appSetting("Version");
+
+        /// <summary>
         /// The edition the user works in, "stationary" or "mobile"; set by <see cref="InitializeVersion"/>.
         /// </summary>
-        public string Version
+        private string edition
         {
             get
             {
-                var version = userSetting("Version");
-                return version == "stationary" || version == "mobile" ? version : appSetting("Version");
+                var edition = userSetting("Edition");
+                return edition == "stationary" || edition == "mobile" ? edition : appSetting("Edition");
             }
         }
 
-        public bool IsStationaryVersion => Version == "stationary";
-        public bool IsMobileVersion => Version == "mobile";
+        public bool IsStationaryVersion => edition == "stationary";
+        public bool IsMobileVersion => edition == "mobile";
 
         /// <summary>
-        /// Switches the user to the version "stationary" or "mobile"; other values are ignored.
+        /// Switches the user to the edition "stationary" or "mobile"; other values are ignored.
         /// </summary>
         public void InitializeVersion(string version)
         {
             if (version == "stationary" || version == "mobile")
             {
-                setUserSetting("Version", version);
+                setUserSetting("Edition", version);
                 _menu = null;
             }
         }
 
         public string CurrentUserLanguage => UserLanguage;
+        public System.Globalization.CultureInfo CurrentUserCulture => System.Globalization.CultureInfo.CreateSpecificCulture(UserLanguage);
 
         public string UserLanguage
         {
@@ -102,25 +114,25 @@ namespace Caldedex.Vap.Runtime.BLL.Base
         /// </summary>
         public string UserTemperatureUnit
         {
-            get { return userSetting("TemperatureUnit", "DefaultTemperatureUnit"); }
+            get { return unitSetting("TemperatureUnit", "DefaultTemperatureUnit"); }
             set { setUserSetting("TemperatureUnit", value); }
         }
 
         public string UserPressureUnit
         {
-            get { return userSetting("PressureUnit", "DefaultPressureUnit"); }
+            get { return unitSetting("PressureUnit", "DefaultPressureUnit"); }
             set { setUserSetting("PressureUnit", value); }
         }
 
         public string UserDrivePowerUnit
         {
-            get { return userSetting("DrivePowerUnit", "DefaultDrivePowerUnit"); }
+            get { return unitSetting("DrivePowerUnit", "DefaultDrivePowerUnit"); }
             set { setUserSetting("DrivePowerUnit", value); }
         }
 
         public string UserRefrigerantCapacityUnit
         {
-            get { return userSetting("RefrigerantCapacityUnit", "DefaultRefrigerantCapacityUnit"); }
+            get { return unitSetting("RefrigerantCapacityUnit", "DefaultRefrigerantCapacityUnit"); }
             set { setUserSetting("RefrigerantCapacityUnit", value); }
         }
 
@@ -148,6 +160,16 @@ namespace Caldedex.Vap.Runtime.BLL.Base
         {
             var value = userSetting(key);
             return string.IsNullOrEmpty(value) ? appSetting(defaultSetting) : value;
+        }
+
+        /// <summary>
+        /// A unit setting as the name Unit.ToString() gives, the same for every name of a unit.
+        /// </summary>
+        private string unitSetting(string key, string defaultSetting)
+        {
+            Caldedex.Vap.Calculation.Units.Unit unit;
+            var value = userSetting(key, defaultSetting);
+            return Enum.TryParse(value, out unit) ? unit.ToString() : value;
         }
 
         private void setUserSetting(string key, string value)

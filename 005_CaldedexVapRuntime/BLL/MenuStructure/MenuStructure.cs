@@ -25,6 +25,30 @@ namespace Caldedex.Vap.Runtime.BLL.MenuStructure
                 "SELECT * FROM StructureItem WHERE Version = @p0 AND IsQuickStart = 1 ORDER BY SortOrder", _version).ToArray();
 
         /// <summary>
+        /// The item of this version with that object ID, or null.
+        /// </summary>
+        public StructureItem GetMenuStructureItem(string objectId)
+        {
+            return _host.DboManager.Querier.Query(r => new StructureItem(_host, r),
+                "SELECT * FROM StructureItem WHERE Version = @p0 AND ObjectID = @p1", _version, objectId).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The first item of this version that holds the article's product group, or null.
+        /// </summary>
+        public string GetObjectIdByArticle(DAL.Objects.Article.Article article)
+        {
+            return GetObjectIdByProductGroupID(article.ProductGroupID);
+        }
+
+        public string GetObjectIdByProductGroupID(int productGroupId)
+        {
+            return _host.DboManager.Querier.Query(r => (string)r["ObjectID"],
+                "SELECT s.ObjectID FROM StructureItem s JOIN StructureItemProductGroup g ON g.StructureItemObjectID = s.ObjectID WHERE s.Version = @p0 AND g.ProductGroupID = @p1 ORDER BY s.SortOrder",
+                _version, productGroupId).FirstOrDefault();
+        }
+
+        /// <summary>
         /// The root above the top menu entries.
         /// </summary>
         public StructureItem RootStructureItem => new StructureItem(_host, _version);

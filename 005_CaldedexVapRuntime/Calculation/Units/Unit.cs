@@ -16,12 +16,22 @@ namespace Caldedex.Vap.Calculation.Units
         [Description("°F")] _F = F,
         [Description("K")] Delta_C = 3,
         [Description("°F")] Delta_F = 4,
+        [Description("K")] K = 5,
+        [Description("°R")] R = 6,
 
         [Description("bar")] bar = 10,
         [Description("psi")] psi = 11,
+        [Description("kPa")] kPa = 12,
 
+        // The power units of the settings page: kg, oz, lbs and libra stand for the units their
+        // descriptions name.
         [Description("kW")] kW = 20,
         [Description("W")] Watt = 21,
+        [Description("W")] kg = Watt,
+        [Description("kW")] oz = 22,
+        [Description("Btu/h")] lbs = 23,
+        [Description("kcal/h")] libra = 24,
+        [Description("PS")] pk = 25,
 
         [Description("m")] M = 30,
         [Description("kg")] _kg = 31,

@@ -40,7 +40,9 @@ namespace Caldedex.Vap.Runtime.DAL.Base
         public IDisposable CreateTransactionScope()
         {
             _scopeConnection = openConnection();
-            _scopeTransaction = _scopeConnection.BeginTransaction();
+            // Read committed begins a deferred transaction, so hosts of parallel requests can read
+            // side by side.
+            _scopeTransaction = _scopeConnection.BeginTransaction(IsolationLevel.ReadCommitted);
             return new Scope(this);
         }
 

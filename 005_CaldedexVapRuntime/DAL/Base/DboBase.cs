@@ -1,13 +1,31 @@
+using System;
+using System.Data;
+using System.Globalization;
 using Caldedex.Vap.Runtime.BLL.Base.AppHost;
 
 namespace Caldedex.Vap.Runtime.DAL.Base
 {
     /// <summary>
-    /// A data object; it reaches further data through its host.
+    /// A data object read from one table row; it reaches further data through its host.
     /// </summary>
     public abstract class DboBase
     {
         public int ID { get; set; }
         public IVapHost AppHost { get; set; }
+
+        /// <summary>
+        /// The row the object was read from.
+        /// </summary>
+        protected internal DataRow Row { get; internal set; }
+
+        /// <summary>
+        /// The value of a column; NULL gives the type's default.
+        /// </summary>
+        protected T value<T>(string column)
+        {
+            var value = Row[column];
+            if (value is DBNull) return default(T);
+            return (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T), CultureInfo.InvariantCulture);
+        }
     }
 }

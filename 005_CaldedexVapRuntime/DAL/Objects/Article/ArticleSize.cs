@@ -1,3 +1,4 @@
+using System.Linq;
 using Caldedex.Vap.Runtime.DAL.Base;
 
 namespace Caldedex.Vap.Runtime.DAL.Objects.Article
@@ -7,7 +8,33 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
     /// </summary>
     public class ArticleSize : DboBase
     {
-        public int ProductGroupID { get; set; }
-        public string Size { get; set; }
+        public int ProductGroupID => value<int>("ProductGroupID");
+        public string Size => value<string>("Size");
+
+        public bool HasRevision => !string.IsNullOrEmpty(value<string>("RevisionKey"));
+        public ArticleRevision Revision => HasRevision ? new ArticleRevision(value<string>("RevisionKey"), value<string>("RevisionKeyType")) : null;
+
+        /// <summary>
+        /// The sizes this one replaces.
+        /// </summary>
+        public ArticleSize[] PredecessorSizes => AppHost.DboManager.Query<ArticleSize>(
+            "SELECT s.* FROM ArticleSize s JOIN ArticleSizePredecessor p ON p.PredecessorArticleSizeID = s.ID WHERE p.ArticleSizeID = @p0 ORDER BY s.SortOrder", ID);
+
+        public bool HasPredecessorSizes => PredecessorSizes.Any();
+    }
+
+    /// <summary>
+    /// The revision of a type: key and kind of key.
+    /// </summary>
+    public class ArticleRevision
+    {
+        public ArticleRevision(string revisionKey, string revisionKeyType)
+        {
+            RevisionKey = revisionKey;
+            RevisionKeyType = revisionKeyType;
+        }
+
+        public string RevisionKey { get; }
+        public string RevisionKeyType { get; }
     }
 }

@@ -7,7 +7,7 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Misc
     /// </summary>
     public class Setting : DboBase
     {
-        public string Name { get; set; }
-        public string Value { get; set; }
+        public string Name => value<string>("Name");
+        public string Value => value<string>("Value");
     }
 }
