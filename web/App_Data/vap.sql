@@ -252,4 +252,8 @@ INSERT INTO StringResource (Key, LanguageCode, Text) VALUES
     ('Vap.Download.11.5', 'en', 'The desktop version 11.5 runs without an internet connection.'),
     ('Vap.Download.11.5', 'de', 'Die Desktop-Version 11.5 läuft ohne Internetverbindung.'),
     ('Vap.Download.Windows.11.5', 'en', 'Updates of the desktop version 11.5 are installed by its launcher.'),
-    ('Vap.Download.Windows.11.5', 'de', 'Aktualisierungen der Desktop-Version 11.5 installiert ihr Startprogramm.');
+    ('Vap.Download.Windows.11.5', 'de', 'Aktualisierungen der Desktop-Version 11.5 installiert ihr Startprogramm.'),
+    ('Vap.Index.HyperlinkAboutText', 'en', 'About'),
+    ('Vap.Index.HyperlinkAboutText', 'de', 'Über'),
+    ('Vap.About.HeaderText', 'en', 'About this program'),
+    ('Vap.About.HeaderText', 'de', 'Über dieses Programm');

@@ -203,6 +203,7 @@ namespace ASP
             AddChild(form, BuildContentPlaceHolderMain());
             AddChild(form, BuildFooterBeta());
             AddChild(form, BuildSettingsPopup());
+            AddChild(form, BuildAboutControl());
 
             // With a render delegate set, the form renders through RenderMain instead of rendering
             // its children in sequence, so any new child must also be written out there.
@@ -384,6 +385,14 @@ namespace ASP
             return control;
         }
 
+        private controls_aboutcontrol_ascx BuildAboutControl()
+        {
+            controls_aboutcontrol_ascx control = new controls_aboutcontrol_ascx();
+            control.InitializeAsUserControl(Page);
+            control.ID = "AboutControl";
+            return control;
+        }
+
         private ContentPlaceHolder BuildContentPlaceHolderMain()
         {
             ContentPlaceHolder placeHolder = new ContentPlaceHolder();
@@ -468,6 +477,7 @@ namespace ASP
             container.Controls[8].RenderControl(writer);
             writer.Write("\r\n                                                ");
             container.Controls[9].RenderControl(writer);
+            container.Controls[13].RenderControl(writer);
             WriteUTF8ResourceString(writer, 10553, 275, true);
             container.Controls[10].RenderControl(writer);
             WriteUTF8ResourceString(writer, 10828, 347, false);

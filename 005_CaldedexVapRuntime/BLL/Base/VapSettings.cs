@@ -30,6 +30,7 @@ namespace Caldedex.Vap.Runtime.BLL.Base
 
         public string ApplicationTitle => appSetting("ApplicationTitle");
         public string ApplicationVersion => appSetting("ApplicationVersion");
+        public string DataVersion => appSetting("DataVersion");
         public bool IsOfflineVersion => ConvertHelper.ToBoolean(appSetting("IsOfflineVersion"));
         public bool IsBeta => ApplicationVersion.ToLowerInvariant().Contains("beta");
         public bool ShowQuickSwitch => ConvertHelper.ToBoolean(appSetting("ShowQuickSwitch"));
