@@ -35,6 +35,8 @@ namespace Vap.Tests
 
                 var translated = site.Text(site.Get("Pages/Index.aspx"));
                 Assert.Contains(">Halbhermetische Verdichter</a>", translated);
+                // A text the database has in English only is shown in English.
+                Assert.Contains("href=\"https://www.vendor.example/shop\"", translated);
             }
         }
 
