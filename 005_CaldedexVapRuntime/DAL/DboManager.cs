@@ -38,6 +38,11 @@ namespace Caldedex.Vap.Runtime.DAL
             return Query<Setting>("SELECT Name, Value FROM Setting WHERE Name = @p0", name).FirstOrDefault();
         }
 
+        internal Objects.ProductGroup.ProductGroup GetProductGroupByID(int id)
+        {
+            return Query<Objects.ProductGroup.ProductGroup>("SELECT * FROM ProductGroup WHERE ID = @p0", id).FirstOrDefault();
+        }
+
         public Article GetArticleByID(int id)
         {
             return Query<Article>("SELECT * FROM Article WHERE ID = @p0", id).FirstOrDefault();

@@ -77,7 +77,7 @@ namespace Caldedex.Vap.Runtime.BLL.MenuStructure
         /// </summary>
         public ProductGroupSizesPair[] GroupSizes => _host.DboManager.Querier.Query(
             r => new ProductGroupSizesPair(
-                _host.DboManager.Query<DAL.Objects.ProductGroup.ProductGroup>("SELECT * FROM ProductGroup WHERE ID = @p0", r["ProductGroupID"]).First(),
+                _host.DboManager.GetProductGroupByID(ConvertHelper.ToInt32(r["ProductGroupID"])),
                 _host.DboManager.GetArticleSizesByProductGroupID(ConvertHelper.ToInt32(r["ProductGroupID"])),
                 ConvertHelper.ToBoolean(r["ShowGroupTitle"])),
             "SELECT ProductGroupID, ShowGroupTitle FROM StructureItemProductGroup WHERE StructureItemObjectID = @p0 ORDER BY SortOrder", ObjectId).ToArray();

@@ -9,7 +9,7 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
     public class Article : DboBase
     {
         public int ProductGroupID => value<int>("ProductGroupID");
-        public ProductGroup.ProductGroup ProductGroup => AppHost.DboManager.Query<ProductGroup.ProductGroup>("SELECT * FROM ProductGroup WHERE ID = @p0", ProductGroupID).FirstOrDefault();
+        public ProductGroup.ProductGroup ProductGroup => AppHost.DboManager.GetProductGroupByID(ProductGroupID);
 
         public string Size => value<string>("Size");
         public string Description1 => value<string>("Description1");

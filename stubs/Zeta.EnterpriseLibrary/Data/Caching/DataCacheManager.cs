@@ -31,11 +31,6 @@ namespace Zeta.EnterpriseLibrary.Data.Caching
         /// </summary>
         public bool IsActive { get; set; }
 
-        public int Count
-        {
-            get { lock (_items) return _items.Count; }
-        }
-
         public void Add(string key, object value)
         {
             if (!IsActive) return;
@@ -58,11 +53,6 @@ namespace Zeta.EnterpriseLibrary.Data.Caching
                 value = entry.Value;
                 return true;
             }
-        }
-
-        public void Clear()
-        {
-            lock (_items) _items.Clear();
         }
 
         public void StartScavenge()
