@@ -4,6 +4,7 @@ using Caldedex.Vap.Runtime.BLL.Base.AppHost;
 using Caldedex.Vap.Runtime.DAL.Base;
 using Caldedex.Vap.Runtime.DAL.Objects.Article;
 using Caldedex.Vap.Runtime.DAL.Objects.Misc;
+using Caldedex.Vap.Runtime.DAL.Objects.Vap;
 
 namespace Caldedex.Vap.Runtime.DAL
 {
@@ -38,6 +39,16 @@ namespace Caldedex.Vap.Runtime.DAL
             return Query<Setting>("SELECT Name, Value FROM Setting WHERE Name = @p0", name).FirstOrDefault();
         }
 
+        public TextResource GetTextResourceByID(int id)
+        {
+            return Query<TextResource>("SELECT * FROM TextResource WHERE ID = @p0", id).FirstOrDefault();
+        }
+
+        internal Objects.TechnicalData.TechnicalDataDescription GetTechnicalDataDescriptionByID(int id)
+        {
+            return Query<Objects.TechnicalData.TechnicalDataDescription>("SELECT * FROM TechnicalDataDescription WHERE ID = @p0", id).FirstOrDefault();
+        }
+
         internal Objects.ProductGroup.ProductGroup GetProductGroupByID(int id)
         {
             return Query<Objects.ProductGroup.ProductGroup>("SELECT * FROM ProductGroup WHERE ID = @p0", id).FirstOrDefault();
@@ -57,5 +68,61 @@ namespace Caldedex.Vap.Runtime.DAL
         {
             return Query<ArticleSize>("SELECT * FROM ArticleSize WHERE ProductGroupID = @p0 ORDER BY SortOrder", productGroupId);
         }
+
+        public Article[] GetArticlesByProductGroupObjectID(string productGroupObjectId)
+        {
+            return Query<Article>("SELECT a.* FROM Article a JOIN ProductGroup g ON g.ID = a.ProductGroupID WHERE g.ObjectID = @p0 ORDER BY a.OrderPosition", productGroupObjectId);
+        }
+
+        #region capacity data
+
+        public VapRefrigerant GetVapRefrigerantByID(int id)
+        {
+            return Query<VapRefrigerant>("SELECT * FROM VapRefrigerant WHERE ID = @p0", id).FirstOrDefault();
+        }
+
+        public VapRefrigerant GetVapRefrigerantByAshrae(string ashrae)
+        {
+            return Query<VapRefrigerant>("SELECT * FROM VapRefrigerant WHERE Ashrae = @p0", ashrae).FirstOrDefault();
+        }
+
+        internal VapCapacityData GetVapCapacityDataByID(int id)
+        {
+            return Query<VapCapacityData>("SELECT * FROM VapCapacityData WHERE ID = @p0", id).FirstOrDefault();
+        }
+
+        public VapCapacityData GetVapCapacityDataByArticleAndAshrae(Article article, string ashrae)
+        {
+            return Query<VapCapacityData>(
+                "SELECT c.* FROM VapCapacityData c JOIN VapRefrigerant r ON r.ID = c.VapRefrigerantID WHERE c.ArticleID = @p0 AND r.Ashrae = @p1", article.ID, ashrae).FirstOrDefault();
+        }
+
+        #endregion
+
+        #region default operating conditions
+
+        internal VapDefaultOperatingCondition GetVapDefaultOperatingConditionByID(int id)
+        {
+            return Query<VapDefaultOperatingCondition>("SELECT * FROM VapDefaultOperatingCondition WHERE ID = @p0", id).FirstOrDefault();
+        }
+
+        public VapDefaultOperatingConditionMapping[] GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(string productGroupObjectId, string ashrae)
+        {
+            return Query<VapDefaultOperatingConditionMapping>(
+                "SELECT m.* FROM VapDefaultOperatingConditionMapping m JOIN ProductGroup g ON g.ID = m.ProductGroupID JOIN VapRefrigerant r ON r.ID = m.VapRefrigerantID " +
+                "WHERE g.ObjectID = @p0 AND r.Ashrae = @p1", productGroupObjectId, ashrae);
+        }
+
+        /// <summary>
+        /// The product groups the search selects first for a refrigerant.
+        /// </summary>
+        public string[] GetDefaultProductGroupObjectIDsFromOperatingConditionMappingByAshrae(string ashrae)
+        {
+            return Querier.Query(r => (string)r["ObjectID"],
+                "SELECT DISTINCT g.ObjectID FROM VapDefaultOperatingConditionMapping m JOIN ProductGroup g ON g.ID = m.ProductGroupID JOIN VapRefrigerant r ON r.ID = m.VapRefrigerantID " +
+                "WHERE r.Ashrae = @p0 AND m.IsDefaultProductGroup = 1", ashrae).ToArray();
+        }
+
+        #endregion
     }
 }

@@ -10,6 +10,7 @@ namespace DevExpress.Web.ASPxEditors
         /// A JavaScript function(s, e) called on a click.
         /// </summary>
         public string Click { get; set; }
+        public string GotFocus { get; set; }
     }
 
     /// <summary>

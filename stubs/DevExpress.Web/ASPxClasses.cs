@@ -117,6 +117,7 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
     public class AppearanceStyleBase : Style
     {
         public Paddings Paddings { get; } = new Paddings();
+        public string Cursor { get; set; }
 
         /// <summary>
         /// The style as attributes of the element the writer opens next, with the control's own
@@ -133,6 +134,21 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
             if (attributes.Count > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Style, attributes.Value);
         }
+    }
+
+    /// <summary>
+    /// The images a check box or radio button shows instead of the box.
+    /// </summary>
+    public class InternalCheckBoxImageProperties
+    {
+        public string Url { get; set; }
+        public string UrlDisabled { get; set; }
+        public Unit Height { get; set; }
+        public Unit Width { get; set; }
+    }
+
+    public class DisabledStyle : AppearanceStyleBase
+    {
     }
 
     public class LoadingDivStyle : AppearanceStyleBase

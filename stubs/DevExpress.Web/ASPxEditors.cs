@@ -31,6 +31,8 @@ namespace DevExpress.Web.ASPxEditors
         }
 
         public bool AutoPostBack { get; set; }
+        public string Cursor { get; set; }
+        public DisabledStyle DisabledStyle { get; } = new DisabledStyle();
     }
 
     /// <summary>
@@ -56,6 +58,8 @@ namespace DevExpress.Web.ASPxEditors
         }
 
         public CheckEditClientSideEvents ClientSideEvents { get; } = new CheckEditClientSideEvents();
+        public InternalCheckBoxImageProperties CheckedImage { get; } = new InternalCheckBoxImageProperties();
+        public InternalCheckBoxImageProperties UncheckedImage { get; } = new InternalCheckBoxImageProperties();
 
         public event EventHandler CheckedChanged;
 
@@ -87,6 +91,17 @@ namespace DevExpress.Web.ASPxEditors
             if (onclick.Length > 0) writer.AddAttribute(HtmlTextWriterAttribute.Onclick, onclick);
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
+            var image = Checked ? CheckedImage : UncheckedImage;
+            if (!string.IsNullOrEmpty(image.Url))
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.For, ClientID + "_I");
+                writer.RenderBeginTag(HtmlTextWriterTag.Label);
+                writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveClientUrl(Enabled || string.IsNullOrEmpty(image.UrlDisabled) ? image.Url : image.UrlDisabled));
+                writer.AddAttribute(HtmlTextWriterAttribute.Alt, ToolTip);
+                writer.RenderBeginTag(HtmlTextWriterTag.Img);
+                writer.RenderEndTag();
+                writer.RenderEndTag();
+            }
             if (Text.Length > 0)
             {
                 writer.AddAttribute(HtmlTextWriterAttribute.For, ClientID + "_I");
@@ -113,6 +128,150 @@ namespace DevExpress.Web.ASPxEditors
         protected virtual void OnCheckedChanged(EventArgs e)
         {
             CheckedChanged?.Invoke(this, e);
+        }
+    }
+
+    /// <summary>
+    /// A radio button; the buttons of one GroupName in a naming container post one value.
+    /// </summary>
+    public class ASPxRadioButton : ASPxCheckBox
+    {
+        public string GroupName
+        {
+            get { return (string)ViewState["GroupName"] ?? string.Empty; }
+            set { ViewState["GroupName"] = value; }
+        }
+
+        protected override string InputType => "radio";
+
+        protected override string InputName => GroupName.Length == 0 ? UniqueID : NamingContainer.UniqueID + "$" + GroupName;
+    }
+
+    public enum SpinEditNumberType
+    {
+        Float,
+        Integer,
+    }
+
+    public class SpinButtons
+    {
+        public bool ShowIncrementButtons { get; set; } = true;
+    }
+
+    public class EditClientSideEvents
+    {
+        public string ValueChanged { get; set; }
+        public string GotFocus { get; set; }
+        public string LostFocus { get; set; }
+    }
+
+    /// <summary>
+    /// A number box. The value is posted in the current culture and kept within MinValue and
+    /// MaxValue when a range is set.
+    /// </summary>
+    public class ASPxSpinEdit : ASPxEdit, IPostBackDataHandler
+    {
+        public ASPxSpinEdit()
+            : base(HtmlTextWriterTag.Span)
+        {
+        }
+
+        public object Value
+        {
+            get { return ViewState["Value"]; }
+            set { ViewState["Value"] = value == null ? null : (object)Convert.ToDecimal(value, System.Globalization.CultureInfo.CurrentCulture); }
+        }
+
+        public string Text
+        {
+            get { return Value == null ? string.Empty : ((decimal)Value).ToString(NumberType == SpinEditNumberType.Integer ? "0" : "0." + new string('#', Math.Max(DecimalPlaces, 0) + 2)); }
+            set { Value = decimal.TryParse(value, out var d) ? (object)d : null; }
+        }
+
+        public decimal MinValue
+        {
+            get { return (decimal?)ViewState["MinValue"] ?? 0; }
+            set { ViewState["MinValue"] = value; }
+        }
+
+        public decimal MaxValue
+        {
+            get { return (decimal?)ViewState["MaxValue"] ?? 0; }
+            set { ViewState["MaxValue"] = value; }
+        }
+
+        public int DecimalPlaces
+        {
+            get { return (int?)ViewState["DecimalPlaces"] ?? -1; }
+            set { ViewState["DecimalPlaces"] = value; }
+        }
+
+        public SpinEditNumberType NumberType
+        {
+            get { return (SpinEditNumberType?)ViewState["NumberType"] ?? SpinEditNumberType.Float; }
+            set { ViewState["NumberType"] = value; }
+        }
+
+        public string DisplayFormatString
+        {
+            get { return (string)ViewState["DisplayFormatString"] ?? string.Empty; }
+            set { ViewState["DisplayFormatString"] = value; }
+        }
+
+        public bool AllowNull { get; set; }
+        public string NullText { get; set; }
+        public bool AllowMouseWheel { get; set; }
+        public bool AllowUserInput { get; set; } = true;
+        public System.Web.UI.WebControls.HorizontalAlign HorizontalAlign { get; set; }
+        public int ValueChangedDelay { get; set; }
+        public SpinButtons SpinButtons { get; } = new SpinButtons();
+        public EditClientSideEvents ClientSideEvents { get; } = new EditClientSideEvents();
+
+        public event EventHandler ValueChanged;
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            Page?.RegisterRequiresPostBack(this);
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_I");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, Value == null ? string.Empty : ((decimal)Value).ToString(DisplayFormatString.Length > 0 ? DisplayFormatString.Replace("{0:", "").TrimEnd('}') : "G"));
+            if (!Enabled) writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+            if (!AllowUserInput) writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            if (AutoPostBack && Page != null)
+                writer.AddAttribute(HtmlTextWriterAttribute.Onchange, Page.ClientScript.GetPostBackEventReference(this, string.Empty));
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
+        }
+
+        public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
+        {
+            var posted = postCollection[UniqueID];
+            if (posted == null || !Enabled) return false;
+            decimal value;
+            object newValue = null;
+            if (decimal.TryParse(posted, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out value))
+            {
+                if (MaxValue > MinValue) value = Math.Min(Math.Max(value, MinValue), MaxValue);
+                newValue = value;
+            }
+            else if (!AllowNull)
+            {
+                return false;
+            }
+            if (Equals(newValue, Value)) return false;
+            Value = newValue;
+            return true;
+        }
+
+        public void RaisePostDataChangedEvent()
+        {
+            ValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress ASPx web controls (paid, not served): image and combo box.
 using System;
+using System.Globalization;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -101,6 +102,14 @@ namespace DevExpress.Web.ASPxEditors
     /// <summary>
     /// A drop-down list; the items are kept in view state and the posted choice is read back.
     /// </summary>
+    public class ListEditClientSideEvents
+    {
+        public string SelectedIndexChanged { get; set; }
+        public string GotFocus { get; set; }
+        public string LostFocus { get; set; }
+        public string Init { get; set; }
+    }
+
     public class ASPxComboBox : ASPxEdit, IPostBackDataHandler
     {
         public ASPxComboBox()
@@ -113,6 +122,20 @@ namespace DevExpress.Web.ASPxEditors
         public string TextField { get; set; }
         public string ValueField { get; set; }
         public int DropDownRows { get; set; }
+        public string NullText { get; set; }
+        public HorizontalAlign HorizontalAlign { get; set; }
+        public ListEditClientSideEvents ClientSideEvents { get; } = new ListEditClientSideEvents();
+
+        /// <summary>
+        /// The type the item values are converted to when they come back from the view state.
+        /// </summary>
+        public Type ValueType { get; set; }
+
+        public string Text
+        {
+            get { return SelectedItem?.Text ?? string.Empty; }
+            set { SelectedIndex = Items.ToList().FindIndex(i => i.Text == value); }
+        }
 
         public int SelectedIndex
         {
@@ -141,15 +164,18 @@ namespace DevExpress.Web.ASPxEditors
             Items.Clear();
             foreach (var data in (IEnumerable)DataSource)
             {
-                var text = string.IsNullOrEmpty(TextField) ? Convert.ToString(data) : Convert.ToString(DataBinder.Eval(data, TextField));
-                var value = string.IsNullOrEmpty(ValueField) ? data : DataBinder.Eval(data, ValueField);
+                // Without fields, items that have Text and Value (such as ListItem) give those.
+                var textField = string.IsNullOrEmpty(TextField) && data.GetType().GetProperty("Text") != null ? "Text" : TextField;
+                var valueField = string.IsNullOrEmpty(ValueField) && data.GetType().GetProperty("Value") != null ? "Value" : ValueField;
+                var text = string.IsNullOrEmpty(textField) ? Convert.ToString(data) : Convert.ToString(DataBinder.Eval(data, textField));
+                var value = string.IsNullOrEmpty(valueField) ? data : DataBinder.Eval(data, valueField);
                 Items.Add(text, value);
             }
         }
 
         protected override object SaveViewState()
         {
-            return new Pair(base.SaveViewState(), Items.Select(i => new Triplet(i.Text, Convert.ToString(i.Value), i.Selected)).ToArray());
+            return new Pair(base.SaveViewState(), Items.Select(i => new Triplet(i.Text, Convert.ToString(i.Value, CultureInfo.InvariantCulture), i.Selected)).ToArray());
         }
 
         protected override void LoadViewState(object savedState)
@@ -158,7 +184,7 @@ namespace DevExpress.Web.ASPxEditors
             base.LoadViewState(pair.First);
             Items.Clear();
             foreach (Triplet t in (Triplet[])pair.Second)
-                Items.Add(new ListEditItem((string)t.First, t.Second) { Selected = (bool)t.Third });
+                Items.Add(new ListEditItem((string)t.First, ValueType == null || t.Second == null ? t.Second : Convert.ChangeType(t.Second, ValueType, CultureInfo.InvariantCulture)) { Selected = (bool)t.Third });
         }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -111,3 +111,24 @@ namespace DevExpress.Web.ASPxRoundPanel
         }
     }
 }
+
+namespace DevExpress.Web.ASPxCallbackPanel
+{
+    /// <summary>
+    /// A panel whose content the client can refresh by a callback.
+    /// </summary>
+    public class ASPxCallbackPanel : ASPxWebControl
+    {
+        public ASPxCallbackPanel()
+            : base(HtmlTextWriterTag.Div)
+        {
+        }
+
+        public PanelCollection PanelCollection => (PanelCollection)Controls;
+
+        protected override ControlCollection CreateControlCollection()
+        {
+            return new PanelCollection(this);
+        }
+    }
+}

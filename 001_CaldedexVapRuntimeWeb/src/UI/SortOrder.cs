@@ -6,7 +6,9 @@ namespace Caldedex.Vap.Runtime.Web.UI
         /// None means no sorting is applied.
         /// </summary>
         None,
+        NotSorted = None,
         Ascending,
+        AscendingSorted = Ascending,
         Descending
     }
 }

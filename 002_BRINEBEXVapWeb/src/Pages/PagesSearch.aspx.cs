@@ -8,10 +8,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Caldedex.Vap.Calculation;
 using Caldedex.Vap.Calculation.Extensions;
-using Caldedex.Vap.Calculation.Factory;
 using Caldedex.Vap.Calculation.Formula;
 using Caldedex.Vap.Calculation.Provider;
-using Caldedex.Vap.Calculation.R22Calculation;
 using Caldedex.Vap.Calculation.Specifications;
 using Caldedex.Vap.Calculation.Units;
 using Caldedex.Vap.Reflib.Exceptions;
@@ -41,6 +39,7 @@ using BRINEBEX.Vap.Web.ListItems;
 using Zeta.EnterpriseLibrary.Common;
 using Zeta.EnterpriseLibrary.Web;
 using Unit = Caldedex.Vap.Calculation.Units.Unit;
+using UnitType = Caldedex.Vap.Calculation.Units.UnitType;
 
 namespace BRINEBEX.Vap.Web.Pages {
 	public partial class PagesSearch : PageBase, ISearchMaskView {

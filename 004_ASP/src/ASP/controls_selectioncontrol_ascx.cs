@@ -14,7 +14,6 @@ namespace ASP {
     #line hidden
     
     #line 2 "..\..\Controls\SelectionControl.ascx"
-    using BRINEBEX.Vap.Calculation;
     
     #line default
     #line hidden

@@ -109,7 +109,7 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControlTree(@global::ASP.controls_valuecontrol_ascx @__ctrl) {
+        private void @__BuildControlTree(global::ASP.controls_valuecontrol_ascx @__ctrl) {
             global::DevExpress.Web.ASPxEditors.ASPxSpinEdit @__ctrl1;
             @__ctrl1 = this.@__BuildControlASPxSpinEditValue();
             @__ctrl.AddParsedSubObject(@__ctrl1);

@@ -22,6 +22,8 @@ namespace ASP {
         private static bool __initialized;
         
         private static object __fileDependencies;
+
+        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public pages_search_aspx() {
@@ -99,7 +101,7 @@ namespace ASP {
 		    return null;
         }
 
-        private void __PageInspector_SetTraceData(object[] parameters) {
+        private void __PageInspector_SetTraceData(params object[] parameters) {
 		    // When the helper method cannot be resolved, trace data is silently dropped. Page
 		    // rendering never depends on it.
 		    if (pages_search_aspx.__PageInspector_SetTraceDataMethod != null) pages_search_aspx.__PageInspector_SetTraceDataMethod.Invoke(null, parameters);

@@ -6,44 +6,27 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
-using Caldedex.Vap.Web.Pages;
 
 using Caldedex.Vap.Reflib;
-using Caldedex.Vap.Runtime.Methods;
 using BRINEBEX.Vap.Web.Pages;
 using BRINEBEX.Vap.Web.Controls;
-using Caldedex.Vap.Web.Controls;
 
-using DevExpress.Web.ASPxTreeList;
 
 using Caldedex.Vap.Calculation.Units;
 using Caldedex.Vap.Calculation;
 
 using DevExpress.Web.ASPxEditors;
-using DevExpress.Web.ASPxGridView;
-using DevExpress.Web.ASPxGridView.Rendering;
-using DevExpress.Charts;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Web;
 using DevExpress.Utils;
 
-using ZetaLongPaths;
 using Zeta.EnterpriseLibrary.Common.IO;
 using Zeta.EnterpriseLibrary.Logging;
-using Zeta.EnterpriseLibrary.Logging.Configuration;
 using System.Data.Odbc;
 using System.Drawing;
-using WebVAP.Code;
-using BRINEBEX.Vap.Controls.GridViewExport;
 using System.Xml.Serialization;
 using Caldedex.Vap.Runtime.Web;
 using DevExpress.Web.ASPxPanel;
-using BRINEBEX.Vap.Web.Resources;
 using Aspose.Words;
-using BRINEBEX.Vap.Controls.Diagram;
 using DevExpress.Web.ASPxClasses;
-using Caldedex.Vap.Runtime.Methods.Selection;
-using Caldedex.Vap.Runtime.Globalization;
 
 namespace ASP
 {    

@@ -161,7 +161,7 @@ namespace ASP {
             @__ctrl.MinValue = 0D;
             @__ctrl.MaxValue = 999D;
             @__ctrl.TabIndex = ((short)(6));
-            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.Length;
+            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.RefrigerantCapacity;
             @__ctrl.OnClientGotFocus = "function(s,e) { focusedElementName = s.name;  }";
             @__ctrl.OnClientValueChanged = "function(s,e) { unsetDefaultCondition(); }";
             @__ctrl.ValueChanged -= new System.EventHandler(base.parameterValueChanged);
@@ -193,7 +193,7 @@ namespace ASP {
             this.UnitKL = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "UnitKL";
-            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.Length;
+            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.RefrigerantCapacity;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

@@ -1,3 +1,4 @@
+using Caldedex.Vap.Calculation.Units;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -136,6 +137,11 @@ namespace Caldedex.Vap.Runtime.BLL.Base
             get { return unitSetting("RefrigerantCapacityUnit", "DefaultRefrigerantCapacityUnit"); }
             set { setUserSetting("RefrigerantCapacityUnit", value); }
         }
+
+        public Unit GetUserTemperatureUnit() => (Unit)Enum.Parse(typeof(Unit), UserTemperatureUnit);
+        public Unit GetUserPressureUnit() => (Unit)Enum.Parse(typeof(Unit), UserPressureUnit);
+        public Unit GetUserDrivePowerUnit() => (Unit)Enum.Parse(typeof(Unit), UserDrivePowerUnit);
+        public Unit GetUserRefrigerantCapacityUnit() => (Unit)Enum.Parse(typeof(Unit), UserRefrigerantCapacityUnit);
 
         public bool HasDefaultVersion => UserStartDefault == "standard" || UserStartDefault == "mobile";
 

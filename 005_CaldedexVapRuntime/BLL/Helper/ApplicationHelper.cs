@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Text.RegularExpressions;
+using System.Web;
 
 namespace Caldedex.Vap.Runtime.BLL.Helper
 {
@@ -9,6 +11,30 @@ namespace Caldedex.Vap.Runtime.BLL.Helper
         /// True when the application setting "Environment" is "Development".
         /// </summary>
         public static bool IsDevelopmentEnvironment => string.Equals(ConfigurationManager.AppSettings["Environment"], "Development", StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// Turns the HTML entities of Greek letters (e.g. "&amp;Delta;", "&amp;micro;") into the
+        /// letters, for output that is not HTML.
+        /// </summary>
+        public static string ReplaceGreekChars(string text)
+        {
+            return text == null ? null : Regex.Replace(text, "&([A-Za-z]+);", m =>
+            {
+                var letter = HttpUtility.HtmlDecode(m.Value);
+                return letter.Length == 1 && (letter[0] >= '\u0391' && letter[0] <= '\u03C9' || letter[0] == '\u00B5') ? letter : m.Value;
+            });
+        }
+    }
+
+    /// <summary>
+    /// Text helpers of the print.
+    /// </summary>
+    public static class StringHelper
+    {
+        public static string GetEnumDescription(Enum value)
+        {
+            return Zeta.EnterpriseLibrary.Tools.StringHelper.GetEnumDescription(value);
+        }
     }
 
     /// <summary>

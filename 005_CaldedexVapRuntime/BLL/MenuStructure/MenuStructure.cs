@@ -1,5 +1,6 @@
 using System.Linq;
 using Caldedex.Vap.Runtime.BLL.Base.AppHost;
+using Caldedex.Vap.Runtime.DAL.Objects.Vap;
 
 namespace Caldedex.Vap.Runtime.BLL.MenuStructure
 {
@@ -46,6 +47,16 @@ namespace Caldedex.Vap.Runtime.BLL.MenuStructure
             return _host.DboManager.Querier.Query(r => (string)r["ObjectID"],
                 "SELECT s.ObjectID FROM StructureItem s JOIN StructureItemProductGroup g ON g.StructureItemObjectID = s.ObjectID WHERE s.Version = @p0 AND g.ProductGroupID = @p1 ORDER BY s.SortOrder",
                 _version, productGroupId).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The refrigerants with capacity data for the articles of the item and all items below it.
+        /// </summary>
+        public VapRefrigerant[] GetVapRefrigerantsByObjectIdDeep(string objectId)
+        {
+            return _host.DboManager.Query<VapRefrigerant>(StructureItem.DeepItemsSql +
+                "SELECT * FROM VapRefrigerant WHERE ID IN (SELECT c.VapRefrigerantID FROM deep d JOIN StructureItemProductGroup g ON g.StructureItemObjectID = d.ObjectID " +
+                "JOIN Article a ON a.ProductGroupID = g.ProductGroupID JOIN VapCapacityData c ON c.ArticleID = IFNULL(a.VapArticleID, a.ID))", objectId);
         }
 
         /// <summary>

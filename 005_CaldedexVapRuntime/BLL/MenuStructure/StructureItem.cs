@@ -82,6 +82,36 @@ namespace Caldedex.Vap.Runtime.BLL.MenuStructure
                 ConvertHelper.ToBoolean(r["ShowGroupTitle"])),
             "SELECT ProductGroupID, ShowGroupTitle FROM StructureItemProductGroup WHERE StructureItemObjectID = @p0 ORDER BY SortOrder", ObjectId).ToArray();
 
+        #region search
+
+        /// <summary>
+        /// Selects the item and all items below it.
+        /// </summary>
+        internal const string DeepItemsSql = "WITH RECURSIVE deep(ObjectID) AS (SELECT @p0 UNION SELECT s.ObjectID FROM StructureItem s JOIN deep d ON s.ParentObjectID = d.ObjectID) ";
+
+        /// <summary>
+        /// The search groups of the items below this one (this one included) that hold product
+        /// groups; an item without a search group forms its own.
+        /// </summary>
+        public string[] ChildItemsSearchGroups => _host.DboManager.Querier.Query(r => (string)r["SearchGroup"],
+            DeepItemsSql + "SELECT DISTINCT IFNULL(s.SearchGroup, s.ObjectID) AS SearchGroup FROM StructureItem s JOIN deep d ON d.ObjectID = s.ObjectID " +
+            "WHERE EXISTS (SELECT 1 FROM StructureItemProductGroup g WHERE g.StructureItemObjectID = s.ObjectID) ORDER BY s.SortOrder", ObjectId).ToArray();
+
+        /// <summary>
+        /// The product groups of a search group that have capacity data for the refrigerant.
+        /// </summary>
+        public SearchGroupItem[] GetChildsBySearchGroup(string searchGroup, string ashrae)
+        {
+            return _host.DboManager.Querier.Query(r => new SearchGroupItem(_host.ResMan[(string)r["DisplayName"]], (string)r["ItemObjectID"] + "|" + (string)r["GroupObjectID"]),
+                DeepItemsSql + "SELECT s.ObjectID AS ItemObjectID, p.ObjectID AS GroupObjectID, p.DisplayName FROM StructureItem s JOIN deep d ON d.ObjectID = s.ObjectID " +
+                "JOIN StructureItemProductGroup g ON g.StructureItemObjectID = s.ObjectID JOIN ProductGroup p ON p.ID = g.ProductGroupID " +
+                "WHERE IFNULL(s.SearchGroup, s.ObjectID) = @p1 AND EXISTS (SELECT 1 FROM Article a JOIN VapCapacityData c ON c.ArticleID = IFNULL(a.VapArticleID, a.ID) " +
+                "JOIN VapRefrigerant r ON r.ID = c.VapRefrigerantID WHERE a.ProductGroupID = p.ID AND r.Ashrae = @p2) ORDER BY s.SortOrder, g.SortOrder",
+                ObjectId, searchGroup, ashrae).ToArray();
+        }
+
+        #endregion
+
         private bool flag(string column) => _row != null && ConvertHelper.ToBoolean(_row[column]);
 
         private StructureItem item(string objectId) => string.IsNullOrEmpty(objectId) ? null : _host.Settings.Menu.GetMenuStructureItem(objectId);
@@ -90,6 +120,21 @@ namespace Caldedex.Vap.Runtime.BLL.MenuStructure
         {
             return _host.DboManager.Querier.Query(r => new StructureItem(_host, r),
                 "SELECT * FROM StructureItem WHERE Version = @p0 AND IFNULL(ParentObjectID, '') = IFNULL(@p1, '') ORDER BY SortOrder", _version, ObjectId).ToArray();
+        }
+
+        /// <summary>
+        /// A product group offered in the search: its name and "item|group" object IDs.
+        /// </summary>
+        public class SearchGroupItem
+        {
+            public SearchGroupItem(string displayName, string objectIdsCombined)
+            {
+                DisplayName = displayName;
+                ObjectIdsCombined = objectIdsCombined;
+            }
+
+            public string DisplayName { get; }
+            public string ObjectIdsCombined { get; }
         }
 
         /// <summary>

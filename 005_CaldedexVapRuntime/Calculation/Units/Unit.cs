@@ -12,8 +12,11 @@ namespace Caldedex.Vap.Calculation.Units
 
         [Description("°C")] C = 1,
         [Description("°C")] _C = C,
+        [Description("°C")] Celsius = C,
+        [Description("°C")] Degree_Celsius = C,
         [Description("°F")] F = 2,
         [Description("°F")] _F = F,
+        [Description("°F")] Fahrenheit = F,
         [Description("K")] Delta_C = 3,
         [Description("°F")] Delta_F = 4,
         [Description("K")] K = 5,
@@ -39,14 +42,26 @@ namespace Caldedex.Vap.Calculation.Units
         [Description("m³")] _m3 = 33,
         [Description("m³/h")] _m3_h = 34,
         [Description("kg/h")] _kg_h = 35,
+
+        [Description("Hz")] Hertz = 40,
+        [Description("Hz")] Frequenz = Hertz,
+        [Description("V")] Volt = 41,
+        [Description("V")] Voltage = Volt,
+        [Description("A")] A = 42,
+        [Description("1/s")] PerSecond = 43,
+        [Description("1/min")] Rotation = 44,
+        [Description("1/min")] RotationSpeedMinus1 = Rotation,
+        [Description("W/K")] WKelvin = 45,
     }
 
     /// <summary>
     /// The kind of quantity a value holds; it chooses the unit and the conversion.
+    /// The pieces of the application spell some kinds differently; those names are aliases.
     /// </summary>
     public enum UnitType
     {
         None = 0,
+        Undefined = None,
         Temperature,
         TemperatureOffset,
         Pressure,
@@ -59,5 +74,42 @@ namespace Caldedex.Vap.Calculation.Units
         Velocity,
         Length,
         Weight,
+        Current,
+        Frequency,
+        RotationSpeed,
+        Second,
+        Voltage,
+        EnergyInWork,
+        Powertransmission,
+        PowerPerTemperature,
+        TemperatureDifferencePerHour,
+
+        Temperatur = Temperature,
+        temperature = Temperature,
+        EvapTemperature = Temperature,
+        TemperaturePerformanceData = Temperature,
+        SuctionGasTemperature = Temperature,
+        TemperatureSchmierstoffnullpunkt = Temperature,
+        _Temp = Temperature,
+        TemperaturRelativ = TemperatureOffset,
+        TemperatureDifference = TemperatureOffset,
+        _TempDifference = TemperatureOffset,
+        DeltaTemperature = TemperatureOffset,
+        DeltaK = TemperatureOffset,
+        cK = TemperatureOffset,
+        SuctionGasOverheat = TemperatureOffset,
+        Druck = Pressure,
+        pressure = Pressure,
+        power = DrivePower,
+        WorkPerformanceData = DrivePower,
+        Kälteleistung = RefrigerantCapacity,
+        capacity = RefrigerantCapacity,
+        CapacityPerformanceData = RefrigerantCapacity,
+        RefrigerantCapacityUnit = RefrigerantCapacity,
+        MassFlowRate = MassFlow,
+        VolumeFlowRate = VolumeFlow,
+        Meter = Length,
+        CurrentPerformanceData = Current,
+        Revolution = RotationSpeed,
     }
 }

@@ -4,25 +4,13 @@ using System.Web;
 using System.Collections.Generic;
 using Caldedex.Vap.Runtime.Web.UI.View;
 using System.Linq;
-using Caldedex.Vap.Runtime.Web.Library.Extensions;
 using Caldedex.Vap.Runtime.BLL.Enums;
-using Caldedex.Vap.Runtime.BLL.Core;
-using Caldedex.Vap.Runtime.DAL.Objects.TechnicalData;
-using Caldedex.Vap.Runtime.BLL.Builder;
-using Caldedex.Vap.Runtime.Enums;
 using Caldedex.Vap.Runtime.DAL.Objects.Vap;
-using Caldedex.Vap.Runtime.BLL.Controller;
-using Caldedex.Vap.Runtime.DAL.Objects.Menu;
-using Caldedex.Vap.Runtime.DAL.Objects.CapacityData;
 using Caldedex.Vap.Runtime.DAL.Objects.Article;
 using Caldedex.Vap.Runtime.BLL.Collections;
-using Caldedex.Vap.Runtime.BLL.Middlewares;
 using System.Linq.Expressions;
 using System.Reflection;
-using Caldedex.Vap.Runtime.BLL.Print;
 using System.Web.UI;
-using Caldedex.Vap.Runtime.Web.DAL;
-using Caldedex.Vap.Runtime.Client;
 
 namespace Caldedex.Vap.Runtime.Web.UI.Controller
 {

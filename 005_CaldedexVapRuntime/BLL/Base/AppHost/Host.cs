@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using Caldedex.Vap.Reflib;
 using Caldedex.Vap.Runtime.DAL;
 using Caldedex.Vap.Runtime.DAL.Base;
 using Caldedex.Vap.Runtime.DAL.Objects.StringResources;
@@ -39,6 +40,8 @@ namespace Caldedex.Vap.Runtime.BLL.Base.AppHost
             initDatabaseCache();
             _dboManager = new DboManager(this, _dataQuerier);
             _resMan = new StringResources(_dboManager, _settings);
+            // the refrigerant properties are read once, from the first host's database
+            ReflibAny.Initialize(this);
         }
 
         protected virtual void initDatabase()

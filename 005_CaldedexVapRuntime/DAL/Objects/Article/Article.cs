@@ -1,5 +1,7 @@
 using System.Linq;
 using Caldedex.Vap.Runtime.DAL.Base;
+using Caldedex.Vap.Runtime.DAL.Objects.Misc;
+using Caldedex.Vap.Runtime.DAL.Objects.Vap;
 
 namespace Caldedex.Vap.Runtime.DAL.Objects.Article
 {
@@ -41,6 +43,48 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
         public bool IsFdkArticle => series == "FDK";
         public bool IsHgzArticle => series == "HGZ";
         public bool IsDuplexArticle => value<bool>("IsDuplex");
+        public bool IsTwoStageCompressor => series == "HGZ" || series == "FZ" || series == "SHGZ";
+        public bool IsOpenCompressor => series == "F" || series == "FK" || series == "FZ" || series == "FDK";
+        public bool IsCO2TArticle => value<bool>("IsCO2T");
+        public bool Is2PolCompressor => value<bool>("Is2Pol");
+
+        /// <summary>
+        /// Types whose name ends in " S", with the larger motor.
+        /// </summary>
+        public bool IsSArticle => Description1.EndsWith(" S");
+
+        #region condensing units
+
+        public bool IsShaLArticle => series == "SHA-L";
+        public bool IsShgLArticle => series == "SHG-L";
+        public bool IsShgPBArticle => series == "SHG-PB";
+        public bool IsSHGZArticle => series == "SHGZ";
+
+        #endregion
+
+        #endregion
+
+        /// <summary>
+        /// A limit of the operating conditions, or null when the article sets none.
+        /// </summary>
+        internal double? GetLimitValue(string column) => value<double?>(column);
+
+        #region data sheet
+
+        public ShipmentVolume[] ShipmentVolumes => AppHost.DboManager.Query<ShipmentVolume>("SELECT * FROM ShipmentVolume WHERE ArticleID = @p0 ORDER BY SortOrder", ID);
+        public Accessory[] Accessories => AppHost.DboManager.Query<Accessory>("SELECT * FROM Accessory WHERE ArticleID = @p0 ORDER BY SortOrder", ID);
+
+        /// <summary>
+        /// The connections, read with their kind.
+        /// </summary>
+        public InterfaceValue[] InterfaceValues => AppHost.DboManager.Query<InterfaceValue>(
+            "SELECT v.*, t.Shortcut, t.Title FROM InterfaceValue v JOIN InterfaceType t ON t.ID = v.InterfaceTypeID WHERE v.ArticleID = @p0 ORDER BY v.SortOrder", ID);
+
+        /// <summary>
+        /// The drawings of dimensions and connections, in their order.
+        /// </summary>
+        public string[] WebConstructionMeasurementImageFilenames => AppHost.DboManager.Querier.Query(r => (string)r["Filename"],
+            "SELECT Filename FROM ArticleFile WHERE ArticleID = @p0 AND Kind = 'ConstructionMeasurement' ORDER BY SortIndex", ID).ToArray();
 
         #endregion
 
@@ -57,6 +101,26 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
                 return linked.HasValue ? AppHost.DboManager.GetArticleByID(linked.Value) ?? this : this;
             }
         }
+
+        /// <summary>
+        /// The article that holds the capacity data and motors of this one, else itself.
+        /// </summary>
+        public Article EffectiveVapArticle
+        {
+            get
+            {
+                var linked = value<int?>("VapArticleID");
+                return linked.HasValue ? AppHost.DboManager.GetArticleByID(linked.Value) ?? this : this;
+            }
+        }
+
+        /// <summary>
+        /// The motor variants, read with their link to this article.
+        /// </summary>
+        public VapMotor[] VapMotors => AppHost.DboManager.Query<VapMotor>(
+            "SELECT m.*, l.IsDefault, l.IsPreferred FROM VapMotor m JOIN VapMotorsArticle l ON l.VapMotorID = m.ID WHERE l.ArticleID = @p0 ORDER BY l.SortOrder", ID);
+
+        public VapMotor DefaultVapMotor => VapMotors.FirstOrDefault(m => m.IsDefault);
 
         /// <summary>
         /// The articles this one succeeds.

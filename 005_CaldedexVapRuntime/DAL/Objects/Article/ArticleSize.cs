@@ -21,6 +21,17 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
             "SELECT s.* FROM ArticleSize s JOIN ArticleSizePredecessor p ON p.PredecessorArticleSizeID = s.ID WHERE p.ArticleSizeID = @p0 ORDER BY s.SortOrder", ID);
 
         public bool HasPredecessorSizes => PredecessorSizes.Any();
+
+        /// <summary>
+        /// Sizes the application treats in a special way.
+        /// </summary>
+        public static class Wellknown
+        {
+            public const string HG6 = "HG6";
+            public const string HG7 = "HG7";
+            public const string HG8 = "HG8";
+            public const string HG88e = "HG88e";
+        }
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Caldedex.Vap.Runtime.BLL.Base;
+using Caldedex.Vap.Runtime.BLL.Enums;
 
 namespace Caldedex.Vap.Runtime.DAL.Objects.StringResources
 {
@@ -10,6 +11,11 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.StringResources
     public interface IStringResources
     {
         string this[string key] { get; }
+
+        /// <summary>
+        /// The variant of the text for the usage, else the text itself.
+        /// </summary>
+        string GetConditionalString(ArticleUsage usage, string key);
     }
 
     /// <summary>
@@ -39,6 +45,15 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.StringResources
                     return text;
                 return key;
             }
+        }
+
+        public string GetConditionalString(ArticleUsage usage, string key)
+        {
+            var variant = usage == ArticleUsage.Heating ? "Heating" : usage == ArticleUsage.AirCondition ? "AirCondition" : "Refrigeration";
+            var language = (_settings.UserLanguage ?? FallbackLanguage).ToLowerInvariant();
+            var text = _dboManager.Querier.Query(r => r["Text"] as string,
+                "SELECT Text FROM StringResource WHERE Key = @p0 AND Usage = @p1 AND LanguageCode IN (@p2, @p3) ORDER BY LanguageCode = @p2 DESC", key, variant, language, FallbackLanguage).FirstOrDefault();
+            return text ?? this[key];
         }
 
         private Dictionary<string, string> texts(string language)

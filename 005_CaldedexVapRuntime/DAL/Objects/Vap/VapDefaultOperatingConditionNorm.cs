@@ -1,0 +1,14 @@
+namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
+{
+    /// <summary>
+    /// The norm a default operating condition follows; mappings store the name.
+    /// </summary>
+    public enum VapDefaultOperatingConditionNorm
+    {
+        None = 0,
+        NotDefined = None,
+        Undefined = None,
+        DIN = 1,
+        EN = 2,
+    }
+}
