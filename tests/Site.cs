@@ -29,12 +29,26 @@ namespace Vap.Tests
         public string Text(HttpResponseMessage response) => response.Content.ReadAsStringAsync().Result;
 
         /// <summary>
-        /// Posts the page's hidden fields back with the given event target and form values.
+        /// Posts the page's form back as a browser does (hidden and text fields, ticked boxes,
+        /// chosen options) with the given event target and form values.
         /// </summary>
         public HttpResponseMessage PostBack(string path, string page, string eventTarget, params KeyValuePair<string, string>[] values)
         {
-            var form = Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
-                .Cast<Match>().ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+            var form = new Dictionary<string, string>();
+            foreach (Match input in Regex.Matches(page, "<input ([^>]*)>"))
+            {
+                var name = Regex.Match(input.Value, " name=\"([^\"]+)\"").Groups[1].Value;
+                var type = Regex.Match(input.Value, " type=\"([^\"]+)\"").Groups[1].Value;
+                if (name.Length == 0 || type == "submit" || type == "image" || (type == "checkbox" || type == "radio") && !input.Value.Contains("checked"))
+                    continue;
+                form[name] = WebUtility.HtmlDecode(Regex.Match(input.Value, " value=\"([^\"]*)\"").Groups[1].Value);
+            }
+            foreach (Match select in Regex.Matches(page, "<select[^>]* name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+            {
+                var option = Regex.Match(select.Groups[2].Value, "<option (?=[^>]*selected)[^>]*value=\"([^\"]*)\"|<option value=\"([^\"]*)\" selected");
+                if (option.Success)
+                    form[select.Groups[1].Value] = option.Groups[1].Success ? option.Groups[1].Value : option.Groups[2].Value;
+            }
             form["__EVENTTARGET"] = eventTarget;
             foreach (var value in values)
                 form[value.Key] = value.Value;

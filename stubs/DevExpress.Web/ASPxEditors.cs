@@ -179,7 +179,12 @@ namespace DevExpress.Web.ASPxEditors
         public object Value
         {
             get { return ViewState["Value"]; }
-            set { ViewState["Value"] = value == null ? null : (object)Convert.ToDecimal(value, System.Globalization.CultureInfo.CurrentCulture); }
+            set
+            {
+                // A number beyond the decimal range (such as an infinite one) leaves the box empty.
+                decimal number;
+                ViewState["Value"] = value != null && decimal.TryParse(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out number) ? (object)number : null;
+            }
         }
 
         public string Text

@@ -460,6 +460,11 @@ INSERT INTO VapDefaultOperatingConditionMapping (ProductGroupID, VapRefrigerantI
     (4, 3, 'EN', 5, 0, 5, 0, 1),
     (5, 1, 'EN', 2, 0, 2, 3, 1);
 
+-- The search offers the norms EN (EN 12900) and ANSI (AHRI 540, for Fahrenheit users).
+INSERT INTO VapDefaultOperatingConditionMapping (ProductGroupID, VapRefrigerantID, Norm, VapDefaultOperatingConditionID, TK_VapDefaultOperatingConditionID, NK_VapDefaultOperatingConditionID, K_VapDefaultOperatingConditionID, IsDefaultProductGroup)
+    SELECT ProductGroupID, VapRefrigerantID, 'ANSI', VapDefaultOperatingConditionID, TK_VapDefaultOperatingConditionID, NK_VapDefaultOperatingConditionID, K_VapDefaultOperatingConditionID, IsDefaultProductGroup
+    FROM VapDefaultOperatingConditionMapping WHERE Norm = 'EN';
+
 INSERT INTO VapCapacityDataPolynomial (VapCapacityDataID, Quantity, Frequency, C1, C2, C3, C4, C5, C6, C7, C8, C9, C10) VALUES
     (1, 'Qo', 50, 44.4747838, 1.82453625, -0.347014112, 0.0285055679, -0.0116789341, -0.00195245991, 0.00016760032, -0.000166521274, -1.83948098e-05, 1.33008073e-05),
     (1, 'Pel', 50, 0.114618418, -0.244993895, 0.239369874, -0.00741867471, 0.00817642919, -0.000478656419, -5.79315819e-05, 6.8811311e-05, 9.10301082e-06, -1.08786483e-05),

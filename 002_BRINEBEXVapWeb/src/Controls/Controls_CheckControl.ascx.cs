@@ -19,7 +19,7 @@ namespace BRINEBEX.Vap.Web.Controls
         /// Saves the value in PreRender, after postback events have changed it, so the latest state
         /// is stored.
         /// </summary>
-        protected void Page_Prerender(object sender, EventArgs e)
+        protected void Page_PreRender(object sender, EventArgs e)
         {
             prerender();
         }

@@ -50,7 +50,7 @@ namespace BRINEBEX.Vap.Web.Controls
         /// <summary>
         /// Binds last in the lifecycle so messages added during event handlers are included.
         /// </summary>
-        protected void Page_Prerender(object sender, EventArgs e)
+        protected void Page_PreRender(object sender, EventArgs e)
         {
             RepeaterMessageItems.DataSource = _messages;
             RepeaterMessageItems.DataBind();

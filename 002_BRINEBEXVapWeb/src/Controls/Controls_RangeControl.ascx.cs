@@ -32,7 +32,7 @@ namespace BRINEBEX.Vap.Web.Controls {
         /// The initialization runs at PreRender, so settings made by the page during Load are in
         /// place before DataBind.
         /// </summary>
-        protected void Page_Prerender(object sender, System.EventArgs e) {
+        protected void Page_PreRender(object sender, System.EventArgs e) {
             if(!IsPostBack) {
                 initialize();
             }

@@ -18,7 +18,7 @@ namespace BRINEBEX.Vap.Web.Controls
         /// Runs at PreRender so that the Mode and visibility flags set by the host page during load
         /// or event handling are applied before rendering.
         /// </summary>
-        protected void Page_Prerender(object sender, EventArgs e)
+        protected void Page_PreRender(object sender, EventArgs e)
         {
             doPrerender();
         }
