@@ -82,7 +82,7 @@ namespace Caldedex.Vap.Calculation
                 {
                     return LimitsState.OutOfRange;
                 }
-                if (Compressor.IsShaLArticle || Compressor.IsShgLArticle || Compressor.IsShgPBArticle || Compressor.IsSHGZArticle)
+                if (Compressor.IsCondensingUnit)
                 {
                     return LimitsState.Inside;
                 }

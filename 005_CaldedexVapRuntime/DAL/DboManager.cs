@@ -44,6 +44,14 @@ namespace Caldedex.Vap.Runtime.DAL
             return Query<TextResource>("SELECT * FROM TextResource WHERE ID = @p0", id).FirstOrDefault();
         }
 
+        /// <summary>
+        /// A text resource as a footnote, or null.
+        /// </summary>
+        internal FootnoteTextBlock GetFootnoteTextBlockByID(int id)
+        {
+            return Query<FootnoteTextBlock>("SELECT * FROM TextResource WHERE ID = @p0", id).FirstOrDefault();
+        }
+
         internal Objects.TechnicalData.TechnicalDataDescription GetTechnicalDataDescriptionByID(int id)
         {
             return Query<Objects.TechnicalData.TechnicalDataDescription>("SELECT * FROM TechnicalDataDescription WHERE ID = @p0", id).FirstOrDefault();

@@ -23,8 +23,8 @@ namespace Caldedex.Vap.Calculation.Provider
             var ashrae = p.RefrigerantAshrae;
             var compressor = p.Compressor;
             var transcritical = compressor.IsCO2TArticle;
-            var condensingUnit = compressor.IsShaLArticle || compressor.IsShgLArticle || compressor.IsShgPBArticle || compressor.IsSHGZArticle;
             var frequency = compressor.IsOpenCompressor ? p.RotationSpeed : p.Frequency1;
+            var polynomials = new Polynomials(data, frequency);
 
             var to = p.To;
             var tc = p.Tc;
@@ -36,29 +36,29 @@ namespace Caldedex.Vap.Calculation.Provider
             }
 
             var results = new CalculationResults { CapacityData = data, RawResults = new RawResults(), UnderlyingParameters = p, FEFC = compressor.GetMaxFq() };
-            if (condensingUnit)
+            if (compressor.IsCondensingUnit)
             {
                 // tc follows from the condenser balance Qc = kA * (tc - tle)
                 var kA = data.CondenserKA;
                 tc = p.Tle.GetValueOrDefault() + 10;
                 for (var i = 0; i < 50; i++)
                 {
-                    point(p, data, ashrae, frequency, to, tc, transcritical, results);
+                    point(p, data, polynomials, ashrae, frequency, to, tc, transcritical, results);
                     tc = p.Tle.GetValueOrDefault() + results.Qc / kA;
                 }
             }
-            point(p, data, ashrae, frequency, to, tc, transcritical, results);
+            point(p, data, polynomials, ashrae, frequency, to, tc, transcritical, results);
             return results;
         }
 
-        private static void point(CalculationParameters p, VapCapacityData data, string ashrae, double frequency, double to, double tc, bool transcritical, CalculationResults results)
+        private static void point(CalculationParameters p, VapCapacityData data, Polynomials polynomials, string ashrae, double frequency, double to, double tc, bool transcritical, CalculationResults results)
         {
             var y = transcritical ? p.Phd : tc;
-            double dataFrequency;
-            var qo = polynomial(data, "Qo", frequency, to, y, out dataFrequency);
-            var pel = polynomial(data, "Pel", frequency, to, y, out _);
-            var current = polynomial(data, "I", frequency, to, y, out _);
-            var massFlow = polynomial(data, "M", frequency, to, y, out _);
+            var qo = polynomial(polynomials.Qo, to, y);
+            var pel = polynomial(polynomials.Pel, to, y);
+            var current = polynomial(polynomials.I, to, y);
+            var massFlow = polynomial(polynomials.M, to, y);
+            var dataFrequency = polynomials.Frequency;
             if (double.IsNaN(qo) || double.IsNaN(pel))
             {
                 throw new CalculationException("No polynomials for " + ashrae);
@@ -124,9 +124,8 @@ namespace Caldedex.Vap.Calculation.Provider
         /// X = c1 + c2·t0 + c3·y + c4·t0² + c5·t0·y + c6·y² + c7·t0³ + c8·y·t0² + c9·t0·y² + c10·y³
         /// (EN 12900); NaN when the data has no such polynomial.
         /// </summary>
-        internal static double polynomial(VapCapacityData data, string quantity, double frequency, double to, double y, out double dataFrequency)
+        internal static double polynomial(double[] c, double to, double y)
         {
-            var c = data.GetCoefficients(quantity, frequency, out dataFrequency);
             if (c == null)
             {
                 return double.NaN;
@@ -137,6 +136,24 @@ namespace Caldedex.Vap.Calculation.Provider
 
         public void Dispose()
         {
+        }
+
+        /// <summary>
+        /// The coefficients of the quantities at the stored frequency nearest to the one asked,
+        /// read once for a calculation.
+        /// </summary>
+        private class Polynomials
+        {
+            public readonly double[] Qo, Pel, I, M;
+            public readonly double Frequency;
+
+            public Polynomials(VapCapacityData data, double frequency)
+            {
+                Qo = data.GetCoefficients("Qo", frequency, out Frequency);
+                Pel = data.GetCoefficients("Pel", frequency, out _);
+                I = data.GetCoefficients("I", frequency, out _);
+                M = data.GetCoefficients("M", frequency, out _);
+            }
         }
     }
 }

@@ -60,6 +60,11 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
         public bool IsShgPBArticle => series == "SHG-PB";
         public bool IsSHGZArticle => series == "SHGZ";
 
+        /// <summary>
+        /// An air-cooled condensing unit: its tc follows from the air inlet temperature.
+        /// </summary>
+        internal bool IsCondensingUnit => IsShaLArticle || IsShgLArticle || IsShgPBArticle || IsSHGZArticle;
+
         #endregion
 
         #endregion

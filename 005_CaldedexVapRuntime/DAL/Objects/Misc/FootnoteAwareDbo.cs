@@ -10,14 +10,7 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Misc
         public int FootnoteID => value<int>("FootnoteID");
         public bool HasFootnote => FootnoteID > 0;
 
-        public FootnoteTextBlock Footnote
-        {
-            get
-            {
-                var text = AppHost.DboManager.GetTextResourceByID(FootnoteID);
-                return text == null ? null : new FootnoteTextBlock { Text = text.Text };
-            }
-        }
+        public FootnoteTextBlock Footnote => AppHost.DboManager.GetFootnoteTextBlockByID(FootnoteID);
 
         public int FootnoteIndex { get; set; }
     }

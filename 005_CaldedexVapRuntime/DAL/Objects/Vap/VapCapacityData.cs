@@ -61,15 +61,9 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
         /// <summary>
         /// The legends of the three polygons, with the conditions of the zones.
         /// </summary>
-        public FootnoteTextBlock LegendText1 => legend(LegendTextID1);
-        public FootnoteTextBlock LegendText2 => legend(LegendTextID2);
-        public FootnoteTextBlock LegendText3 => legend(LegendTextID3);
-
-        private FootnoteTextBlock legend(int textId)
-        {
-            var text = AppHost.DboManager.GetTextResourceByID(textId);
-            return text == null ? null : new FootnoteTextBlock { Text = text.Text };
-        }
+        public FootnoteTextBlock LegendText1 => AppHost.DboManager.GetFootnoteTextBlockByID(LegendTextID1);
+        public FootnoteTextBlock LegendText2 => AppHost.DboManager.GetFootnoteTextBlockByID(LegendTextID2);
+        public FootnoteTextBlock LegendText3 => AppHost.DboManager.GetFootnoteTextBlockByID(LegendTextID3);
 
         /// <summary>
         /// The operating envelope; (t0, tc) in °C, or (p0, pHD) in bar for transcritical types.
