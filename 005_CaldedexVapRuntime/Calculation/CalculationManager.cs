@@ -97,6 +97,12 @@ namespace Caldedex.Vap.Calculation
         /// <summary>
         /// Cuts the value down to the decimals, e.g. 9.876 to 9.87.
         /// </summary>
+        /// <summary>
+        /// The ends of a performance table axis.
+        /// </summary>
+        public static double GetSmallestAxisValue(double[] axisPositions) => axisPositions.DefaultIfEmpty(double.NaN).Min();
+        public static double GetLargestAxisValue(double[] axisPositions) => axisPositions.DefaultIfEmpty(double.NaN).Max();
+
         public static double RoundDown(double value, int decimals)
         {
             var factor = Math.Pow(10, decimals);

@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using Caldedex.Vap.Calculation.Formula;
 using Caldedex.Vap.Runtime.BLL.Base.AppHost;
 using Caldedex.Vap.Runtime.BLL.Enums;
@@ -31,10 +32,12 @@ namespace Caldedex.Vap.Calculation
             }
         }
 
-        public IVapHost AppHost { get; set; }
-        public Article Compressor { get; set; }
-        public VapCapacityData CapacityData { get; set; }
-        public VapMotor Motor { get; set; }
+        // The data objects reach the whole database through their host, so a stored copy of the
+        // parameters (JSON) leaves them out.
+        [IgnoreDataMember] public IVapHost AppHost { get; set; }
+        [IgnoreDataMember] public Article Compressor { get; set; }
+        [IgnoreDataMember] public VapCapacityData CapacityData { get; set; }
+        [IgnoreDataMember] public VapMotor Motor { get; set; }
         public ArticleUsage Usage { get; set; }
         public string RefrigerantAshrae { get; set; }
 

@@ -39,6 +39,36 @@ namespace Caldedex.Vap.Calculation
         public double I2 { get; set; }
         public double ITotal { get; set; }
 
+        /// <summary>
+        /// The capacities at the smallest frequency (or speed) and at FEFC.
+        /// </summary>
+        public double Qo_Min1 { get; set; }
+        public double Qo_Min2 { get; set; }
+        public double Qo_MinTotal { get; set; }
+        public double Qo_Max1 { get; set; }
+        public double Qo_Max2 { get; set; }
+        public double Qo_MaxTotal { get; set; }
+        public double QheizMin1 { get; set; }
+        public double QheizMin2 { get; set; }
+        public double QheizMinTotal { get; set; }
+        public double QheizMax1 { get; set; }
+        public double QheizMax2 { get; set; }
+        public double QheizMaxTotal { get; set; }
+
+        /// <summary>
+        /// Discharge temperature [°C], intermediate cooler outlet of two-stage types [°C] and shaft
+        /// torque of open types [N·m]; double.MinValue when not calculated.
+        /// </summary>
+        public double Tv2 { get; set; } = double.MinValue;
+        public double TFUA { get; set; } = double.MinValue;
+        public double M { get; set; }
+
+        /// <summary>
+        /// The point in the operating limits chart: t0/tc [°C], or p0/pHD [bar] for transcritical types.
+        /// </summary>
+        public double OperatingLimitCurrentXAxisPosition { get; set; }
+        public double OperatingLimitCurrentYAxisPosition { get; set; }
+
         public double COP { get; set; }
         public double COPheiz { get; set; }
         public double Qc { get; set; }
@@ -51,7 +81,7 @@ namespace Caldedex.Vap.Calculation
         public RawResults RawResults { get; set; }
         public CalculationParameters UnderlyingParameters { get; set; }
 
-        public VapCapacityData CapacityData { get; set; }
+        [System.Runtime.Serialization.IgnoreDataMember] public VapCapacityData CapacityData { get; set; }
     }
 
     /// <summary>

@@ -57,6 +57,11 @@ namespace Caldedex.Vap.Runtime.DAL
             return Query<Objects.TechnicalData.TechnicalDataDescription>("SELECT * FROM TechnicalDataDescription WHERE ID = @p0", id).FirstOrDefault();
         }
 
+        internal Objects.TechnicalData.TechnicalDataGroup GetTechnicalDataGroupByID(int id)
+        {
+            return Query<Objects.TechnicalData.TechnicalDataGroup>("SELECT * FROM TechnicalDataGroup WHERE ID = @p0", id).FirstOrDefault();
+        }
+
         internal Objects.ProductGroup.ProductGroup GetProductGroupByID(int id)
         {
             return Query<Objects.ProductGroup.ProductGroup>("SELECT * FROM ProductGroup WHERE ID = @p0", id).FirstOrDefault();
@@ -101,8 +106,50 @@ namespace Caldedex.Vap.Runtime.DAL
 
         public VapCapacityData GetVapCapacityDataByArticleAndAshrae(Article article, string ashrae)
         {
+            return GetVapCapacityDataByArticleAndAshrae(article.ID, ashrae);
+        }
+
+        public VapCapacityData GetVapCapacityDataByArticleAndAshrae(int articleId, string ashrae)
+        {
             return Query<VapCapacityData>(
-                "SELECT c.* FROM VapCapacityData c JOIN VapRefrigerant r ON r.ID = c.VapRefrigerantID WHERE c.ArticleID = @p0 AND r.Ashrae = @p1", article.ID, ashrae).FirstOrDefault();
+                "SELECT c.* FROM VapCapacityData c JOIN VapRefrigerant r ON r.ID = c.VapRefrigerantID WHERE c.ArticleID = @p0 AND r.Ashrae = @p1", articleId, ashrae).FirstOrDefault();
+        }
+
+        public VapRefrigerant[] GetDistinctVapRefrigerantsByArticleID(int articleId)
+        {
+            return Query<VapRefrigerant>(
+                "SELECT DISTINCT r.* FROM VapRefrigerant r JOIN VapCapacityData c ON c.VapRefrigerantID = r.ID WHERE c.ArticleID = @p0 ORDER BY r.Ashrae", articleId);
+        }
+
+        public VapRefrigerant[] GetSeprRelevantVapRefrigerantsByArticleID(int articleId)
+        {
+            return Query<VapRefrigerant>(
+                "SELECT DISTINCT r.* FROM VapRefrigerant r JOIN VapCapacityData c ON c.VapRefrigerantID = r.ID WHERE c.ArticleID = @p0 AND c.IsSeprRelevant = 1 ORDER BY r.Ashrae", articleId);
+        }
+
+        /// <summary>
+        /// The certificates of an article; one without refrigerant holds for all.
+        /// </summary>
+        public Objects.Misc.CertificationType[] GetCertificationTypesByArticleIDAndRefrigerantAshrae(int articleId, string ashrae)
+        {
+            return Query<Objects.Misc.CertificationType>(
+                "SELECT DISTINCT t.* FROM CertificationType t JOIN ArticleCertification c ON c.CertificationTypeID = t.ID WHERE c.ArticleID = @p0 AND (c.Ashrae IS NULL OR c.Ashrae = @p1) ORDER BY t.ID", articleId, ashrae);
+        }
+
+        public VapMotor GetVapMotorByID(int id)
+        {
+            return Query<VapMotor>("SELECT * FROM VapMotor WHERE ID = @p0", id).FirstOrDefault();
+        }
+
+        public VapMotorsArticle GetVapMotorsArticleByArticleAndMotor(int articleId, int motorId)
+        {
+            return Query<VapMotorsArticle>("SELECT * FROM VapMotorsArticle WHERE ArticleID = @p0 AND VapMotorID = @p1", articleId, motorId).FirstOrDefault();
+        }
+
+        public Objects.TechnicalData.TechnicalDataValue[] GetTechnicalDataValuesByArticleID(int articleId)
+        {
+            return Query<Objects.TechnicalData.TechnicalDataValue>(
+                "SELECT v.* FROM TechnicalDataValue v JOIN TechnicalDataDescription d ON d.ID = v.TechnicalDataDescriptionID WHERE v.ArticleID = @p0 ORDER BY d.TechnicalDataGroupID, d.SortOrder", articleId);
         }
 
         #endregion
@@ -112,6 +159,11 @@ namespace Caldedex.Vap.Runtime.DAL
         internal VapDefaultOperatingCondition GetVapDefaultOperatingConditionByID(int id)
         {
             return Query<VapDefaultOperatingCondition>("SELECT * FROM VapDefaultOperatingCondition WHERE ID = @p0", id).FirstOrDefault();
+        }
+
+        public VapDefaultOperatingConditionMapping[] GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(Objects.ProductGroup.ProductGroup productGroup, string ashrae)
+        {
+            return GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(productGroup?.ObjectID, ashrae);
         }
 
         public VapDefaultOperatingConditionMapping[] GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(string productGroupObjectId, string ashrae)

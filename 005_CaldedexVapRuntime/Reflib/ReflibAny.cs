@@ -71,6 +71,15 @@ namespace Caldedex.Vap.Reflib
         }
 
         /// <summary>
+        /// The temperature of superheated vapour at p with the enthalpy h; the inverse of SuperheatedEnthalpy.
+        /// </summary>
+        public static double SuperheatedTemperature(string ashrae, double p, double h)
+        {
+            var dew = TemperatureDew(ashrae, p);
+            return dew + (h - VapourEnthalpy(ashrae, dew)) / get(ashrae).VapourCp;
+        }
+
+        /// <summary>
         /// Superheated vapour at (p, t): saturated vapour density scaled as an ideal gas at constant p.
         /// </summary>
         public static double SuperheatedDensity(string ashrae, double p, double t)

@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress ASPx web controls (paid, not served): button and hyperlink.
 using System;
 using System.Web.UI;
+using DevExpress.Web.ASPxClasses;
 
 namespace DevExpress.Web.ASPxEditors
 {
@@ -13,8 +14,12 @@ namespace DevExpress.Web.ASPxEditors
         public string GotFocus { get; set; }
     }
 
+    public class ButtonClientSideEvents : StaticEditClientSideEvents
+    {
+    }
+
     /// <summary>
-    /// A submit button that raises Click on the server.
+    /// A submit button (an image button when Image.Url is set) that raises Click on the server.
     /// </summary>
     public class ASPxButton : ASPxEditBase, IPostBackEventHandler
     {
@@ -31,19 +36,27 @@ namespace DevExpress.Web.ASPxEditors
 
         public bool AutoPostBack { get; set; } = true;
         public bool UseSubmitBehavior { get; set; } = true;
-        public StaticEditClientSideEvents ClientSideEvents { get; } = new StaticEditClientSideEvents();
+        public bool EnableDefaultAppearance { get; set; } = true;
+        public ButtonClientSideEvents ClientSideEvents { get; } = new ButtonClientSideEvents();
+        public CheckedButtonImageProperties Image { get; } = new CheckedButtonImageProperties();
 
         public event EventHandler Click;
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
-            writer.AddAttribute(HtmlTextWriterAttribute.Type, AutoPostBack && UseSubmitBehavior ? "submit" : "button");
+            var image = !string.IsNullOrEmpty(Image.Url);
+            var submit = AutoPostBack && UseSubmitBehavior && !image;
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, image ? "image" : submit ? "submit" : "button");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, Text);
+            if (image)
+                writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveClientUrl(Enabled || string.IsNullOrEmpty(Image.UrlDisabled) ? Image.Url : Image.UrlDisabled));
             var onclick = string.IsNullOrEmpty(ClientSideEvents.Click) ? string.Empty : "(" + ClientSideEvents.Click + ")(this, {});";
-            if (AutoPostBack && !UseSubmitBehavior && Page != null)
+            if (AutoPostBack && !submit && Page != null)
                 onclick += Page.ClientScript.GetPostBackEventReference(this, string.Empty) + ";";
+            // An image input would submit the form itself.
+            if (image) onclick += "return false;";
             if (onclick.Length > 0) writer.AddAttribute(HtmlTextWriterAttribute.Onclick, onclick);
         }
 
@@ -67,7 +80,6 @@ namespace DevExpress.Web.ASPxEditors
         }
 
         public string NavigateUrl { get; set; }
-        public string Cursor { get; set; }
         public StaticEditClientSideEvents ClientSideEvents { get; } = new StaticEditClientSideEvents();
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -75,7 +87,6 @@ namespace DevExpress.Web.ASPxEditors
             base.AddAttributesToRender(writer);
             writer.AddAttribute(HtmlTextWriterAttribute.Href, string.IsNullOrEmpty(NavigateUrl) ? "javascript:void(0)" : ResolveClientUrl(NavigateUrl));
             if (!string.IsNullOrEmpty(ClientSideEvents.Click)) writer.AddAttribute(HtmlTextWriterAttribute.Onclick, "(" + ClientSideEvents.Click + ")(this, {});");
-            if (!string.IsNullOrEmpty(Cursor)) writer.AddStyleAttribute(HtmlTextWriterStyle.Cursor, Cursor.ToLowerInvariant());
         }
 
         protected override void RenderContents(HtmlTextWriter writer)

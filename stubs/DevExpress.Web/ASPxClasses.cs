@@ -15,13 +15,15 @@ namespace DevExpress.Web.ASPxClasses
 
     /// <summary>
     /// Base of the controls. A control with a ClientInstanceName gets a client object of that name.
+    /// A control that handles callbacks gives that object PerformCallback(parameter), which goes
+    /// through ASP.NET's client callbacks to RaiseCallback on the server.
     /// </summary>
-    public class ASPxWebControl : WebControl
+    public class ASPxWebControl : WebControl, ICallbackEventHandler
     {
         private const string ClientLibrary = @"
-window.ASPxClientControl = function (id) { this.id = id; };
+window.ASPxClientControl = function (id, name) { this.id = id; this.name = name; };
 ASPxClientControl.prototype.GetMainElement = function () { return document.getElementById(this.id); };
-ASPxClientControl.prototype.Show = function () { var e = this.GetMainElement(); if (e) { e.style.display = 'block'; } var m = document.getElementById(this.id + '_modal'); if (m) { m.style.display = 'block'; } };
+ASPxClientControl.prototype.Show = function () { var e = this.GetMainElement(); if (e) { e.style.display = 'block'; } var m = document.getElementById(this.id + '_modal'); if (m) { m.style.display = 'block'; } if (this.onPopUp) { this.onPopUp(this, {}); } };
 ASPxClientControl.prototype.Hide = function () { var e = this.GetMainElement(); if (e) { e.style.display = 'none'; } var m = document.getElementById(this.id + '_modal'); if (m) { m.style.display = 'none'; } };
 ASPxClientControl.prototype.SetVisible = function (v) { if (v) { this.Show(); } else { this.Hide(); } };
 ASPxClientControl.prototype.GetVisible = function () { var e = this.GetMainElement(); return !!e && e.style.display !== 'none'; };
@@ -36,7 +38,13 @@ ASPxClientControl.prototype.GetContentElement = function () { return document.ge
 ASPxClientControl.prototype.SetContentHtml = function (h) { var c = this.GetContentElement(); if (c) { c.innerHTML = h || ''; } };
 ASPxClientControl.prototype.SetContentUrl = function (u) { var c = this.GetContentElement(); if (c) { c.innerHTML = ''; var f = document.createElement('iframe'); f.src = u; f.style.border = '0'; f.style.width = '100%'; f.style.height = '100%'; c.appendChild(f); } };
 ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
+ASPxClientControl.prototype.SetEnabled = function (v) { var i = this.GetInput(); if (i) { i.disabled = !v; } };
+window.ASPxClientUtils = { PreventEventAndBubble: function (e) { e.preventDefault(); e.stopPropagation(); } };
+ASPxClientControl.prototype.GetActiveTabIndex = function () { return parseInt(document.getElementById(this.id + '_A').value, 10); };
+ASPxClientControl.prototype.SetActiveTabIndex = function (i) { document.getElementById(this.id + '_A').value = i; for (var k = 0, t; (t = document.getElementById(this.id + '_T' + k)); k++) { t.className = k == i ? 'dxtc-tab dxtc-activeTab' : 'dxtc-tab'; document.getElementById(this.id + '_C' + k).style.display = k == i ? '' : 'none'; } };
 ";
+        private string _callbackScript;
+        private string _callbackResult;
 
         public ASPxWebControl()
             : base(HtmlTextWriterTag.Div)
@@ -63,6 +71,9 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
             set { ViewState["ClientVisible"] = value; }
         }
 
+        public string Cursor { get; set; }
+        public DisabledStyle DisabledStyle { get; } = new DisabledStyle();
+
         public void ApplyStyleSheetThemeInternal()
         {
         }
@@ -71,6 +82,43 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
         {
             base.OnPreRender(e);
             Page?.ClientScript.RegisterClientScriptBlock(typeof(ASPxWebControl), "ASPxClientControl", ClientLibrary, true);
+            // Asked for before the form renders, so that the page includes the callback script.
+            if (CallbackDoneScript != null && Page != null)
+                _callbackScript = "s.PerformCallback = s.SendCallback = function (p) { p = p == null ? '' : String(p); "
+                    + Page.ClientScript.GetCallbackEventReference(this, "p", "function (r, p) { " + CallbackDoneScript + " }", "p", true) + "; };";
+        }
+
+        /// <summary>
+        /// Script run with the client object s, the result r and the parameter p when a callback
+        /// returns; null for a control without callbacks.
+        /// </summary>
+        protected virtual string CallbackDoneScript => null;
+
+        /// <summary>
+        /// Script run with the client object s once it is created.
+        /// </summary>
+        protected virtual string ClientObjectScript => null;
+
+        /// <summary>
+        /// Raises the control's callback event and returns the text the client receives.
+        /// </summary>
+        protected virtual string RaiseCallback(string parameter) => null;
+
+        void ICallbackEventHandler.RaiseCallbackEvent(string eventArgument)
+        {
+            _callbackResult = RaiseCallback(eventArgument);
+        }
+
+        string ICallbackEventHandler.GetCallbackResult() => _callbackResult;
+
+        /// <summary>
+        /// The HTML that render writes, for a callback result.
+        /// </summary>
+        protected static string RenderToString(Action<HtmlTextWriter> render)
+        {
+            var text = new System.IO.StringWriter();
+            render(new HtmlTextWriter(text));
+            return text.ToString();
         }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -78,6 +126,7 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
             base.AddAttributesToRender(writer);
             if (!ClientVisible)
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+            if (!string.IsNullOrEmpty(Cursor)) writer.AddStyleAttribute(HtmlTextWriterStyle.Cursor, Cursor.ToLowerInvariant());
         }
 
         public override void RenderEndTag(HtmlTextWriter writer)
@@ -92,7 +141,8 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
         protected void RenderClientObject(HtmlTextWriter writer)
         {
             var name = string.IsNullOrEmpty(ClientInstanceName) ? ClientID : ClientInstanceName;
-            writer.Write("<script type=\"text/javascript\">window['" + name + "'] = new ASPxClientControl('" + ClientID + "');</script>");
+            writer.Write("<script type=\"text/javascript\">(function () { var s = window['" + name + "'] = new ASPxClientControl('" + ClientID + "', '" + name + "'); "
+                + _callbackScript + ClientObjectScript + " })();</script>");
         }
     }
 
@@ -136,15 +186,32 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
         }
     }
 
+    public class ImagePropertiesBase
+    {
+        public string Url { get; set; }
+        public Unit Height { get; set; }
+        public Unit Width { get; set; }
+    }
+
+    public class ImageProperties : ImagePropertiesBase
+    {
+        public string UrlHottracked { get; set; }
+    }
+
+    public class ImagePropertiesEx : ImageProperties
+    {
+        public string UrlDisabled { get; set; }
+    }
+
+    public class CheckedButtonImageProperties : ImagePropertiesEx
+    {
+    }
+
     /// <summary>
     /// The images a check box or radio button shows instead of the box.
     /// </summary>
-    public class InternalCheckBoxImageProperties
+    public class InternalCheckBoxImageProperties : CheckedButtonImageProperties
     {
-        public string Url { get; set; }
-        public string UrlDisabled { get; set; }
-        public Unit Height { get; set; }
-        public Unit Width { get; set; }
     }
 
     public class DisabledStyle : AppearanceStyleBase
@@ -153,6 +220,11 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
 
     public class LoadingDivStyle : AppearanceStyleBase
     {
+    }
+
+    public class ButtonStyle : AppearanceStyleBase
+    {
+        public HorizontalAlign HorizontalAlign { get; set; }
     }
 
     public class BackgroundImage
@@ -174,12 +246,6 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
     {
     }
 
-    public class ImageProperties
-    {
-        public string Url { get; set; }
-        public string UrlHottracked { get; set; }
-    }
-
     /// <summary>
     /// Holds controls that a container renders as its content.
     /// </summary>
@@ -194,4 +260,46 @@ ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
         {
         }
     }
+
+    /// <summary>
+    /// An item (such as a tab page) whose content controls sit in a container that its owner
+    /// control adds to its own Controls.
+    /// </summary>
+    public class ContentControlCollectionItem
+    {
+        internal Control Container { get; } = new ContentContainer();
+
+        public ContentControlCollection ContentCollection => (ContentControlCollection)Container.Controls;
+
+        private class ContentContainer : Control
+        {
+            protected override ControlCollection CreateControlCollection()
+            {
+                return new ContentControlCollection(this);
+            }
+        }
+    }
+
+    public class CallbackClientSideEvents
+    {
+        /// <summary>
+        /// A JavaScript function(s, e) called after a callback has updated the control.
+        /// </summary>
+        public string EndCallback { get; set; }
+    }
+
+    public class CallbackEventArgsBase : EventArgs
+    {
+        public CallbackEventArgsBase(string parameter)
+        {
+            Parameter = parameter;
+        }
+
+        /// <summary>
+        /// The argument the client passed to PerformCallback.
+        /// </summary>
+        public string Parameter { get; }
+    }
+
+    public delegate void CallbackEventHandlerBase(object sender, CallbackEventArgsBase e);
 }

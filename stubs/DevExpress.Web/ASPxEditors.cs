@@ -13,6 +13,7 @@ namespace DevExpress.Web.ASPxEditors
         /// A JavaScript function(s, e) called when the box is ticked or cleared.
         /// </summary>
         public string CheckedChanged { get; set; }
+        public string GotFocus { get; set; }
     }
 
     public class ASPxEditBase : ASPxWebControl
@@ -31,8 +32,6 @@ namespace DevExpress.Web.ASPxEditors
         }
 
         public bool AutoPostBack { get; set; }
-        public string Cursor { get; set; }
-        public DisabledStyle DisabledStyle { get; } = new DisabledStyle();
     }
 
     /// <summary>
@@ -89,6 +88,8 @@ namespace DevExpress.Web.ASPxEditors
             if (AutoPostBack && Page != null)
                 onclick += Page.ClientScript.GetPostBackEventReference(this, string.Empty) + ";";
             if (onclick.Length > 0) writer.AddAttribute(HtmlTextWriterAttribute.Onclick, onclick);
+            if (!string.IsNullOrEmpty(ClientSideEvents.GotFocus))
+                writer.AddAttribute("onfocus", "(" + ClientSideEvents.GotFocus + ")(window['" + clientName + "'], {});");
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
             var image = Checked ? CheckedImage : UncheckedImage;
@@ -163,6 +164,86 @@ namespace DevExpress.Web.ASPxEditors
         public string ValueChanged { get; set; }
         public string GotFocus { get; set; }
         public string LostFocus { get; set; }
+    }
+
+    public class TextEditClientSideEvents : EditClientSideEvents
+    {
+        /// <summary>
+        /// A JavaScript function(s, e) called on a key press in the box, with e.htmlEvent.
+        /// </summary>
+        public string KeyDown { get; set; }
+    }
+
+    /// <summary>
+    /// A text box; its posted text is read back.
+    /// </summary>
+    public class ASPxTextEdit : ASPxEdit, IPostBackDataHandler
+    {
+        protected ASPxTextEdit()
+            : base(HtmlTextWriterTag.Span)
+        {
+        }
+
+        public string Text
+        {
+            get { return (string)ViewState["Text"] ?? string.Empty; }
+            set { ViewState["Text"] = value; }
+        }
+
+        public int MaxLength { get; set; }
+        public bool ReadOnly { get; set; }
+        public TextEditClientSideEvents ClientSideEvents { get; } = new TextEditClientSideEvents();
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_I");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            if (MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString());
+            if (ReadOnly) writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            if (!Enabled) writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+            if (!string.IsNullOrEmpty(ClientSideEvents.KeyDown))
+                writer.AddAttribute("onkeydown", "(" + ClientSideEvents.KeyDown + ")(window['" + (string.IsNullOrEmpty(ClientInstanceName) ? ClientID : ClientInstanceName) + "'], { htmlEvent: event });");
+            RenderInput(writer);
+        }
+
+        protected virtual void RenderInput(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, Text);
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
+        }
+
+        public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
+        {
+            var posted = postCollection[UniqueID];
+            if (posted == null || posted == Text) return false;
+            Text = posted;
+            return true;
+        }
+
+        public void RaisePostDataChangedEvent()
+        {
+        }
+    }
+
+    public class ASPxTextBox : ASPxTextEdit
+    {
+    }
+
+    /// <summary>
+    /// A text box of several lines.
+    /// </summary>
+    public class ASPxMemo : ASPxTextEdit
+    {
+        protected override void RenderInput(HtmlTextWriter writer)
+        {
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Width, "100%");
+            if (!Height.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
+            writer.RenderBeginTag(HtmlTextWriterTag.Textarea);
+            writer.WriteEncodedText(Text);
+            writer.RenderEndTag();
+        }
     }
 
     /// <summary>

@@ -1,12 +1,14 @@
-// Stand-in for the DevExpress ASPx web controls (paid, not served): image and combo box.
+// Stand-in for the DevExpress ASPx web controls (paid, not served): image, combo box and check box list.
 using System;
 using System.Globalization;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using DevExpress.Web.ASPxClasses;
 
 namespace DevExpress.Web.ASPxEditors
 {
@@ -24,7 +26,6 @@ namespace DevExpress.Web.ASPxEditors
         }
 
         public ImageAlign ImageAlign { get; set; }
-        public string Cursor { get; set; }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -32,7 +33,6 @@ namespace DevExpress.Web.ASPxEditors
             writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveClientUrl(ImageUrl));
             writer.AddAttribute(HtmlTextWriterAttribute.Alt, string.Empty);
             if (ImageAlign != ImageAlign.NotSet) writer.AddAttribute(HtmlTextWriterAttribute.Align, ImageAlign.ToString().ToLowerInvariant());
-            if (!string.IsNullOrEmpty(Cursor)) writer.AddStyleAttribute(HtmlTextWriterStyle.Cursor, Cursor.ToLowerInvariant());
         }
 
         public override void RenderEndTag(HtmlTextWriter writer)
@@ -110,14 +110,45 @@ namespace DevExpress.Web.ASPxEditors
         public string Init { get; set; }
     }
 
-    public class ASPxComboBox : ASPxEdit, IPostBackDataHandler
+    /// <summary>
+    /// An editor with items; the items and their selection are kept in view state.
+    /// </summary>
+    public class ASPxListEdit : ASPxEdit
+    {
+        protected ASPxListEdit(HtmlTextWriterTag tag)
+            : base(tag)
+        {
+        }
+
+        public ListEditItemCollection Items { get; } = new ListEditItemCollection();
+
+        /// <summary>
+        /// The type the item values are converted to when they come back from the view state.
+        /// </summary>
+        public Type ValueType { get; set; }
+
+        protected override object SaveViewState()
+        {
+            return new Pair(base.SaveViewState(), Items.Select(i => new Triplet(i.Text, Convert.ToString(i.Value, CultureInfo.InvariantCulture), i.Selected)).ToArray());
+        }
+
+        protected override void LoadViewState(object savedState)
+        {
+            var pair = (Pair)savedState;
+            base.LoadViewState(pair.First);
+            Items.Clear();
+            foreach (Triplet t in (Triplet[])pair.Second)
+                Items.Add(new ListEditItem((string)t.First, ValueType == null || t.Second == null ? t.Second : Convert.ChangeType(t.Second, ValueType, CultureInfo.InvariantCulture)) { Selected = (bool)t.Third });
+        }
+    }
+
+    public class ASPxComboBox : ASPxListEdit, IPostBackDataHandler
     {
         public ASPxComboBox()
             : base(HtmlTextWriterTag.Select)
         {
         }
 
-        public ListEditItemCollection Items { get; } = new ListEditItemCollection();
         public object DataSource { get; set; }
         public string TextField { get; set; }
         public string ValueField { get; set; }
@@ -127,9 +158,9 @@ namespace DevExpress.Web.ASPxEditors
         public ListEditClientSideEvents ClientSideEvents { get; } = new ListEditClientSideEvents();
 
         /// <summary>
-        /// The type the item values are converted to when they come back from the view state.
+        /// Values that the client object carries as properties of the same names.
         /// </summary>
-        public Type ValueType { get; set; }
+        public Dictionary<string, object> JSProperties { get; } = new Dictionary<string, object>();
 
         public string Text
         {
@@ -173,19 +204,8 @@ namespace DevExpress.Web.ASPxEditors
             }
         }
 
-        protected override object SaveViewState()
-        {
-            return new Pair(base.SaveViewState(), Items.Select(i => new Triplet(i.Text, Convert.ToString(i.Value, CultureInfo.InvariantCulture), i.Selected)).ToArray());
-        }
-
-        protected override void LoadViewState(object savedState)
-        {
-            var pair = (Pair)savedState;
-            base.LoadViewState(pair.First);
-            Items.Clear();
-            foreach (Triplet t in (Triplet[])pair.Second)
-                Items.Add(new ListEditItem((string)t.First, ValueType == null || t.Second == null ? t.Second : Convert.ChangeType(t.Second, ValueType, CultureInfo.InvariantCulture)) { Selected = (bool)t.Third });
-        }
+        protected override string ClientObjectScript => string.Concat(JSProperties.Select(p => "s." + p.Key + " = "
+            + (p.Value is bool b ? (b ? "true" : "false") : p.Value is string || p.Value == null ? HttpUtility.JavaScriptStringEncode((string)p.Value, true) : Convert.ToString(p.Value, CultureInfo.InvariantCulture)) + "; "));
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -219,6 +239,68 @@ namespace DevExpress.Web.ASPxEditors
         public void RaisePostDataChangedEvent()
         {
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>
+    /// Check boxes for the items in RepeatColumns columns; the ticked items are read back from
+    /// the postback into their Selected.
+    /// </summary>
+    public class ASPxCheckBoxList : ASPxListEdit, IPostBackDataHandler
+    {
+        public ASPxCheckBoxList()
+            : base(HtmlTextWriterTag.Table)
+        {
+        }
+
+        public int RepeatColumns { get; set; } = 1;
+        public bool TextWrap { get; set; } = true;
+        public BorderWrapper Border { get; } = new BorderWrapper();
+        public Paddings Paddings { get; } = new Paddings();
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            // Without a ticked box nothing is posted, so the page must call LoadPostData anyway.
+            Page?.RegisterRequiresPostBack(this);
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            var columns = Math.Max(RepeatColumns, 1);
+            for (var i = 0; i < Items.Count; i++)
+            {
+                if (i % columns == 0) writer.RenderBeginTag(HtmlTextWriterTag.Tr);
+                if (!TextWrap) writer.AddStyleAttribute(HtmlTextWriterStyle.WhiteSpace, "nowrap");
+                writer.RenderBeginTag(HtmlTextWriterTag.Td);
+                writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
+                writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_" + i);
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, i.ToString(CultureInfo.InvariantCulture));
+                if (Items[i].Selected) writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
+                if (!Enabled) writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+                writer.RenderBeginTag(HtmlTextWriterTag.Input);
+                writer.RenderEndTag();
+                writer.AddAttribute(HtmlTextWriterAttribute.For, ClientID + "_" + i);
+                writer.RenderBeginTag(HtmlTextWriterTag.Label);
+                writer.WriteEncodedText(Items[i].Text ?? string.Empty);
+                writer.RenderEndTag();
+                writer.RenderEndTag();
+                if (i % columns == columns - 1 || i == Items.Count - 1) writer.RenderEndTag();
+            }
+        }
+
+        public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
+        {
+            if (!Enabled) return false;
+            var posted = postCollection.GetValues(UniqueID) ?? new string[0];
+            for (var i = 0; i < Items.Count; i++)
+                Items[i].Selected = posted.Contains(i.ToString(CultureInfo.InvariantCulture));
+            return false;
+        }
+
+        public void RaisePostDataChangedEvent()
+        {
         }
     }
 }

@@ -22,13 +22,33 @@ namespace DevExpress.Web.ASPxPopupControl
     {
     }
 
+    public class PopupControlClientSideEvents
+    {
+        /// <summary>
+        /// A JavaScript function(s, e) called when the window is shown.
+        /// </summary>
+        public string PopUp { get; set; }
+    }
+
+    public class PopupWindowCallbackArgs : CallbackEventArgsBase
+    {
+        public PopupWindowCallbackArgs(string parameter)
+            : base(parameter)
+        {
+        }
+    }
+
+    public delegate void PopupWindowCallbackEventHandler(object source, PopupWindowCallbackArgs e);
+
     public class ASPxPopupControl : ASPxPopupControlBase
     {
     }
 
     /// <summary>
     /// Renders a header and its content collection; shown on load when ShowOnPageLoad is set,
-    /// otherwise by its client object's Show() or a click on its popup element.
+    /// otherwise by its client object's Show() or a click on its popup element. The client's
+    /// PerformCallback(parameter) raises WindowCallback and replaces the content with the
+    /// content controls rendered anew.
     /// </summary>
     public class ASPxPopupControlBase : ASPxWebControl, INamingContainer
     {
@@ -49,6 +69,9 @@ namespace DevExpress.Web.ASPxPopupControl
         public bool Modal { get; set; }
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowLoadingPanel { get; set; }
+        public bool ShowShadow { get; set; }
+        public bool AllowDragging { get; set; }
+        public bool EnableClientSideAPI { get; set; }
         public int AppearAfter { get; set; }
 
         /// <summary>
@@ -67,6 +90,9 @@ namespace DevExpress.Web.ASPxPopupControl
         public PopupWindowContentStyle ContentStyle { get; } = new PopupWindowContentStyle();
         public PopupWindowStyle HeaderStyle { get; } = new PopupWindowStyle();
         public HeaderButtonImageProperties CloseButtonImage { get; } = new HeaderButtonImageProperties();
+        public PopupControlClientSideEvents ClientSideEvents { get; } = new PopupControlClientSideEvents();
+
+        public event PopupWindowCallbackEventHandler WindowCallback;
 
         public ContentControlCollection ContentCollection => (ContentControlCollection)Controls;
 
@@ -119,12 +145,27 @@ namespace DevExpress.Web.ASPxPopupControl
             ContentStyle.AddToRender(writer, "dxpc-content");
             writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_C");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            renderContent(writer);
+            writer.RenderEndTag();
+        }
+
+        private void renderContent(HtmlTextWriter writer)
+        {
             foreach (Control child in Controls)
             {
                 if (child != _headerContainer)
                     child.RenderControl(writer);
             }
-            writer.RenderEndTag();
+        }
+
+        protected override string CallbackDoneScript => WindowCallback == null ? null : "s.SetContentHtml(r);";
+
+        protected override string ClientObjectScript => string.IsNullOrEmpty(ClientSideEvents.PopUp) ? null : "s.onPopUp = function (s, e) { (" + ClientSideEvents.PopUp + ")(s, e); };";
+
+        protected override string RaiseCallback(string parameter)
+        {
+            WindowCallback?.Invoke(this, new PopupWindowCallbackArgs(parameter));
+            return RenderToString(renderContent);
         }
 
         public override void RenderEndTag(HtmlTextWriter writer)

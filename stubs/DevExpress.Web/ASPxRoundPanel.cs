@@ -1,4 +1,5 @@
-// Stand-in for the DevExpress ASPx web controls (paid, not served): a panel with a header and content.
+// Stand-in for the DevExpress ASPx web controls (paid, not served): panels with a header and content, and a
+// panel that refreshes its content by a callback.
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -16,6 +17,19 @@ namespace DevExpress.Web.ASPxPanel
         public PanelCollection(Control owner)
             : base(owner)
         {
+        }
+    }
+
+    /// <summary>
+    /// A control whose panel collection is its Controls.
+    /// </summary>
+    public class ASPxPanelContainerBase : ASPxWebControl
+    {
+        public PanelCollection PanelCollection => (PanelCollection)Controls;
+
+        protected override ControlCollection CreateControlCollection()
+        {
+            return new PanelCollection(this);
         }
     }
 }
@@ -48,7 +62,7 @@ namespace DevExpress.Web.ASPxRoundPanel
     /// <summary>
     /// A box with a header (text or template) over its panel collection.
     /// </summary>
-    public class ASPxRoundPanel : ASPxWebControl
+    public class ASPxRoundPanel : ASPxPanelContainerBase
     {
         private RoundPanelHeaderTemplateContainer _header;
 
@@ -65,13 +79,6 @@ namespace DevExpress.Web.ASPxRoundPanel
         public PanelCornerPart BottomRightCorner { get; } = new PanelCornerPart();
         public PanelCornerPart NoHeaderTopLeftCorner { get; } = new PanelCornerPart();
         public PanelCornerPart NoHeaderTopRightCorner { get; } = new PanelCornerPart();
-
-        public PanelCollection PanelCollection => (PanelCollection)Controls;
-
-        protected override ControlCollection CreateControlCollection()
-        {
-            return new PanelCollection(this);
-        }
 
         protected override void OnInit(EventArgs e)
         {
@@ -115,20 +122,24 @@ namespace DevExpress.Web.ASPxRoundPanel
 namespace DevExpress.Web.ASPxCallbackPanel
 {
     /// <summary>
-    /// A panel whose content the client can refresh by a callback.
+    /// A panel whose content the client refreshes by PerformCallback(parameter): the server raises
+    /// Callback and the client receives the panel's controls rendered anew.
     /// </summary>
-    public class ASPxCallbackPanel : ASPxWebControl
+    public class ASPxCallbackPanel : ASPxPanelContainerBase
     {
-        public ASPxCallbackPanel()
-            : base(HtmlTextWriterTag.Div)
-        {
-        }
+        public CallbackClientSideEvents ClientSideEvents { get; } = new CallbackClientSideEvents();
+        public bool EnableCallbackCompression { get; set; }
+        public bool ShowLoadingPanel { get; set; }
 
-        public PanelCollection PanelCollection => (PanelCollection)Controls;
+        public event CallbackEventHandlerBase Callback;
 
-        protected override ControlCollection CreateControlCollection()
+        protected override string CallbackDoneScript => "s.GetMainElement().innerHTML = r;"
+            + (string.IsNullOrEmpty(ClientSideEvents.EndCallback) ? string.Empty : " (" + ClientSideEvents.EndCallback + ")(s, {});");
+
+        protected override string RaiseCallback(string parameter)
         {
-            return new PanelCollection(this);
+            Callback?.Invoke(this, new CallbackEventArgsBase(parameter));
+            return RenderToString(RenderChildren);
         }
     }
 }

@@ -77,7 +77,22 @@ CREATE TABLE Article (
     MaxTv1 DOUBLE NOT NULL DEFAULT 45,
     MinDtv1 DOUBLE NOT NULL DEFAULT 5,
     MaxDtv1 DOUBLE NOT NULL DEFAULT 40,
-    MaxTa DOUBLE
+    MaxTa DOUBLE,
+    -- smallest ambient temperature [°C], gas cooler outlet range [°C] of CO2 types, smallest
+    -- distance of the discharge temperature to tc [K]
+    MinTa DOUBLE NOT NULL DEFAULT -20,
+    MinTga DOUBLE NOT NULL DEFAULT 15,
+    MaxTga DOUBLE NOT NULL DEFAULT 50,
+    MinTv2TcDiff DOUBLE NOT NULL DEFAULT 10,
+    IsAtex INTEGER NOT NULL DEFAULT 0,
+    IsCO2 INTEGER NOT NULL DEFAULT 0,
+    ProductPhotoSimilar INTEGER NOT NULL DEFAULT 0,
+    ThreeDModelLicenseTextResourceID INTEGER NOT NULL DEFAULT 0,
+    -- a unit with its own motor and frame (condensing units)
+    IsAggregate INTEGER NOT NULL DEFAULT 0,
+    EnableVerdichtungsendtemperatur INTEGER NOT NULL DEFAULT 0,
+    -- BLL.Enums.FrequencyChanger: 0 none, 1 full, 2 cascading control, ...
+    FrequencyChanger INTEGER NOT NULL DEFAULT 0
 );
 
 CREATE TABLE ArticleSuccession (
@@ -96,12 +111,18 @@ CREATE TABLE StructureItem (
     SortOrder INTEGER NOT NULL DEFAULT 0,
     EnableSizes INTEGER NOT NULL DEFAULT 0,
     ShowCurrentTypeRevision INTEGER NOT NULL DEFAULT 0,
+    EnableBreadCrumbSize INTEGER NOT NULL DEFAULT 0,
+    -- product pages link the successors of their articles, found in the successor item
+    ShowSuccessors INTEGER NOT NULL DEFAULT 0,
+    SuccessorItemObjectID TEXT,
     PredecessorsItemObjectID TEXT REFERENCES StructureItem (ObjectID),
     IsQuickStart INTEGER NOT NULL DEFAULT 0,
     QuickstartImage TEXT,
     QuickstartHoverImage TEXT,
     -- items of one search group are offered in one list of the search
-    SearchGroup TEXT
+    SearchGroup TEXT,
+    -- the refrigerants (ASHRAE names, comma separated) the item offers; NULL offers all
+    VisibleAshraes TEXT
 );
 
 CREATE TABLE StructureItemProductGroup (
@@ -138,7 +159,7 @@ INSERT INTO Article (ID, ProductGroupID, Size, Series, Description1, OrderPositi
 
 UPDATE Article SET StrokeVolumeCCM = 400, MinRs = 500, MaxRs = 1800 WHERE ID = 4;
 UPDATE Article SET IsCO2T = 1 WHERE ID = 5;
-UPDATE Article SET Series = 'SHG-L', MaxTa = 43 WHERE ID = 6;
+UPDATE Article SET Series = 'SHG-L', MaxTa = 43, IsAggregate = 1 WHERE ID = 6;
 
 INSERT INTO StructureItem (ObjectID, ParentObjectID, Version, Title, Url, SortOrder, EnableSizes, IsQuickStart, QuickstartImage, QuickstartHoverImage) VALUES
     ('MENU-SEMIHERMETIC', NULL, 'stationary', 'Vap.Menu.SemiHermetic', '~/Pages/ProductGroup.aspx?ItemObjectID=MENU-SEMIHERMETIC', 1, 0, 1, 'quickstart-semihermetic', NULL),
@@ -300,7 +321,8 @@ CREATE TABLE VapMotor (
     DisplayVoltageLong1 TEXT,
     DisplayVoltageLong2 TEXT,
     VoltageShort1_F DOUBLE, VoltageShort1_Va DOUBLE, VoltageShort1_Vb DOUBLE,
-    VoltageShort2_F DOUBLE, VoltageShort2_Va DOUBLE, VoltageShort2_Vb DOUBLE
+    VoltageShort2_F DOUBLE, VoltageShort2_Va DOUBLE, VoltageShort2_Vb DOUBLE,
+    ShowCalculatedValuesFootnotes INTEGER NOT NULL DEFAULT 0
 );
 
 CREATE TABLE VapMotorsArticle (
@@ -315,6 +337,9 @@ CREATE TABLE VapMotorsArticle (
 -- Performance data of an article with a refrigerant. The polynomials hold at the rating
 -- superheat RatingDtv1h [K] (or the suction gas temperature RatingTv1 [°C]) and subcooling
 -- RatingDtc2u [K]; CondenserKA [kW/K] is the condenser of a condensing unit.
+-- Condensing units rated after Regulation (EU) 2015/1095: IsSeprRelevant, the applications NK
+-- (t0 -10 °C) and TK (t0 -35 °C) with what each is rated by ('SEPR' or, for small units, 'COP'),
+-- SeprMeetsErP, and the power of the condenser fans SeprFanPower [kW].
 CREATE TABLE VapCapacityData (
     ID INTEGER PRIMARY KEY,
     ArticleID INTEGER NOT NULL REFERENCES Article (ID),
@@ -327,6 +352,19 @@ CREATE TABLE VapCapacityData (
     LegendTextID1 INTEGER NOT NULL DEFAULT 0,
     LegendTextID2 INTEGER NOT NULL DEFAULT 0,
     LegendTextID3 INTEGER NOT NULL DEFAULT 0,
+    IsSeprRelevant INTEGER NOT NULL DEFAULT 0,
+    SeprApplicationNK INTEGER NOT NULL DEFAULT 0,
+    SeprApplicationTK INTEGER NOT NULL DEFAULT 0,
+    SeprCalculationTypeNK TEXT,
+    SeprCalculationTypeTK TEXT,
+    SeprMeetsErP INTEGER NOT NULL DEFAULT 0,
+    SeprFanPower DOUBLE NOT NULL DEFAULT 0,
+    -- HA/SHA types: rise of the discharge temperature [K] and its lowest shown value [°C]
+    InformationText1TextResourceID INTEGER NOT NULL DEFAULT 0,
+    InformationText3TextResourceID INTEGER NOT NULL DEFAULT 0,
+    DeltaTv2Ha1 DOUBLE,
+    DeltaTv2Ha2 DOUBLE,
+    Tv2HaMin DOUBLE NOT NULL DEFAULT 0,
     UNIQUE (ArticleID, VapRefrigerantID)
 );
 
@@ -418,6 +456,11 @@ INSERT INTO VapCapacityData (ID, ArticleID, VapRefrigerantID, CondenserKA, Legen
     (12, 6, 3, 0.9, 4, 0),
     (13, 7, 1, 0, 4, 0),
     (14, 6, 1, 0.9, 4, 0);
+
+-- The condensing unit SHGX22e: R134a for NK only, R449A for NK and TK; the COP/SEPR split
+-- follows the rated capacity at point A (NK up to 5 kW, TK up to 2 kW are rated by COP).
+UPDATE VapCapacityData SET IsSeprRelevant = 1, SeprApplicationNK = 1, SeprCalculationTypeNK = 'COP', SeprMeetsErP = 1, SeprFanPower = 0.12 WHERE ID = 14;
+UPDATE VapCapacityData SET IsSeprRelevant = 1, SeprApplicationNK = 1, SeprApplicationTK = 1, SeprCalculationTypeNK = 'SEPR', SeprCalculationTypeTK = 'COP', SeprMeetsErP = 1, SeprFanPower = 0.12 WHERE ID = 12;
 
 -- R134a: t0 -25..20 °C; R404A/R449A: t0 -40..5 °C, zone 1 down to -45 °C with more superheat;
 -- R744 transcritical in (p0, pHD).
@@ -524,6 +567,200 @@ INSERT INTO VapCapacityDataPolynomial (VapCapacityDataID, Quantity, Frequency, C
     (14, 'Pel', 50, 0.0258149591, -0.0551788053, 0.0539121338, -0.00167087268, 0.00184153811, -0.0001078055, -1.30476536e-05, 1.5498043e-05, 2.05022766e-06, -2.45014602e-06),
     (14, 'I', 50, 0.0438360988, -0.0936985237, 0.0915476029, -0.00283729057, 0.00312709565, -0.000183063336, -2.21560774e-05, 2.63170568e-05, 3.48146909e-06, -4.16056608e-06),
     (14, 'M', 50, 174.814985, 6.5652703, -0.341297744, 0.0933738023, 0.000192862809, -0.00355700704, 0.000585449947, -1.85520625e-05, 2.37401266e-06, -3.8714654e-05);
+
+-- Calculations of the product page, stored when the setting EnableAnalytics is on.
+CREATE TABLE AnalyticsCalculation (
+    ID INTEGER PRIMARY KEY,
+    SessionId TEXT,
+    Compressor TEXT,
+    RefrigerantAshrae TEXT,
+    CalculationResultsJson TEXT,
+    Created TEXT NOT NULL
+);
+
+-- Master data of the product page. Titles are string resource keys; a formula's {Name} is filled
+-- from the motor, the article, its motor link or the page.
+CREATE TABLE TechnicalDataGroup (
+    ID INTEGER PRIMARY KEY,
+    Title TEXT NOT NULL
+);
+
+-- Type: 0 a value, 1 a value computed from the formula
+CREATE TABLE TechnicalDataDescription (
+    ID INTEGER PRIMARY KEY,
+    TechnicalDataGroupID INTEGER NOT NULL REFERENCES TechnicalDataGroup (ID),
+    Title TEXT NOT NULL,
+    Unit TEXT,
+    Type INTEGER NOT NULL DEFAULT 0,
+    Formula TEXT,
+    SortOrder INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE TechnicalDataValue (
+    ID INTEGER PRIMARY KEY,
+    ArticleID INTEGER NOT NULL REFERENCES Article (ID),
+    TechnicalDataDescriptionID INTEGER NOT NULL REFERENCES TechnicalDataDescription (ID),
+    Value TEXT,
+    FootnoteID INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE ShipmentVolume (
+    ID INTEGER PRIMARY KEY,
+    ArticleID INTEGER NOT NULL REFERENCES Article (ID),
+    TextResourceID INTEGER NOT NULL REFERENCES TextResource (ID),
+    FootnoteID INTEGER NOT NULL DEFAULT 0,
+    SortOrder INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE Accessory (
+    ID INTEGER PRIMARY KEY,
+    ArticleID INTEGER NOT NULL REFERENCES Article (ID),
+    TextResourceID INTEGER NOT NULL REFERENCES TextResource (ID),
+    FootnoteID INTEGER NOT NULL DEFAULT 0,
+    SortOrder INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE InterfaceType (
+    ID INTEGER PRIMARY KEY,
+    Shortcut TEXT NOT NULL,
+    Title TEXT NOT NULL
+);
+
+CREATE TABLE InterfaceValue (
+    ID INTEGER PRIMARY KEY,
+    ArticleID INTEGER NOT NULL REFERENCES Article (ID),
+    InterfaceTypeID INTEGER NOT NULL REFERENCES InterfaceType (ID),
+    DisplayValue TEXT,
+    FootnoteID INTEGER NOT NULL DEFAULT 0,
+    SortOrder INTEGER NOT NULL DEFAULT 0
+);
+
+-- Kind: ConstructionMeasurement (drawings of dimensions), ...
+CREATE TABLE ArticleFile (
+    ID INTEGER PRIMARY KEY,
+    ArticleID INTEGER NOT NULL REFERENCES Article (ID),
+    Kind TEXT NOT NULL,
+    Filename TEXT NOT NULL,
+    SortIndex INTEGER NOT NULL DEFAULT 0
+);
+
+CREATE TABLE DocumentationType (
+    ID INTEGER PRIMARY KEY,
+    Name TEXT NOT NULL
+);
+
+CREATE TABLE DocumentationFile (
+    ID INTEGER PRIMARY KEY,
+    ArticleID INTEGER NOT NULL REFERENCES Article (ID),
+    DocumentationTypeID INTEGER NOT NULL REFERENCES DocumentationType (ID),
+    Name_de TEXT,
+    Name_en TEXT,
+    PublishDate TEXT
+);
+
+CREATE TABLE DocumentationLanguage (
+    ID INTEGER PRIMARY KEY,
+    Name TEXT NOT NULL
+);
+
+CREATE TABLE DocumentationFileLanguage (
+    ID INTEGER PRIMARY KEY,
+    DocumentationFileID INTEGER NOT NULL REFERENCES DocumentationFile (ID),
+    DocumentationLanguageID INTEGER NOT NULL REFERENCES DocumentationLanguage (ID),
+    Filename TEXT NOT NULL
+);
+
+-- Title and Description are string resource keys; ImageFilename is the logo.
+CREATE TABLE CertificationType (
+    ID INTEGER PRIMARY KEY,
+    Name TEXT NOT NULL,
+    Shortcut TEXT NOT NULL,
+    ImageFilename TEXT,
+    Title TEXT NOT NULL,
+    Description TEXT
+);
+
+-- Ashrae NULL: the certificate holds for every refrigerant
+CREATE TABLE ArticleCertification (
+    ArticleID INTEGER NOT NULL REFERENCES Article (ID),
+    CertificationTypeID INTEGER NOT NULL REFERENCES CertificationType (ID),
+    Ashrae TEXT
+);
+
+INSERT INTO TextResource (ID, TextKey) VALUES
+    (10, 'Vap.Supply.Compressor'), (11, 'Vap.Supply.ShutOffValves'), (12, 'Vap.Supply.OilCharge'),
+    (13, 'Vap.Accessory.CapacityRegulator'), (14, 'Vap.Accessory.OilSumpHeater'),
+    (15, 'Vap.Footnote.OilCharge');
+
+INSERT INTO TechnicalDataGroup (ID, Title) VALUES
+    (1, 'Vap.TechnicalData.Group.Compressor'), (2, 'Vap.TechnicalData.Group.Motor');
+
+INSERT INTO TechnicalDataDescription (ID, TechnicalDataGroupID, Title, Unit, Type, Formula, SortOrder) VALUES
+    (1, 1, 'Vap.TechnicalData.Cylinders', NULL, 0, NULL, 1),
+    (2, 1, 'Vap.TechnicalData.DisplacementRate', 'm³/h', 0, NULL, 2),
+    (3, 1, 'Vap.TechnicalData.Weight', 'kg', 0, NULL, 3),
+    (4, 1, 'Vap.TechnicalData.OilCharge', 'Ltr.', 0, NULL, 4),
+    (5, 2, 'Vap.TechnicalData.MotorVoltage', NULL, 1, '{DisplayVoltageLong1}', 1),
+    (6, 2, 'Vap.TechnicalData.NominalMotorPower', 'kW', 0, NULL, 2);
+
+INSERT INTO TechnicalDataValue (ArticleID, TechnicalDataDescriptionID, Value, FootnoteID) VALUES
+    (1, 1, '4', 0), (1, 2, '48.1', 0), (1, 3, '199', 0), (1, 4, '2.0', 15), (1, 5, NULL, 0), (1, 6, '11', 0),
+    (2, 1, '4', 0), (2, 2, '56.3', 0), (2, 3, '202', 0), (2, 4, '2.0', 15), (2, 5, NULL, 0), (2, 6, '13.2', 0),
+    (3, 1, '6', 0), (3, 2, '93.7', 0), (3, 3, '315', 0), (3, 4, '4.5', 15), (3, 5, NULL, 0), (3, 6, '22', 0),
+    (6, 1, '2', 0), (6, 2, '10.8', 0), (6, 3, '125', 0), (6, 5, NULL, 0);
+
+INSERT INTO ShipmentVolume (ArticleID, TextResourceID, FootnoteID, SortOrder) VALUES
+    (1, 10, 0, 1), (1, 11, 0, 2), (1, 12, 15, 3),
+    (2, 10, 0, 1), (2, 11, 0, 2), (2, 12, 15, 3),
+    (3, 10, 0, 1), (3, 11, 0, 2), (3, 12, 15, 3);
+
+INSERT INTO Accessory (ArticleID, TextResourceID, FootnoteID, SortOrder) VALUES
+    (1, 13, 0, 1), (1, 14, 0, 2), (2, 13, 0, 1), (2, 14, 0, 2), (3, 13, 0, 1), (3, 14, 0, 2);
+
+INSERT INTO InterfaceType (ID, Shortcut, Title) VALUES
+    (1, 'DV', 'Vap.Interface.DischargeLine'), (2, 'SV', 'Vap.Interface.SuctionLine');
+
+INSERT INTO InterfaceValue (ArticleID, InterfaceTypeID, DisplayValue, SortOrder) VALUES
+    (1, 1, '22 mm - 7/8"', 1), (1, 2, '35 mm - 1 3/8"', 2),
+    (2, 1, '22 mm - 7/8"', 1), (2, 2, '35 mm - 1 3/8"', 2),
+    (3, 1, '35 mm - 1 3/8"', 1), (3, 2, '54 mm - 2 1/8"', 2);
+
+INSERT INTO ArticleFile (ArticleID, Kind, Filename, SortIndex) VALUES
+    (1, 'ConstructionMeasurement', 'Measurement_HGX4.jpg', 1),
+    (2, 'ConstructionMeasurement', 'Measurement_HGX4.jpg', 1);
+
+INSERT INTO DocumentationType (ID, Name) VALUES (1, 'Vap.Documentation.Type.Manual');
+INSERT INTO DocumentationLanguage (ID, Name) VALUES (1, 'EN'), (2, 'DE');
+INSERT INTO DocumentationFile (ID, ArticleID, DocumentationTypeID, Name_de, Name_en, PublishDate) VALUES
+    (1, 1, 1, 'Montageanleitung HGX4', 'Assembly instructions HGX4', '2024-03-01'),
+    (2, 2, 1, 'Montageanleitung HGX4', 'Assembly instructions HGX4', '2024-03-01');
+INSERT INTO DocumentationFileLanguage (DocumentationFileID, DocumentationLanguageID, Filename) VALUES
+    (1, 1, 'manual-hgx4-en.pdf'), (1, 2, 'manual-hgx4-de.pdf'), (2, 1, 'manual-hgx4-en.pdf'), (2, 2, 'manual-hgx4-de.pdf');
+
+INSERT INTO CertificationType (ID, Name, Shortcut, ImageFilename, Title, Description) VALUES
+    (1, 'CE', 'CE', 'ce.png', 'Vap.Certificate.CE', 'Vap.Certificate.CE.Description');
+INSERT INTO ArticleCertification (ArticleID, CertificationTypeID, Ashrae) VALUES (1, 1, NULL), (2, 1, NULL), (3, 1, NULL), (6, 1, NULL);
+
+INSERT INTO StringResource (Key, LanguageCode, Text) VALUES
+    ('Vap.Supply.Compressor', 'en', 'Compressor with motor'),
+    ('Vap.Supply.ShutOffValves', 'en', 'Discharge and suction shut-off valves'),
+    ('Vap.Supply.OilCharge', 'en', 'Oil charge'),
+    ('Vap.Accessory.CapacityRegulator', 'en', 'Capacity regulator'),
+    ('Vap.Accessory.OilSumpHeater', 'en', 'Oil sump heater'),
+    ('Vap.Footnote.OilCharge', 'en', 'Ester oil for HFC refrigerants'),
+    ('Vap.TechnicalData.Group.Compressor', 'en', 'Compressor'),
+    ('Vap.TechnicalData.Group.Motor', 'en', 'Motor'),
+    ('Vap.TechnicalData.Cylinders', 'en', 'Number of cylinders'),
+    ('Vap.TechnicalData.DisplacementRate', 'en', 'Displacement (1450 rpm 50 Hz)'),
+    ('Vap.TechnicalData.Weight', 'en', 'Weight'),
+    ('Vap.TechnicalData.OilCharge', 'en', 'Oil charge'),
+    ('Vap.TechnicalData.MotorVoltage', 'en', 'Motor voltage'),
+    ('Vap.TechnicalData.NominalMotorPower', 'en', 'Nominal motor power'),
+    ('Vap.Interface.DischargeLine', 'en', 'Discharge line'),
+    ('Vap.Interface.SuctionLine', 'en', 'Suction line'),
+    ('Vap.Documentation.Type.Manual', 'en', 'Manuals'),
+    ('Vap.Certificate.CE', 'en', 'CE'),
+    ('Vap.Certificate.CE.Description', 'en', 'Conforms to the European directives');
 
 -- Saturation-property coefficients of the refrigerants (Caldedex.Vap.Reflib). t in °C, p in bar
 -- absolute, ρ in kg/m³, h in kJ/kg (IIR reference: h' = 200 kJ/kg, s' = 1 kJ/(kg K) at 0 °C);

@@ -204,9 +204,9 @@ namespace BRINEBEX.Vap.Web.Controls
         /// With fromDefault, clears the saved value so the check box falls back to DefaultValue;
         /// otherwise it reloads the saved value. Neither has any effect when ReadOnly.
         /// </summary>
-        public void Reset(bool fromDefault)
+        public void Reset(bool resetInputValue)
         {
-            if (fromDefault)
+            if (resetInputValue)
                 Session[SessionKey] = null;
             restoreCurrentValue();
         }

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using System.Web.HtmlControls;
+using System.Web.UI.HtmlControls;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using Caldedex.Vap.Calculation.Drawing.OperatingLimitsImage;
+using static Caldedex.Vap.Calculation.Drawing.OperatingLimitsImage;
 using Caldedex.Vap.Runtime.BLL.Extensions;
 using Caldedex.Vap.Runtime.DAL.Objects.Misc;
 using Caldedex.Vap.Runtime.DAL.Objects.Vap;

@@ -349,12 +349,12 @@ namespace BRINEBEX.Vap.Web.Controls
         /// <summary>
         /// resets the current value to the session value or the default value (if not from default)
         /// </summary>
-        /// <param name="fromDefault"></param>
-        public void Reset(bool fromDefault = false)
+        /// <param name="resetInputValue"></param>
+        public void Reset(bool resetInputValue = false)
         {
             // Clearing selection and session first leaves restoreCurrentValue only DefaultValue or
             // AutoSelect to fall back on.
-            if (fromDefault)
+            if (resetInputValue)
             {
                 SelectedValue = null;
                 Session[SessionKey] = null;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using Caldedex.Vap.Runtime.Web.UI.Base;
-using Caldedex.Vap.Runtime.Web.UI.Extensions;
 using BRINEBEX.Vap.Web.ListItems;
 using BRINEBEX.Vap.SEPR.BLL;
 using BRINEBEX.Vap.SEPR.DAL;

@@ -224,9 +224,9 @@ namespace BRINEBEX.Vap.Web.Controls
 
         #region Public Methods
 
-        public void Reset(bool fromDefault)
+        public void Reset(bool resetInputValue)
         {
-            if (fromDefault)
+            if (resetInputValue)
             {
                 // Clearing the session first makes restoreCurrentValue fall back to DefaultValue,
                 // or to empty when there is none.

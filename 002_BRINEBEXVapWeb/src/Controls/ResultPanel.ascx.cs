@@ -3,11 +3,9 @@ using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Caldedex.Vap.Runtime.Web.UI.Base;
-using BRINEBEX.Vap.Runtime.Base.Web;
 using Caldedex.Vap.Calculation;
 using Caldedex.Vap.Runtime.BLL.Enums;
 using MoreLinq;
-using EdgeSupport=BRINEBEX.Vap.Runtime.Base.Web.EdgeSupport;
 
 
 namespace BRINEBEX.Vap.Web.Controls

@@ -1,5 +1,3 @@
-using Caldedex.Vap.Calculation.Chiller.Internal;
-using Caldedex.Vap.Calculation.Enum;
 using Caldedex.Vap.Runtime.BLL.Helper;
 using Caldedex.Vap.Runtime.DAL.Objects.Misc;
 using BRINEBEX.Vap.Web.Base;
@@ -20,7 +18,7 @@ namespace BRINEBEX.Vap.Web.ListItems
             get
             {
                 // Greek characters in the accessory text are replaced for HTML output.
-                return ApplicationHelper.ReplaceGreekCharsHtml(Item.AccessoryTextBlock.Text);
+                return BRINEBEX.Vap.Web.Helper.HtmlHelper.ReplaceGreekCharsHtml(Item.AccessoryTextBlock.Text);
             }
         }
 

@@ -55,7 +55,7 @@ namespace BRINEBEX.Vap.Web.ListItems
 		{
 			get
 			{
-				return Caldedex.Vap.Runtime.BLL.Helper.HtmlHelper.ReplaceGreekCharsHtml(Item.DocumentationType.Name);
+				return BRINEBEX.Vap.Web.Helper.HtmlHelper.ReplaceGreekCharsHtml(Item.DocumentationType.Name);
 			}
 		}
 		
@@ -74,7 +74,7 @@ namespace BRINEBEX.Vap.Web.ListItems
 			get
 			{
 				// The file name is always taken in "de", whatever the user's language is.
-				return Caldedex.Vap.Runtime.BLL.Helper.HtmlHelper.ReplaceGreekCharsHtml(Item.NameMl.GetString("de"));
+				return BRINEBEX.Vap.Web.Helper.HtmlHelper.ReplaceGreekCharsHtml(Item.NameMl.GetString("de"));
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace BRINEBEX.Vap.Web.ListItems
 		{
 			get
 			{
-				return Caldedex.Vap.Runtime.BLL.Helper.ApplicationHelper.ReplaceGreekCharsHtml(Item.InterfaceType.Title);
+				return BRINEBEX.Vap.Web.Helper.HtmlHelper.ReplaceGreekCharsHtml(Item.InterfaceType.Title);
 			}
 		}
 

@@ -10,7 +10,7 @@ namespace BRINEBEX.Vap.Web.ListItems
         /// <summary>
         /// Greek characters in the shipment text are replaced with their HTML form.
         /// </summary>
-        public string ItemValue => ApplicationHelper.ReplaceGreekCharsHtml(Item.ShipmentVolumeTextBlock.Text);
+        public string ItemValue => BRINEBEX.Vap.Web.Helper.HtmlHelper.ReplaceGreekCharsHtml(Item.ShipmentVolumeTextBlock.Text);
 
         public string FootnoteIndexText
         {

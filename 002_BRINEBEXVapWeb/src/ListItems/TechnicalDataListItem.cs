@@ -2,6 +2,7 @@ using BRINEBEX.Vap.Web.Base;
 using Caldedex.Vap.Runtime.DAL.Objects.TechnicalData;
 using Caldedex.Vap.Runtime.BLL.Helper;
 using BRINEBEX.Vap.Web.Helper;
+using HtmlHelper = BRINEBEX.Vap.Web.Helper.HtmlHelper;
 
 namespace BRINEBEX.Vap.Web.ListItems
 {

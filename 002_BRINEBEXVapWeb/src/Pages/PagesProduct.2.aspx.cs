@@ -9,10 +9,8 @@ namespace BRINEBEX.Vap.Web.Pages
     using System.Web.UI.HtmlControls;
 
     using Caldedex.Vap.Calculation;
-    using Caldedex.Vap.Calculation.Data.Capacity;
     using Caldedex.Vap.Calculation.Drawing;
-    using Caldedex.Vap.Calculation.Drawing.CapacityDraw;
-    using Caldedex.Vap.Calculation.Drawing.OperatingLimitsImage;
+    using static Caldedex.Vap.Calculation.Drawing.OperatingLimitsImage;
     using Caldedex.Vap.Calculation.Extensions;
     using Caldedex.Vap.Calculation.Specifications;
     using Caldedex.Vap.Calculation.Units;
@@ -21,15 +19,10 @@ namespace BRINEBEX.Vap.Web.Pages
     using Caldedex.Vap.Runtime.BLL.Helper;
     using Caldedex.Vap.Runtime.DAL.Base;
     using Caldedex.Vap.Runtime.DAL.Objects.Article;
-    using Caldedex.Vap.Runtime.DAL.Objects.Common;
     using Caldedex.Vap.Runtime.DAL.Objects.Misc;
     using Caldedex.Vap.Runtime.DAL.Objects.Vap;
-    using Caldedex.Vap.Runtime.DAL.Objects.VapTools;
-    using Caldedex.Vap.Runtime.DAL.Specification;
     using Caldedex.Vap.Runtime.Web.UI.Base;
-    using Caldedex.Vap.Runtime.Web.UI.Services;
     using Caldedex.Vap.Runtime.Web.UI.View;
-    using Zeta.EnterpriseLibrary.Logging.Data;
     using Zeta.EnterpriseLibrary.Web;
     
     using DevExpress.Web.ASPxEditors;
@@ -40,13 +33,12 @@ namespace BRINEBEX.Vap.Web.Pages
 
     using Caldedex.Vap.Web.Code.Analytics;
 
-    using Zeta.EnterpriseLibrary.Common.Extensions;
 
-    using BRINEBEX.Vap.RuntimeSepr.DAL;
     using BRINEBEX.Vap.RuntimeSepr.BLL.CalculationProvider;
     using BRINEBEX.Vap.SEPR.DAL.Extensions;
     using BRINEBEX.Vap.Web.Base;
     using BRINEBEX.Vap.Web.ListItems;
+    using Formula = Caldedex.Vap.Calculation.Formula;
 
     public partial class PagesProduct : PageBase, ITechnicalMaskView
     {

@@ -1,25 +1,18 @@
 using Caldedex.Vap.Calculation;
 using Caldedex.Vap.Calculation.Formula;
-using Caldedex.Vap.Calculation.Resources;
 using Caldedex.Vap.Calculation.Specifications;
 using Caldedex.Vap.Calculation.Units;
 using Caldedex.Vap.Runtime.BLL;
 using Caldedex.Vap.Runtime.BLL.Enums;
 using Caldedex.Vap.Runtime.BLL.Exceptions;
 using Caldedex.Vap.Runtime.BLL.MenuStructure;
-using Caldedex.Vap.Runtime.BLL.Utils;
-using Caldedex.Vap.Runtime.DAL.Enums;
-using Caldedex.Vap.Runtime.DAL.Managers;
 using Caldedex.Vap.Runtime.DAL.Objects.Article;
-using Caldedex.Vap.Runtime.DAL.Objects.DataMigration;
 using Caldedex.Vap.Runtime.DAL.Objects.ProductGroup;
-using Caldedex.Vap.Runtime.DAL.Objects.Refrigerant;
 using Caldedex.Vap.Runtime.DAL.Objects.Vap;
 using Caldedex.Vap.Runtime.Web.UI.Base;
 using Caldedex.Vap.Runtime.Web.UI.Controller;
 using Caldedex.Vap.Runtime.Web.UI.View;
 using Caldedex.Vap.Web;
-using Caldedex.Vap.Web.Configuration;
 using Caldedex.Vap.Web.Properties;
 using DevExpress.Web.ASPxEditors;
 using BRINEBEX.Vap.Web.Controls;
@@ -28,6 +21,7 @@ using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Zeta.EnterpriseLibrary.Common;
+using Unit = Caldedex.Vap.Calculation.Units.Unit;
 
 namespace BRINEBEX.Vap.Web.Pages
 {

@@ -19,7 +19,6 @@ using BRINEBEX.Vap.Web.ListItems;
 using Zeta.EnterpriseLibrary.Common;
 using Zeta.EnterpriseLibrary.Common.IO;
 using Zeta.EnterpriseLibrary.Web;
-using BRINEBEX.Vap.Web.Base.DevEx;
 using DevExpress.Web.ASPxTabControl;
 using BRINEBEX.Vap.Web.Controls;
 using System.Web.UI.WebControls;
@@ -29,6 +28,7 @@ using Caldedex.Vap.Calculation.Units;
 using Caldedex.Vap.Runtime.DAL.Objects.Documentation;
 using Caldedex.Vap.Runtime.DAL.Objects.TechnicalData;
 using MoreLinq;
+using UnitConverter = Caldedex.Vap.Calculation.Units.UnitConverter;
 
 namespace BRINEBEX.Vap.Web.Pages
 {
@@ -203,7 +203,7 @@ namespace BRINEBEX.Vap.Web.Pages
             // The tender text reuses the controller's technical data so it matches the technical
             // data tab.
             tenderTextBuilder.GetTechnicalDataListValues += footnotes => Controller.GetTechnicalDataListValues(footnotes);
-            tenderTextBuilder.Build(getPrintArgs());
+            tenderTextBuilder.Build(getPrintArgs(null));
             LiteralAdvertisementText.Text = tenderTextBuilder.Text;
             // The update panel is refreshed explicitly so the new text reaches the client on
             // partial postbacks.

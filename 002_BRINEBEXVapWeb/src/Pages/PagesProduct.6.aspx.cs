@@ -12,7 +12,6 @@ using Caldedex.Vap.Runtime.BLL;
 using Caldedex.Vap.Runtime.BLL.Collections;
 using Caldedex.Vap.Runtime.BLL.Enums;
 using Caldedex.Vap.Runtime.BLL.Helper;
-using Caldedex.Vap.Runtime.BLL.Manager;
 using Caldedex.Vap.Runtime.BLL.MenuStructure;
 using Caldedex.Vap.Runtime.BLL.Print;
 using Caldedex.Vap.Runtime.BLL.Print.FieldMerginCallback;
@@ -20,16 +19,10 @@ using Caldedex.Vap.Runtime.DAL.Objects.Article;
 using Caldedex.Vap.Runtime.DAL.Objects.Misc;
 using Caldedex.Vap.Runtime.DAL.Objects.TechnicalData;
 using Caldedex.Vap.Runtime.DAL.Objects.Vap;
-using Caldedex.Vap.Runtime.Web.Resource;
 using Caldedex.Vap.Runtime.Web.UI.Base;
 using Caldedex.Vap.Runtime.Web.UI.Controller;
-using Caldedex.Vap.Web.Code.Helper;
-using Caldedex.Vap.Web.Code.Provider.DependentValue;
 using DevExpress.Web.ASPxEditors;
-using BRINEBEX.Vap.Runtime.Sepr;
-using BRINEBEX.Vap.Web.Code.Extension;
 using BRINEBEX.Vap.Web.Code.Helper;
-using BRINEBEX.Vap.Web.UserControls.Certificates;
 using Zeta.EnterpriseLibrary.Common;
 using Zeta.EnterpriseLibrary.Web;
 using Table = Aspose.Words.Tables.Table;
@@ -183,7 +176,7 @@ namespace BRINEBEX.Vap.Web.Pages
                 operatingLimitsPart.DataSources.Add(new PrintTemplateDatasource(operatingLimitsTable, PrintTemplateDatasourceType.MailMergeCommand));
 
                 //operating limitis legends
-                PrintHelper.AddOperationLimitLegends(operatingLimitsPart, args.CapactiyData, args.ResMan, argUnitAsHeader: true);
+                PrintHelper.AddOperationLimitLegends(operatingLimitsPart, args.CapactiyData, args.ResMan);
 
                 printTemplate.Parts.Add(operatingLimitsPart);
             }

@@ -1,13 +1,8 @@
-using Caldedex.Vap.Runtime.BLL.Base.Cases.BLL;
 using Caldedex.Vap.Runtime.BLL.Enums;
 using Caldedex.Vap.Runtime.BLL.Exceptions;
 using Caldedex.Vap.Runtime.BLL.MenuStructure;
-using Caldedex.Vap.Runtime.BLL.Print.Data.Vap;
 using Caldedex.Vap.Runtime.DAL.Objects;
 using Caldedex.Vap.Runtime.DAL.Objects.Article;
-using Caldedex.Vap.Runtime.DAL.Objects.Client;
-using Caldedex.Vap.Runtime.DAL.Objects.Motors;
-using Caldedex.Vap.Runtime.DAL.Objects.SeparatorPlate;
 using Caldedex.Vap.Runtime.DAL.Objects.Vap;
 using Caldedex.Vap.Runtime.Web.BLL;
 using Caldedex.Vap.Runtime.Web.BLL.AppHost;
@@ -23,7 +18,6 @@ using System.Web.Script.Services;
 using System.Web.Script.Serialization;
 using Zeta.EnterpriseLibrary.Common;
 using Caldedex.Vap.Calculation.Units;
-using Caldedex.Vap.Web.HelperClasses;
 using Caldedex.Vap.Runtime.BLL.Base.AppHost;
 using DevExpress.Web.ASPxEditors;
 

@@ -16,31 +16,21 @@ using DevExpress.Web.ASPxMenu;
 using DevExpress.Web.ASPxPopupControl;
 using DevExpress.Web.ASPxTabControl;
 using Caldedex.Vap.Calculation;
-using Caldedex.Vap.Calculation.AbsorberGenerator;
-using Caldedex.Vap.Calculation.Condenser;
 using Caldedex.Vap.Calculation.Formula;
-using Caldedex.Vap.Calculation.Subcritical;
-using Caldedex.Vap.Calculation.Transcritical;
 using Caldedex.Vap.Calculation.Units;
 using Caldedex.Vap.Runtime.BLL.Enums;
 using Caldedex.Vap.Runtime.DAL.Objects.Vap;
-using Caldedex.Vap.Specification;
 using Zeta.EnterpriseLibrary.Common;
 using BRINEBEX.Vap.Web.Controls;
-using BRINEBEX.Vap.Web.Controls.GridView;
-using Caldedex.Vap.Runtime.BLL.Helpers;
-using Caldedex.Vap.Runtime.BLL.Http;
 using Caldedex.Vap.Runtime.DAL.Objects;
 using Caldedex.Vap.Runtime.DAL.Objects.Article;
 using BRINEBEX.Vap.Web.Events;
-using Caldedex.Vap.Runtime.Web.UI.Helpers;
 using Caldedex.Vap.Runtime.Web.UI.Controller;
 using Caldedex.Vap.Runtime.BLL.MenuStructure;
 using Caldedex.Vap.Runtime.Web.UI.Base;
-using Caldedex.Vap.Runtime.Web.UI.Session;
 
-using Caldedex.Vap.Runtime.BLL.Constants;
 using Caldedex.Vap.Runtime.Web.UI.View;
+using UnitType = Caldedex.Vap.Calculation.Units.UnitType;
 
 namespace BRINEBEX.Vap.Web.Pages
 {

@@ -9,7 +9,6 @@ namespace BRINEBEX.Vap.Web.Pages {
     using Caldedex.Vap.Runtime.BLL.Print;
     using Caldedex.Vap.Runtime.DAL.Objects;
     using Caldedex.Vap.Runtime.DAL.Objects.Article;
-    using Caldedex.Vap.Runtime.DAL.Objects.Selections;
     using Caldedex.Vap.Runtime.DAL.Objects.Vap;
     using Caldedex.Vap.Runtime.Web.UI.Base;
     using Caldedex.Vap.Runtime.Web.UI.Controller;

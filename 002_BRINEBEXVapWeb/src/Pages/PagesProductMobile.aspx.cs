@@ -20,7 +20,6 @@ using Caldedex.Vap.Runtime.BLL.Enums;
 using Caldedex.Vap.Runtime.BLL.Extensions;
 using Caldedex.Vap.Runtime.BLL.Helper;
 using Caldedex.Vap.Runtime.BLL.MenuStructure;
-using Caldedex.Vap.Runtime.BLL.Objects;
 using Caldedex.Vap.Runtime.BLL.Print;
 using Caldedex.Vap.Runtime.BLL.Print.FieldMerginCallback;
 using Caldedex.Vap.Runtime.DAL.Objects.Misc;
@@ -1388,7 +1387,7 @@ namespace BRINEBEX.Vap.Web.Pages
         {
             ProgramaticTitle = LiteralProductTitel.Text = CurrentEffectiveProduct.Description1;
 
-            LiteralEngine.Text = ApplicationHelper.ReplaceGreekCharsHtml(CurrentEffectiveProduct.Description2)
+            LiteralEngine.Text = BRINEBEX.Vap.Web.Helper.HtmlHelper.ReplaceGreekCharsHtml(CurrentEffectiveProduct.Description2)
                 .Trim(StringHelper.TrimMode.Start);
 
             if (!string.IsNullOrEmpty(CurrentEffectiveProduct.WebImageLargeFilename))

@@ -104,6 +104,10 @@ namespace ASP {
             }
         }
         
+        private void Application_EndRequest(object sender, System.EventArgs e) {
+            Caldedex.Vap.Runtime.Web.UI.Base.HttpHandlerBase.DisposeHost(Context);
+        }
+        
         /// <summary>
         /// The identity only exists once a session has started, so initialization runs here instead
         /// of in Application_Start.

@@ -162,7 +162,7 @@ namespace ASP {
             // The handler is removed before it is added so that PrintControlProduct_Print stays
             // attached once, even if this builder runs again on the same instance. Removing a
             // delegate that is not attached does nothing.
-            this.PrintControlProduct.Print -= new BRINEBEX.Vap.Web.HelperClasses.PrintEventHandler(this.PrintControlProduct_Print);
+            this.PrintControlProduct.Print -= new System.EventHandler<BRINEBEX.Vap.Web.Events.PrintEventArgs>(this.PrintControlProduct_Print);
             
             #line default
             #line hidden
@@ -170,7 +170,7 @@ namespace ASP {
             #line 170 "C:\Users\builder\Desktop\Vap\BRINEBEX.Vap.Web\Pages\Product.aspx"
             // This is the only place the product-sheet print event gets a handler. Without it, the
             // print button posts back but nothing on the page reacts.
-            this.PrintControlProduct.Print += new BRINEBEX.Vap.Web.HelperClasses.PrintEventHandler(this.PrintControlProduct_Print);
+            this.PrintControlProduct.Print += new System.EventHandler<BRINEBEX.Vap.Web.Events.PrintEventArgs>(this.PrintControlProduct_Print);
             
             #line default
             #line hidden

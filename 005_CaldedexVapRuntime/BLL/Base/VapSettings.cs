@@ -41,6 +41,26 @@ namespace Caldedex.Vap.Runtime.BLL.Base
         /// </summary>
         public string[] RefrigerantsWithTitleSuffix => appSetting("RefrigerantsWithTitleSuffix").Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
 
+        /// <summary>
+        /// The refrigerants (ASHRAE names) the site offers; empty offers all.
+        /// </summary>
+        public string[] VisibleRefrigerants => appSetting("VisibleRefrigerants").Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+
+        #region data files
+
+        public string WebArticleImagesPathVirtual => appSetting("WebArticleImagesPathVirtual");
+        public string WebArticleConstructionImagesPathVirtual => appSetting("WebArticleConstructionImagesPathVirtual");
+        public string WebCertificationImagesPathVirtual => appSetting("WebCertificationImagesPathVirtual");
+
+        /// <summary>
+        /// The URL of a drawing, exploded view or 3D model of an article.
+        /// </summary>
+        public string GetConstructionImageFileUrl(string filename) => System.Web.VirtualPathUtility.ToAbsolute(WebArticleConstructionImagesPathVirtual + "/" + filename);
+
+        public string GetDocumentationFileUrl(string filename) => System.Web.VirtualPathUtility.ToAbsolute(appSetting("WebDocumentationPathVirtual") + "/" + filename);
+
+        #endregion
+
         public string StandardVersionUrl => appSetting("StandardVersionUrl");
         public string MobileVersionUrl => appSetting("MobileVersionUrl");
 

@@ -27,10 +27,37 @@ namespace Caldedex.Vap.Runtime.BLL.Helper
     }
 
     /// <summary>
+    /// HTML helpers.
+    /// </summary>
+    public static class HtmlHelper
+    {
+        /// <summary>
+        /// Application-relative paths ("~/…") in the HTML become paths from the site root.
+        /// </summary>
+        public static string ReplaceTilde(string html)
+        {
+            return html?.Replace("\"~/", "\"" + VirtualPathUtility.ToAbsolute("~/"));
+        }
+    }
+
+    /// <summary>
     /// Text helpers of the print.
     /// </summary>
     public static class StringHelper
     {
+        public static string GetPlainText(string text)
+        {
+            return Zeta.EnterpriseLibrary.Tools.StringHelper.GetPlainText(text);
+        }
+
+        /// <summary>
+        /// The lines of the text joined into one, separated by commas.
+        /// </summary>
+        public static string GetSingleLine(string text)
+        {
+            return text == null ? null : string.Join(", ", text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries));
+        }
+
         public static string GetEnumDescription(Enum value)
         {
             return Zeta.EnterpriseLibrary.Tools.StringHelper.GetEnumDescription(value);

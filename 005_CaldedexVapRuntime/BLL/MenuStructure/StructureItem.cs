@@ -40,6 +40,18 @@ namespace Caldedex.Vap.Runtime.BLL.MenuStructure
         public string QuickstartHoverImage => _row?["QuickstartHoverImage"] as string;
         public bool EnableSizes => flag("EnableSizes");
         public bool ShowCurrentTypeRevision => flag("ShowCurrentTypeRevision");
+        public bool EnableBreadCrumbSize => flag("EnableBreadCrumbSize");
+
+        /// <summary>
+        /// The product pages of the item's articles link their successors, found in the successor item.
+        /// </summary>
+        public bool ShowSuccessors => flag("ShowSuccessors");
+        public StructureItem SuccessorItem => item(_row?["SuccessorItemObjectID"] as string);
+
+        /// <summary>
+        /// The refrigerants (ASHRAE names) the item offers; empty offers all.
+        /// </summary>
+        public string[] VisibleAshraes => (_row?["VisibleAshraes"] as string ?? "").Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
 
         /// <summary>
         /// The top menu entries; only the root has them.

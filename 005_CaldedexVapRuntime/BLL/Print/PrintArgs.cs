@@ -23,9 +23,24 @@ namespace Caldedex.Vap.Runtime.BLL.Print
         public IStringResources ResMan { get; set; }
         public Article Article { get; set; }
         public VapCapacityData CapactiyData { get; set; }
+        public VapCapacityData SeprCapactiyData { get; set; }
         public VapMotor Motor { get; set; }
         public Image OperationLimitImage { get; set; }
         public PrintTemplate Template { get; set; }
+        public PrintOptions SelectedOptions { get; set; }
+
+        #region cover letter
+
+        public bool CoverLetter { get; set; }
+        public string ReturnAddress { get; set; }
+        public string ReceiverAddress { get; set; }
+        public string Subject { get; set; }
+        public string CoverLetterText { get; set; }
+        public string Date { get; set; }
+        public string ShortSign { get; set; }
+        public string DirectDial { get; set; }
+
+        #endregion
         public PrintValues Values { get; } = new PrintValues();
     }
 

@@ -115,6 +115,34 @@ namespace Caldedex.Vap.Calculation.Provider
             results.Qheiz2 = count == 2 ? results.Qheiz1 : 0;
             results.QheizTotal = results.Qheiz1 * count;
             results.Qc = results.QheizTotal;
+            // the other speeds scale as the speed itself
+            var compressor = p.Compressor;
+            var min = compressor.IsOpenCompressor ? compressor.GetMinRs() : compressor.GetMinFq();
+            var max = compressor.IsOpenCompressor ? compressor.GetMaxRs() : results.FEFC;
+            var speed = frequency > 0 ? frequency : dataFrequency;
+            results.Qo_Min1 = qoCompressor * min / speed;
+            results.Qo_Max1 = qoCompressor * max / speed;
+            results.QheizMin1 = results.Qheiz1 * min / speed;
+            results.QheizMax1 = results.Qheiz1 * max / speed;
+            results.Qo_Min2 = count == 2 ? results.Qo_Min1 : 0;
+            results.Qo_Max2 = count == 2 ? results.Qo_Max1 : 0;
+            results.QheizMin2 = count == 2 ? results.QheizMin1 : 0;
+            results.QheizMax2 = count == 2 ? results.QheizMax1 : 0;
+            results.Qo_MinTotal = results.Qo_Min1 * count;
+            results.Qo_MaxTotal = results.Qo_Max1 * count;
+            results.QheizMinTotal = results.QheizMin1 * count;
+            results.QheizMaxTotal = results.QheizMax1 * count;
+            results.M = compressor.IsOpenCompressor && speed > 0 ? pel * 1000 / (2 * Math.PI * speed / 60) : 0;
+            if (p.DoCalcTv2 && !transcritical)
+            {
+                // all power of the (suction gas cooled) compressor goes into the gas
+                var tv2 = ReflibAny.SuperheatedTemperature(ashrae, results.PHD, hSuction + pel / (massFlow / 3600));
+                var deltaHa = data.DeltaTv2Ha[0];
+                results.Tv2 = deltaHa.HasValue ? Math.Max(tv2 + deltaHa.Value, data.Tv2HaMin) : tv2;
+            }
+            results.OperatingLimitCurrentXAxisPosition = transcritical ? po : to;
+            results.OperatingLimitCurrentYAxisPosition = transcritical ? p.Phd : tc;
+
             results.COP = qoCompressor / pel;
             results.COPheiz = results.Qheiz1 / pel;
             results.RawResults.m_comp = massFlow * count;

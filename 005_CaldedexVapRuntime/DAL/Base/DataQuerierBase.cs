@@ -60,17 +60,8 @@ namespace Caldedex.Vap.Runtime.DAL.Base
             var connection = _scopeConnection ?? openConnection();
             try
             {
-                using (var command = connection.CreateCommand())
+                using (var command = createCommand(connection, sql, values))
                 {
-                    command.CommandText = sql;
-                    command.Transaction = _scopeTransaction;
-                    for (int i = 0; i < values.Length; i++)
-                    {
-                        var parameter = command.CreateParameter();
-                        parameter.ParameterName = "@p" + i;
-                        parameter.Value = values[i] ?? DBNull.Value;
-                        command.Parameters.Add(parameter);
-                    }
                     using (var reader = command.ExecuteReader())
                     {
                         // Filled by hand: DataTable.Load asks the provider for schema details that
@@ -93,6 +84,39 @@ namespace Caldedex.Vap.Runtime.DAL.Base
             }
             _cache?.Add(key, table);
             return table.Select();
+        }
+
+        /// <summary>
+        /// Runs a statement that changes data; the values are passed as parameters @p0, @p1, …
+        /// </summary>
+        public int Execute(string sql, params object[] values)
+        {
+            var connection = _scopeConnection ?? openConnection();
+            try
+            {
+                using (var command = createCommand(connection, sql, values))
+                    return command.ExecuteNonQuery();
+            }
+            finally
+            {
+                if (connection != _scopeConnection)
+                    connection.Dispose();
+            }
+        }
+
+        private DbCommand createCommand(DbConnection connection, string sql, object[] values)
+        {
+            var command = connection.CreateCommand();
+            command.CommandText = sql;
+            command.Transaction = _scopeTransaction;
+            for (int i = 0; i < values.Length; i++)
+            {
+                var parameter = command.CreateParameter();
+                parameter.ParameterName = "@p" + i;
+                parameter.Value = values[i] ?? DBNull.Value;
+                command.Parameters.Add(parameter);
+            }
+            return command;
         }
 
         public List<T> Query<T>(Func<DataRow, T> read, string sql, params object[] values)

@@ -27,5 +27,20 @@ namespace Caldedex.Vap.Runtime.DAL.Base
             if (value is DBNull) return default(T);
             return (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T), CultureInfo.InvariantCulture);
         }
+
+        /// <summary>
+        /// Fills each {Name} in the text with the column Name of this row, or else with the view's
+        /// value of that name; unknown names stay.
+        /// </summary>
+        public string ReplacePlaceholders(string text, Func<string, object> getViewValue)
+        {
+            if (text == null) return null;
+            return System.Text.RegularExpressions.Regex.Replace(text, @"\{(\w+)\}", m =>
+            {
+                var name = m.Groups[1].Value;
+                var value = Row.Table.Columns.Contains(name) ? Row[name] : getViewValue(name);
+                return value == null ? m.Value : Convert.ToString(value, CultureInfo.CurrentCulture);
+            });
+        }
     }
 }

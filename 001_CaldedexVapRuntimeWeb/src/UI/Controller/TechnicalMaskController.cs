@@ -1,15 +1,11 @@
 using Caldedex.Vap.Runtime.BLL.Builder;
+using Caldedex.Vap.Runtime.BLL.Print;
 using Caldedex.Vap.Runtime.BLL.Collections;
-using Caldedex.Vap.Runtime.BLL.Controller;
-using Caldedex.Vap.Runtime.BLL.Core;
 using Caldedex.Vap.Runtime.BLL.Enums;
 using Caldedex.Vap.Runtime.DAL.Objects.Article;
-using Caldedex.Vap.Runtime.DAL.Objects.CapacityData;
-using Caldedex.Vap.Runtime.DAL.Objects.Menu;
 using Caldedex.Vap.Runtime.DAL.Objects.StringResources;
 using Caldedex.Vap.Runtime.DAL.Objects.TechnicalData;
 using Caldedex.Vap.Runtime.DAL.Objects.Vap;
-using Caldedex.Vap.Runtime.Enums;
 using Caldedex.Vap.Runtime.Web.DAL;
 using Caldedex.Vap.Runtime.Web.Library.Extensions;
 using Caldedex.Vap.Runtime.Web.UI.Base;
@@ -22,7 +18,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Caldedex.Vap.Runtime.Web.UI.Translation;
 
 namespace Caldedex.Vap.Runtime.Web.UI.Controller
 {

@@ -11,7 +11,14 @@ namespace Caldedex.Vap.Runtime.Web.UI.View
     public enum MainView
     {
         Standard,
-        Sepr
+        Sepr,
+        StdView = Standard,
+        ProductView = Standard,
+        View = Standard,
+        Selection = Standard,
+        SeprView = Sepr,
+        SEPR = Sepr,
+        Custom = Sepr
     }
 
     public enum TabView
@@ -20,7 +27,8 @@ namespace Caldedex.Vap.Runtime.Web.UI.View
         TechnicalData,
         PerformanceData,
         ShipmentVolumenAndAccessories,
-        Interfaces
+        Interfaces,
+        ShipmentVolumesAndAccessories = ShipmentVolumenAndAccessories
     }
 
     /// <summary>

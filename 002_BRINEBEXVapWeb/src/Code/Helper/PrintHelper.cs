@@ -298,7 +298,7 @@ namespace BRINEBEX.Vap.Web.Code.Helper
         /// append their own header table, and then add the part themselves.
         /// </summary>
         public static PrintTemplatePart AddPerformanceDataPart(string templateFile, PrintArgs args,
-            FootnoteTextBlockCollection ftbc, bool addPart)
+            FootnoteTextBlockCollection ftbc, bool addPart = true)
         {
             var part = new PrintTemplatePart(templateFile, false);
 

@@ -8,7 +8,7 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
     /// <summary>
     /// A compressor or condensing unit of the catalogue.
     /// </summary>
-    public class Article : DboBase
+    public class Article : DboBase, TechnicalData.ITechnicalDataValuePlaceholderAware
     {
         public int ProductGroupID => value<int>("ProductGroupID");
         public ProductGroup.ProductGroup ProductGroup => AppHost.DboManager.GetProductGroupByID(ProductGroupID);
@@ -43,10 +43,31 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
         public bool IsFdkArticle => series == "FDK";
         public bool IsHgzArticle => series == "HGZ";
         public bool IsDuplexArticle => value<bool>("IsDuplex");
+        public Compressor.CompressorType CompressorType => IsDuplexArticle ? Compressor.CompressorType.twin : Compressor.CompressorType.single;
         public bool IsTwoStageCompressor => series == "HGZ" || series == "FZ" || series == "SHGZ";
         public bool IsOpenCompressor => series == "F" || series == "FK" || series == "FZ" || series == "FDK";
         public bool IsCO2TArticle => value<bool>("IsCO2T");
         public bool Is2PolCompressor => value<bool>("Is2Pol");
+        public bool IsSingleStageCompressor => !IsTwoStageCompressor;
+        public bool IsHAArticle => series == "HA";
+        /// <summary>
+        /// The SH families (condensing units: SHG-L, SHA-L, SHGZ, ...); SHA are those with HA compressors.
+        /// </summary>
+        public bool IsShArticle => series.StartsWith("SH");
+        public bool IsShaArticle => series.StartsWith("SHA");
+        public bool IsHrCompressor => series == "HR";
+        public bool IsAtexArticle => value<bool>("IsAtex");
+        public bool IsCO2Article => value<bool>("IsCO2") || IsCO2TArticle;
+        public bool IsHcArticle => series == "HC";
+        public bool IsHG84Article => Size == "HG84";
+
+        /// <summary>
+        /// A compressor sold as a unit with its own motor and frame.
+        /// </summary>
+        public bool IsAggregate => value<bool>("IsAggregate");
+
+        public bool EnableVerdichtungsendtemperatur => value<bool>("EnableVerdichtungsendtemperatur");
+        public BLL.Enums.FrequencyChanger FrequencyChanger => (BLL.Enums.FrequencyChanger)value<int>("FrequencyChanger");
 
         /// <summary>
         /// Types whose name ends in " S", with the larger motor.
@@ -76,6 +97,8 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
 
         #region data sheet
 
+        public Documentation.DocumentationFile[] DocumentationFiles => AppHost.DboManager.Query<Documentation.DocumentationFile>("SELECT * FROM DocumentationFile WHERE ArticleID = @p0", ID);
+
         public ShipmentVolume[] ShipmentVolumes => AppHost.DboManager.Query<ShipmentVolume>("SELECT * FROM ShipmentVolume WHERE ArticleID = @p0 ORDER BY SortOrder", ID);
         public Accessory[] Accessories => AppHost.DboManager.Query<Accessory>("SELECT * FROM Accessory WHERE ArticleID = @p0 ORDER BY SortOrder", ID);
 
@@ -86,10 +109,32 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
             "SELECT v.*, t.Shortcut, t.Title FROM InterfaceValue v JOIN InterfaceType t ON t.ID = v.InterfaceTypeID WHERE v.ArticleID = @p0 ORDER BY v.SortOrder", ID);
 
         /// <summary>
-        /// The drawings of dimensions and connections, in their order.
+        /// The drawings of dimensions and connections, the product drawings and the exploded views,
+        /// in their order; the large photo and the 3D model.
         /// </summary>
-        public string[] WebConstructionMeasurementImageFilenames => AppHost.DboManager.Querier.Query(r => (string)r["Filename"],
-            "SELECT Filename FROM ArticleFile WHERE ArticleID = @p0 AND Kind = 'ConstructionMeasurement' ORDER BY SortIndex", ID).ToArray();
+        public string[] WebConstructionMeasurementImageFilenames => files("ConstructionMeasurement");
+        public string[] WebConstructionProductImageFilenames => files("ConstructionProduct");
+        public string[] ConstructionExplosionImageFilenames => files("ConstructionExplosion");
+        public string WebImageLargeFilename => files("ImageLarge").FirstOrDefault();
+        public string ThreeDModelFilename => files("ThreeDModel").FirstOrDefault();
+
+        /// <summary>
+        /// The photo shows a similar type.
+        /// </summary>
+        public bool ProductPhotoSimilar => value<bool>("ProductPhotoSimilar");
+
+        /// <summary>
+        /// The licence text the 3D model is given under.
+        /// </summary>
+        public int ThreeDModelLicenseTextResourceId => value<int>("ThreeDModelLicenseTextResourceID");
+
+        /// <summary>
+        /// The exploded view of an article, as a path in the construction images folder.
+        /// </summary>
+        public string GetExplosionDrawingPathById(int articleId) => AppHost.DboManager.GetArticleByID(articleId)?.EffectiveGhostLinkedArticle.ConstructionExplosionImageFilenames.FirstOrDefault();
+
+        private string[] files(string kind) => AppHost.DboManager.Querier.Query(r => (string)r["Filename"],
+            "SELECT Filename FROM ArticleFile WHERE ArticleID = @p0 AND Kind = @p1 ORDER BY SortIndex", ID, kind).ToArray();
 
         #endregion
 
@@ -134,6 +179,14 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
             "SELECT a.* FROM Article a JOIN ArticleSuccession s ON s.ArticleID = a.ID WHERE s.SuccessorArticleID = @p0 ORDER BY a.OrderPosition", ID);
 
         public bool HasPredecessorArticles => PredecessorArticles.Any();
+
+        /// <summary>
+        /// The articles that succeed this one.
+        /// </summary>
+        public Article[] SuccessorArticles => AppHost.DboManager.Query<Article>(
+            "SELECT a.* FROM Article a JOIN ArticleSuccession s ON s.SuccessorArticleID = a.ID WHERE s.ArticleID = @p0 ORDER BY a.OrderPosition", ID);
+
+        public bool HasSuccessorArticles => SuccessorArticles.Any();
 
         /// <summary>
         /// The predecessor named as text, for predecessors outside the catalogue.

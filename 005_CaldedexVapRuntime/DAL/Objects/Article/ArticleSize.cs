@@ -31,6 +31,10 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
             public const string HG7 = "HG7";
             public const string HG8 = "HG8";
             public const string HG88e = "HG88e";
+            public const string HGX34 = "HGX34";
+            public const string HGX46 = "HGX46";
+            public const string HRX40 = "HRX40";
+            public const string HRX60 = "HRX60";
         }
     }
 

@@ -18,7 +18,7 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
 
         public bool ShowIndication => value<bool>("ShowIndication");
         public int IndicationInformationTextID => value<int>("IndicationInformationTextID");
-        public TextResource IndicationInformationText => AppHost.DboManager.GetTextResourceByID(IndicationInformationTextID);
+        public FootnoteTextBlock IndicationInformationText => AppHost.DboManager.GetFootnoteTextBlockByID(IndicationInformationTextID);
 
         /// <summary>
         /// The optimal high pressure of the product, see CO2.pHD_opt.

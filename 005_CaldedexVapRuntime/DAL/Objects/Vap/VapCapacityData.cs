@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using Caldedex.Vap.Runtime.BLL.Enums;
 using Caldedex.Vap.Runtime.DAL.Base;
 using Caldedex.Vap.Runtime.DAL.Objects.Misc;
 
@@ -50,9 +51,24 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
         /// </summary>
         public double CondenserKA => value<double>("CondenserKA");
 
+        /// <summary>
+        /// HA and SHA types: the rise of the discharge temperature over the suction gas temperature
+        /// in its stored steps, and the lowest discharge temperature shown.
+        /// </summary>
+        public double?[] DeltaTv2Ha => new[] { value<double?>("DeltaTv2Ha1"), value<double?>("DeltaTv2Ha2") };
+        public double Tv2HaMin => value<double>("Tv2HaMin");
+
         #endregion
 
         #region operating limits
+
+        /// <summary>
+        /// Notes on the operating limits shown beside the chart.
+        /// </summary>
+        public int InformationText1TextResourceID => value<int>("InformationText1TextResourceID");
+        public int InformationText3TextResourceID => value<int>("InformationText3TextResourceID");
+        public bool HasInformationText1TextResource => InformationText1TextResourceID > 0;
+        public TextResource InformationText1TextResource => AppHost.DboManager.GetTextResourceByID(InformationText1TextResourceID);
 
         public int LegendTextID1 => value<int>("LegendTextID1");
         public int LegendTextID2 => value<int>("LegendTextID2");
@@ -103,5 +119,36 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
             dataFrequency = row == null ? 0 : System.Convert.ToDouble(row["Frequency"]);
             return row == null ? null : Enumerable.Range(1, 10).Select(i => System.Convert.ToDouble(row["C" + i])).ToArray();
         }
+
+        #region sepr
+
+        /// <summary>
+        /// The data set is rated as a condensing unit after Regulation (EU) 2015/1095, for medium
+        /// (NK, t0 −10 °C) and/or low temperature (TK, t0 −35 °C).
+        /// </summary>
+        public bool HasSeprApplication => value<bool>("IsSeprRelevant");
+        public bool SeprApplicationNK => value<bool>("SeprApplicationNK");
+        public bool SeprApplicationTK => value<bool>("SeprApplicationTK");
+
+        /// <summary>
+        /// The unit meets the regulation's ecodesign requirements (eco label, ErP product sheet).
+        /// </summary>
+        public bool SeprMeetsErP => value<bool>("SeprMeetsErP");
+
+        /// <summary>
+        /// Electric power of the condenser fans [kW], part of the unit's power input.
+        /// </summary>
+        public double SeprFanPower => value<double>("SeprFanPower");
+
+        /// <summary>
+        /// What the regulation asks for the application: "SEPR" (seasonal ratio over the rating
+        /// points A–D) or "COP" (rated point A only, for small units).
+        /// </summary>
+        public string GetSeprCalculationType(SeprApplication application)
+        {
+            return value<string>(application == SeprApplication.NK ? "SeprCalculationTypeNK" : "SeprCalculationTypeTK");
+        }
+
+        #endregion
     }
 }

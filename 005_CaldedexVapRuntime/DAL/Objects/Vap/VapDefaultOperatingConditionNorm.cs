@@ -10,5 +10,10 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
         Undefined = None,
         DIN = 1,
         EN = 2,
+        // the European and the American norm, as the product page names them
+        Standard = DIN,
+        EN378 = DIN,
+        UL = EN,
+        Ecodesign = EN,
     }
 }

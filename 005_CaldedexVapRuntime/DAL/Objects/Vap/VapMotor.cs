@@ -6,7 +6,7 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
     /// A motor variant of an article, read with its link to the article. Each of the two voltage
     /// sets has a frequency (F) and a voltage range (Va to Vb).
     /// </summary>
-    public class VapMotor : DboBase
+    public class VapMotor : DboBase, TechnicalData.ITechnicalDataValuePlaceholderAware
     {
         public string Name => value<string>("Name");
         public string DisplayVoltageLong1 => value<string>("DisplayVoltageLong1");
@@ -21,5 +21,6 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
 
         public bool IsDefault => value<bool>("IsDefault");
         public bool IsPreferred => value<bool>("IsPreferred");
+        public bool ShowCalculatedValuesFootnotes => value<bool>("ShowCalculatedValuesFootnotes");
     }
 }
