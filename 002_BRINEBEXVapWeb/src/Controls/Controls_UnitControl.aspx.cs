@@ -88,6 +88,12 @@ namespace BRINEBEX.Vap.Web.Controls
                     case UnitType.MassFlow:
                         unit = Unit._kg_h;
                         break;
+                    case UnitType.Current:
+                        unit = Unit.A;
+                        break;
+                    case UnitType.Torque:
+                        unit = Unit.Nm;
+                        break;
                     default:
                         break;
                 }

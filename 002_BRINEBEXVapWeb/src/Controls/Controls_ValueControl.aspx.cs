@@ -74,9 +74,8 @@ namespace BRINEBEX.Vap.Web.Controls
         }
 
         /// <summary>
-        /// Converts a calculation value into the user's display unit for the editor. MassFlow and
-        /// any other unlisted Type throw ArgumentOutOfRangeException, so they cannot be used with
-        /// this control.
+        /// Converts a calculation value into the user's display unit for the editor. Any unlisted
+        /// Type throws ArgumentOutOfRangeException, so it cannot be used with this control.
         /// </summary>
         private double setValue(double input)
         {
@@ -100,6 +99,8 @@ namespace BRINEBEX.Vap.Web.Controls
                 case UnitType.Power:
                 case UnitType.Volume:
                 case UnitType.VolumeFlow:
+                case UnitType.MassFlow:
+                case UnitType.Torque:
                     return input;
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -140,6 +141,8 @@ namespace BRINEBEX.Vap.Web.Controls
                 case UnitType.Power:
                 case UnitType.Volume:
                 case UnitType.VolumeFlow:
+                case UnitType.MassFlow:
+                case UnitType.Torque:
                     return value;
                 default:
                     throw new ArgumentOutOfRangeException();

@@ -95,7 +95,7 @@ namespace ASP {
 		}
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControlTree(@global::ASP.controls_checkcontrol_ascx @__ctrl) {
+        private void @__BuildControlTree(global::ASP.controls_checkcontrol_ascx @__ctrl) {
             global::DevExpress.Web.ASPxEditors.ASPxCheckBox @__ctrl1;
             @__ctrl1 = this.@__BuildControlCheckBox();
             @__ctrl.AddParsedSubObject(@__ctrl1);

@@ -35,13 +35,11 @@ namespace ASP {
     #line hidden
     
     #line 7 "..\..\Controls\PrintErPCertControl.ascx"
-    using BRINEBEX.Vap.Calculation;
     
     #line default
     #line hidden
     
     #line 8 "..\..\Controls\PrintErPCertControl.ascx"
-    using BRINEBEX.Vap.Entitlement;
     
     #line default
     #line hidden

@@ -20,7 +20,6 @@ using System.Runtime.CompilerServices;
 using System.Reflection;
 using System.ComponentModel;
 using Caldedex.Vap.Reflib;
-using Caldedex.Vap.DB;
 using Caldedex.Vap.Runtime;
 using Caldedex.Vap.Calculation;
 using Caldedex.Vap.Calculation.Units;
@@ -31,10 +30,7 @@ using log4net;
 using DevExpress.Web.ASPxHiddenField;
 using DevExpress.Web.ASPxGridView;
 using Aspose.Words;
-using BRINEBEX.Vap.Calculation;
 using BRINEBEX.Vap.Web;
-using Caldedex.Vap.Web.UnitUtils;
-using BRINEBEX.Vap.DB;
 using System.Web.Security;
 
 namespace ASP

@@ -84,7 +84,7 @@ namespace ASP
         private controls_literalcontrol_ascx __BuildControllabelDublexKälteleistungszahl()
         {
             labelDublexKälteleistungszahl = CreateResourceLiteral("labelDublexKälteleistungszahl", "Vap.General.Kälteleistungszahl");
-            return labelDublexKälteleistungszahl;
+            return (controls_literalcontrol_ascx)labelDublexKälteleistungszahl;
         }
 
         private LiteralControl __BuildControl__control191()
@@ -108,7 +108,7 @@ namespace ASP
         private controls_literalcontrol_ascx __BuildControlLiteral5()
         {
             Literal5 = CreateResourceLiteral("Literal5", "Vap.General.Verflüssigungsleistung");
-            return Literal5;
+            return (controls_literalcontrol_ascx)Literal5;
         }
 
         private LiteralControl __BuildControl__control193()
@@ -133,7 +133,7 @@ namespace ASP
         private controls_unitliteralcontrol_ascx __BuildControlUnitLiteral3()
         {
             UnitLiteral3 = CreateUnitLiteral("UnitLiteral3", VapUnitType.Power);
-            return UnitLiteral3;
+            return (controls_unitliteralcontrol_ascx)UnitLiteral3;
         }
 
         private LiteralControl __BuildControl__control195()
@@ -144,7 +144,7 @@ namespace ASP
         private controls_literalcontrol_ascx __BuildControlLiteral7()
         {
             Literal7 = CreateResourceLiteral("Literal7", "Vap.General.Massenstrom");
-            return Literal7;
+            return (controls_literalcontrol_ascx)Literal7;
         }
 
         private LiteralControl __BuildControl__control196()
@@ -170,7 +170,7 @@ namespace ASP
         private controls_unitliteralcontrol_ascx __BuildControlUnitLiteral5()
         {
             UnitLiteral5 = CreateUnitLiteral("UnitLiteral5", VapUnitType.MassFlow);
-            return UnitLiteral5;
+            return (controls_unitliteralcontrol_ascx)UnitLiteral5;
         }
 
         private LiteralControl __BuildControl__control198()

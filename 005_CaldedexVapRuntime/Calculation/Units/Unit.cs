@@ -52,6 +52,7 @@ namespace Caldedex.Vap.Calculation.Units
         [Description("1/min")] Rotation = 44,
         [Description("1/min")] RotationSpeedMinus1 = Rotation,
         [Description("W/K")] WKelvin = 45,
+        [Description("Nm")] Nm = 46,
     }
 
     /// <summary>
@@ -83,6 +84,7 @@ namespace Caldedex.Vap.Calculation.Units
         Powertransmission,
         PowerPerTemperature,
         TemperatureDifferencePerHour,
+        Torque,
 
         Temperatur = Temperature,
         temperature = Temperature,
@@ -101,13 +103,14 @@ namespace Caldedex.Vap.Calculation.Units
         Druck = Pressure,
         pressure = Pressure,
         power = DrivePower,
+        ElectricalPower = DrivePower,
         WorkPerformanceData = DrivePower,
         Kälteleistung = RefrigerantCapacity,
         capacity = RefrigerantCapacity,
         CapacityPerformanceData = RefrigerantCapacity,
         RefrigerantCapacityUnit = RefrigerantCapacity,
         MassFlowRate = MassFlow,
-        VolumeFlowRate = VolumeFlow,
+        VolumeFlowRate = Power, // the result panel names its capacities so
         Meter = Length,
         CurrentPerformanceData = Current,
         Revolution = RotationSpeed,
