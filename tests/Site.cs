@@ -26,6 +26,8 @@ namespace Vap.Tests
 
         public HttpResponseMessage Get(string path) => _client.GetAsync(path).Result;
 
+        public HttpResponseMessage Post(string path, HttpContent content) => _client.PostAsync(path, content).Result;
+
         public string Text(HttpResponseMessage response) => response.Content.ReadAsStringAsync().Result;
 
         /// <summary>
@@ -39,7 +41,7 @@ namespace Vap.Tests
             {
                 var name = Regex.Match(input.Value, " name=\"([^\"]+)\"").Groups[1].Value;
                 var type = Regex.Match(input.Value, " type=\"([^\"]+)\"").Groups[1].Value;
-                if (name.Length == 0 || type == "submit" || type == "image" || (type == "checkbox" || type == "radio") && !input.Value.Contains("checked"))
+                if (name.Length == 0 || type == "submit" || type == "image" || type == "button" || (type == "checkbox" || type == "radio") && !input.Value.Contains("checked"))
                     continue;
                 form[name] = WebUtility.HtmlDecode(Regex.Match(input.Value, " value=\"([^\"]*)\"").Groups[1].Value);
             }

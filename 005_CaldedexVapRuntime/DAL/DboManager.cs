@@ -136,9 +136,12 @@ namespace Caldedex.Vap.Runtime.DAL
                 "SELECT DISTINCT t.* FROM CertificationType t JOIN ArticleCertification c ON c.CertificationTypeID = t.ID WHERE c.ArticleID = @p0 AND (c.Ashrae IS NULL OR c.Ashrae = @p1) ORDER BY t.ID", articleId, ashrae);
         }
 
+        /// <summary>
+        /// A motor with the flags of its article links: default or preferred for any article.
+        /// </summary>
         public VapMotor GetVapMotorByID(int id)
         {
-            return Query<VapMotor>("SELECT * FROM VapMotor WHERE ID = @p0", id).FirstOrDefault();
+            return Query<VapMotor>("SELECT m.*, COALESCE(MAX(l.IsDefault), 0) AS IsDefault, COALESCE(MAX(l.IsPreferred), 0) AS IsPreferred FROM VapMotor m LEFT JOIN VapMotorsArticle l ON l.VapMotorID = m.ID WHERE m.ID = @p0 GROUP BY m.ID", id).FirstOrDefault();
         }
 
         public VapMotorsArticle GetVapMotorsArticleByArticleAndMotor(int articleId, int motorId)

@@ -484,7 +484,19 @@ INSERT INTO VapCapacityDataLimitPoint (VapCapacityDataID, LimitIndex, Seq, X, Y)
 
 INSERT INTO VapCapacityDataAxisGroup (VapCapacityDataID, Kind, T0Axis, TcAxis) VALUES
     (1, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
-    (11, 'Subcritical', '-20;-15;-10;-5;0', '10;20');
+    (2, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
+    (3, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
+    (4, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
+    (5, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
+    (6, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
+    (7, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
+    (8, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
+    (9, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
+    (10, 'Subcritical', '-20;-15;-10;-5;0;5;10', '30;40;50'),
+    (11, 'Subcritical', '-20;-15;-10;-5;0', '10;20'),
+    (12, 'Subcritical', '-25;-20;-15;-10;-5;0;5', '20;32;43'),
+    (13, 'Subcritical', '-25;-20;-15;-10;-5;0;5;10;15;20', '30;40;50;60'),
+    (14, 'Subcritical', '-25;-20;-15;-10;-5;0;5', '20;32;43');
 INSERT INTO VapCapacityDataAxisGroup (VapCapacityDataID, Kind, T0Axis, TcAxis, ShowIndication, OptimalHighPressureFormula, PressureTolerance) VALUES
     (11, 'Transcritical', '-20;-15;-10;-5;0', '30;35;40', 1, '2.7;0.3;-8', 5);
 
@@ -727,7 +739,11 @@ INSERT INTO InterfaceValue (ArticleID, InterfaceTypeID, DisplayValue, SortOrder)
 
 INSERT INTO ArticleFile (ArticleID, Kind, Filename, SortIndex) VALUES
     (1, 'ConstructionMeasurement', 'Measurement_HGX4.jpg', 1),
-    (2, 'ConstructionMeasurement', 'Measurement_HGX4.jpg', 1);
+    (2, 'ConstructionMeasurement', 'Measurement_HGX4.jpg', 1),
+    (1, 'ConstructionMeasurement', 'Measurement_HGX4.jpg', 2),
+    (2, 'ConstructionMeasurement', 'Measurement_HGX4.jpg', 2),
+    (1, 'ImageLarge', 'HGX4.jpg', 1),
+    (2, 'ImageLarge', 'HGX4.jpg', 1);
 
 INSERT INTO DocumentationType (ID, Name) VALUES (1, 'Vap.Documentation.Type.Manual');
 INSERT INTO DocumentationLanguage (ID, Name) VALUES (1, 'EN'), (2, 'DE');

@@ -81,6 +81,11 @@ namespace BRINEBEX.Vap.Web.Controls
         {
             switch (Type)
             {
+                case UnitType.Frequency:
+                case UnitType.RotationSpeed:
+                case UnitType.Voltage:
+                case UnitType.Second:
+                    return input;
                 case UnitType.Temperature:
                     return UnitConverter.ConvertTemperatureForDisplay(input, Page.AppHost.Settings.GetUserTemperatureUnit());
                 case UnitType.Pressure:
@@ -88,6 +93,7 @@ namespace BRINEBEX.Vap.Web.Controls
                 case UnitType.DrivePower:
                     return UnitConverter.ConvertDrivePowerForDisplay(input, Page.AppHost.Settings.GetUserDrivePowerUnit());
                 case UnitType.TemperatureOffset:
+                case UnitType.TemperatureDifferencePerHour:
                     return UnitConverter.ConvertTemperatureOffsetForDisplay(input, Page.AppHost.Settings.GetUserTemperatureUnit());
                 case UnitType.RefrigerantCapacity:
                     // Both extra arguments are passed as null here.
@@ -124,6 +130,11 @@ namespace BRINEBEX.Vap.Web.Controls
 
             switch (Type)
             {
+                case UnitType.Frequency:
+                case UnitType.RotationSpeed:
+                case UnitType.Voltage:
+                case UnitType.Second:
+                    return value;
                 case UnitType.Temperature:
                     return UnitConverter.ConvertTemperatureForCalculation(value, Page.AppHost.Settings.GetUserTemperatureUnit());
                 case UnitType.Pressure:
@@ -131,6 +142,7 @@ namespace BRINEBEX.Vap.Web.Controls
                 case UnitType.DrivePower:
                     return UnitConverter.ConvertDrivePowerForCalculation(value, Page.AppHost.Settings.GetUserDrivePowerUnit());
                 case UnitType.TemperatureOffset:
+                case UnitType.TemperatureDifferencePerHour:
                     return UnitConverter.ConvertTemperatureOffsetForCalculation(value, Page.AppHost.Settings.GetUserTemperatureUnit());
                 case UnitType.RefrigerantCapacity:
                     return UnitConverter.ConvertRefrigerantCapacityForCalculation(value, Page.AppHost.Settings.GetUserRefrigerantCapacityUnit());

@@ -260,7 +260,7 @@ namespace BRINEBEX.Vap.Web.Pages
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public static String HasUserSeprConformSI()
         {
-            var host = new Caldedex.Vap.Runtime.Web.BLL.AppHost.Host();
+            using (var host = new Caldedex.Vap.Runtime.Web.BLL.AppHost.Host()) {
             JavaScriptSerializer javaScriptSerializer = new JavaScriptSerializer();
             // Enabled only when the user works in degrees Celsius and watts; any other unit for
             // either setting disables it.
@@ -269,6 +269,7 @@ namespace BRINEBEX.Vap.Web.Pages
             // Serialized to a JSON string such as {"isEnabled":true}, which the JSON response
             // format then wraps a second time.
             return javaScriptSerializer.Serialize(new { isEnabled });
+            }
         }
 
         PageBase ITechnicalMaskView.Page =>  base.Page;

@@ -157,7 +157,7 @@ namespace ASP {
             global::System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.UserControl @__BindingContainer;
-            @__BindingContainer = ((System.Web.UI.UserControl)(@__ctrl.BindingContainer));
+            @__BindingContainer = @__ctrl.BindingContainer as System.Web.UI.UserControl;
 
 #line 7 "..\..\Controls\RangeControl.ascx"
 // ResMan is inherited from the base class. A missing key yields whatever ResMan returns, and
@@ -296,7 +296,7 @@ __PageInspector_SetTraceData(@__ctrl, null, 1330, 54, false);
             global::System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.UserControl @__BindingContainer;
-            @__BindingContainer = ((System.Web.UI.UserControl)(@__ctrl.BindingContainer));
+            @__BindingContainer = @__ctrl.BindingContainer as System.Web.UI.UserControl;
 
 #line 29 "..\..\Controls\RangeControl.ascx"
 @__ctrl.SetDataBoundString(0, System.Convert.ToString(base.ResMan["Vap.Range.Till"], System.Globalization.CultureInfo.CurrentCulture)); 
@@ -421,7 +421,7 @@ __PageInspector_SetTraceData(@__ctrl, null, 1942, 54, false);
             global::System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.UserControl @__BindingContainer;
-            @__BindingContainer = ((System.Web.UI.UserControl)(@__ctrl.BindingContainer));
+            @__BindingContainer = @__ctrl.BindingContainer as System.Web.UI.UserControl;
 
 #line 38 "..\..\Controls\RangeControl.ascx"
 @__ctrl.SetDataBoundString(0, System.Convert.ToString(base.ResMan["Vap.Range.In"], System.Globalization.CultureInfo.CurrentCulture)); 
@@ -569,7 +569,7 @@ __PageInspector_SetTraceData(@__ctrl, null, 2665, 104, false);
             global::System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.UserControl @__BindingContainer;
-            @__BindingContainer = ((System.Web.UI.UserControl)(@__ctrl.BindingContainer));
+            @__BindingContainer = @__ctrl.BindingContainer as System.Web.UI.UserControl;
 
 #line 46 "..\..\Controls\RangeControl.ascx"
 @__ctrl.SetDataBoundString(0, System.Convert.ToString(base.ResMan["Vap.Range.Steps"], System.Globalization.CultureInfo.CurrentCulture)); 

@@ -15,10 +15,7 @@ using Caldedex.Vap.Calculation;
 using Caldedex.Vap.Web;
 using Caldedex.Vap.Runtime;
 using Caldedex.Vap.Runtime.Web;
-using Caldedex.Vap.Calculation.Diagrams;
 using static BRINEBEX.Vap.Web.Controls.Controls_ResultPanel;
-using Caldedex.Vap.Exceptions;
-using Caldedex.Vap.Calculation.Lib;
 
 namespace ASP
 {
@@ -292,7 +289,7 @@ namespace ASP
             AddLiteral(container, Whitespace(36));
 
             controls_resultpanel_ascx resultPanel = CreateUserControl<controls_resultpanel_ascx>("ResultsCalculation");
-            resultPanel.Mode = PanelMode.Calculation;
+            resultPanel.Mode = PanelMode.Standard;
             ResultsCalculation = resultPanel;
             AddControl(container, resultPanel);
 

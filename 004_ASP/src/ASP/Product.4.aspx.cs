@@ -6,17 +6,10 @@ using System.Globalization;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Caldedex.Vap.Runtime.DAL.Comparer;
-using Caldedex.Vap.Runtime.DAL.Constant;
-using Caldedex.Vap.Runtime.DAL.Extensions;
-using Caldedex.Vap.Runtime.DAL.Models;
 using Caldedex.Vap.Runtime.DAL.Objects.Article;
-using Caldedex.Vap.Runtime.DAL.Objects.Classification;
-using Caldedex.Vap.Runtime.DAL.Parameter;
 using Caldedex.Vap.Runtime;
 using Zeta.EnterpriseLibrary.Logging;
 
-using Ent = BRINEBEX.Vap.Web.Entity;
 
 namespace ASP
 {
@@ -198,7 +191,7 @@ global::System.Web.UI.WebControls.Repeater @__ctrl;
 #line hidden
                 // The cast requires the repeater's binding container to be an ASPxPageControl.
                 // Moving the repeater outside the page control makes it throw.
-                Container = ((DevExpress.Web.ASPxTabControl.ASPxPageControl)(@__ctrl.BindingContainer));
+                Container = @__ctrl.BindingContainer as DevExpress.Web.ASPxTabControl.ASPxPageControl;
                 
             
             #line 126 "/Pages/Product.aspx"

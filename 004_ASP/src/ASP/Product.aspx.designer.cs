@@ -394,7 +394,6 @@ __ctrl.Controls.Add(this.__BuildControlUnitTc());
 @__ctrl.TemplateControl = this;
 @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control171));
 @__ctrl.ChildrenAsTriggers = false;
-((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Tc", "");
 @__ctrl.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
             this.__BuildControl__control175(@__ctrl.Triggers);
             return @__ctrl;

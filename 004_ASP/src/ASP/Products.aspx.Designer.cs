@@ -478,7 +478,7 @@ namespace ASP {
         private controls_valuecontrol_ascx __BuildControlASPxSpinEditFrequency2() {
             controls_valuecontrol_ascx __ctrl;
             this.ASPxSpinEditFrequency2 = new controls_valuecontrol_ascx();
-            __ctrl = this.ASPxSpinEditFrequency2;
+            __ctrl = ((controls_valuecontrol_ascx)(this.ASPxSpinEditFrequency2));
 
             #line 1336 "..\..\Pages\Product.aspx"
             ((System.Web.UI.UserControl)(__ctrl)).InitializeAsUserControl(this.Page);
@@ -573,7 +573,7 @@ namespace ASP {
         private controls_unitliteralcontrol_ascx __BuildControlUnitLiteralFrequency2() {
             controls_unitliteralcontrol_ascx __ctrl;
             this.UnitLiteralFrequency2 = new controls_unitliteralcontrol_ascx();
-            __ctrl = this.UnitLiteralFrequency2;
+            __ctrl = ((controls_unitliteralcontrol_ascx)(this.UnitLiteralFrequency2));
 
             #line 1345 "..\..\Pages\Product.aspx"
             ((System.Web.UI.UserControl)(__ctrl)).InitializeAsUserControl(this.Page);
@@ -1188,7 +1188,7 @@ namespace ASP {
         private controls_selectioncontrol_ascx __BuildControlDropDownListTV1() {
             controls_selectioncontrol_ascx __ctrl;
             this.DropDownListTV1 = new controls_selectioncontrol_ascx();
-            __ctrl = this.DropDownListTV1;
+            __ctrl = ((controls_selectioncontrol_ascx)(this.DropDownListTV1));
 
             #line 1366 "..\..\Pages\Product.aspx"
             ((System.Web.UI.UserControl)(__ctrl)).InitializeAsUserControl(this.Page);
@@ -1547,7 +1547,7 @@ namespace ASP {
         private controls_valuecontrol_ascx __BuildControlASPxSpinEdittV1() {
             controls_valuecontrol_ascx __ctrl;
             this.ASPxSpinEdittV1 = new controls_valuecontrol_ascx();
-            __ctrl = this.ASPxSpinEdittV1;
+            __ctrl = ((controls_valuecontrol_ascx)(this.ASPxSpinEdittV1));
 
             #line 1388 "..\..\Pages\Product.aspx"
             ((System.Web.UI.UserControl)(__ctrl)).InitializeAsUserControl(this.Page);
@@ -1646,7 +1646,7 @@ namespace ASP {
         private controls_unitliteralcontrol_ascx __BuildControlUnitLiteralttV1() {
             controls_unitliteralcontrol_ascx __ctrl;
             this.UnitLiteralttV1 = new controls_unitliteralcontrol_ascx();
-            __ctrl = this.UnitLiteralttV1;
+            __ctrl = ((controls_unitliteralcontrol_ascx)(this.UnitLiteralttV1));
 
             #line 1398 "..\..\Pages\Product.aspx"
             ((System.Web.UI.UserControl)(__ctrl)).InitializeAsUserControl(this.Page);

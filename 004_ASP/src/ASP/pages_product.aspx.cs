@@ -40,9 +40,9 @@ namespace ASP {
         /// instance for the life of the request.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_valuecontrol_ascx __BuildControlValueAPF() {
-            global::controls_valuecontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_valuecontrol_ascx();
+        private global::ASP.controls_valuecontrol_ascx __BuildControlValueAPF() {
+            global::ASP.controls_valuecontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_valuecontrol_ascx();
             this.ValueAPF = @__ctrl;
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.ID = "ValueAPF";
@@ -87,9 +87,9 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_literalcontrol_ascx __BuildControlTitleValueAPC() {
-            global::controls_literalcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_literalcontrol_ascx();
+        private global::ASP.controls_literalcontrol_ascx __BuildControlTitleValueAPC() {
+            global::ASP.controls_literalcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_literalcontrol_ascx();
             this.TitleValueAPC = @__ctrl;
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.ID = "TitleValueAPC";
@@ -140,9 +140,9 @@ namespace ASP {
         /// taken from the current culture.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_valuecontrol_ascx __BuildControlValueAPC() {
-            global::controls_valuecontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_valuecontrol_ascx();
+        private global::ASP.controls_valuecontrol_ascx __BuildControlValueAPC() {
+            global::ASP.controls_valuecontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_valuecontrol_ascx();
             this.ValueAPC = @__ctrl;
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.ID = "ValueAPC";
@@ -180,9 +180,9 @@ namespace ASP {
         /// page code cannot reach it as a field, and it changes only through its Type.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_unitliteralcontrol_ascx __BuildControl__control734() {
-            global::controls_unitliteralcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_unitliteralcontrol_ascx();
+        private global::ASP.controls_unitliteralcontrol_ascx __BuildControl__control734() {
+            global::ASP.controls_unitliteralcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_unitliteralcontrol_ascx();
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.EnergyInWork;
             __PageInspector_SetTraceData(new object[] {
@@ -226,13 +226,13 @@ namespace ASP {
             // The cell's children are added in markup order: whitespace, value, whitespace, unit
             // label, whitespace.
             global::System.Web.UI.HtmlControls.HtmlTableCell __parser = @__ctrl;
-            global::controls_valuecontrol_ascx __ctrl2;
+            global::ASP.controls_valuecontrol_ascx __ctrl2;
             __ctrl2 = this.__BuildControlValueAPC();
             __parser.Controls.Add(__ctrl2);
             global::System.Web.UI.LiteralControl __ctrl3;
             __ctrl3 = this.__BuildControl__control733();
             __parser.Controls.Add(__ctrl3);
-            global::controls_unitliteralcontrol_ascx __ctrl4;
+            global::ASP.controls_unitliteralcontrol_ascx __ctrl4;
             __ctrl4 = this.__BuildControl__control734();
             __parser.Controls.Add(__ctrl4);
             global::System.Web.UI.LiteralControl __ctrl5;
@@ -275,19 +275,19 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control728();
             __parser.Controls.Add(__ctrl1);
-            global::controls_literalcontrol_ascx __ctrl2;
+            global::ASP.controls_literalcontrol_ascx __ctrl2;
             __ctrl2 = this.__BuildControlTitleValueAPF();
             __parser.Controls.Add(__ctrl2);
             global::System.Web.UI.LiteralControl __ctrl3;
             __ctrl3 = this.__BuildControl__control729();
             __parser.Controls.Add(__ctrl3);
-            global::controls_valuecontrol_ascx __ctrl4;
+            global::ASP.controls_valuecontrol_ascx __ctrl4;
             __ctrl4 = this.__BuildControlValueAPF();
             __parser.Controls.Add(__ctrl4);
             global::System.Web.UI.LiteralControl __ctrl5;
             __ctrl5 = this.__BuildControl__control730();
             __parser.Controls.Add(__ctrl5);
-            global::controls_literalcontrol_ascx __ctrl6;
+            global::ASP.controls_literalcontrol_ascx __ctrl6;
             __ctrl6 = this.__BuildControlTitleValueAPC();
             __parser.Controls.Add(__ctrl6);
             global::System.Web.UI.LiteralControl __ctrl7;
@@ -416,9 +416,9 @@ namespace ASP {
         /// This heading has no ID, so it is fixed page text that code cannot address.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_literalcontrol_ascx __BuildControl__control744() {
-            global::controls_literalcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_literalcontrol_ascx();
+        private global::ASP.controls_literalcontrol_ascx __BuildControl__control744() {
+            global::ASP.controls_literalcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_literalcontrol_ascx();
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.ResManID = "Vap.Sepr.RatingPoints";
             __PageInspector_SetTraceData(new object[] {
@@ -449,9 +449,9 @@ namespace ASP {
         /// The field lets page code fill the table during a refresh of its Conditional panel.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_tableratingpoints_ascx __BuildControlTableRatingPoints() {
-            global::controls_tableratingpoints_ascx @__ctrl;
-            @__ctrl = new global::controls_tableratingpoints_ascx();
+        private global::ASP.controls_tableratingpoints_ascx __BuildControlTableRatingPoints() {
+            global::ASP.controls_tableratingpoints_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_tableratingpoints_ascx();
             this.TableRatingPoints = @__ctrl;
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.ID = "TableRatingPoints";
@@ -485,7 +485,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control747();
             __parser.Controls.Add(__ctrl1);
-            global::controls_tableratingpoints_ascx __ctrl2;
+            global::ASP.controls_tableratingpoints_ascx __ctrl2;
             __ctrl2 = this.__BuildControlTableRatingPoints();
             __parser.Controls.Add(__ctrl2);
             global::System.Web.UI.LiteralControl __ctrl3;
@@ -602,9 +602,9 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_literalcontrol_ascx __BuildControl__control756() {
-            global::controls_literalcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_literalcontrol_ascx();
+        private global::ASP.controls_literalcontrol_ascx __BuildControl__control756() {
+            global::ASP.controls_literalcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_literalcontrol_ascx();
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.ResManID = "Vap.Product.OperatingLimits";
             __PageInspector_SetTraceData(new object[] {
@@ -635,9 +635,9 @@ namespace ASP {
         /// The field gives page code access to the chart that the third panel redraws.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_operatinglimitimage_ascx __BuildControlSeprOperatingLimitImage() {
-            global::controls_operatinglimitimage_ascx @__ctrl;
-            @__ctrl = new global::controls_operatinglimitimage_ascx();
+        private global::ASP.controls_operatinglimitimage_ascx __BuildControlSeprOperatingLimitImage() {
+            global::ASP.controls_operatinglimitimage_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_operatinglimitimage_ascx();
             this.SeprOperatingLimitImage = @__ctrl;
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.ID = "SeprOperatingLimitImage";
@@ -671,7 +671,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control759();
             __parser.Controls.Add(__ctrl1);
-            global::controls_operatinglimitimage_ascx __ctrl2;
+            global::ASP.controls_operatinglimitimage_ascx __ctrl2;
             __ctrl2 = this.__BuildControlSeprOperatingLimitImage();
             __parser.Controls.Add(__ctrl2);
             global::System.Web.UI.LiteralControl __ctrl3;
@@ -786,9 +786,9 @@ namespace ASP {
         /// Outside any update panel, this heading renders only on full page loads.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_literalcontrol_ascx __BuildControl__control768() {
-            global::controls_literalcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_literalcontrol_ascx();
+        private global::ASP.controls_literalcontrol_ascx __BuildControl__control768() {
+            global::ASP.controls_literalcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_literalcontrol_ascx();
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.ResManID = "Vap.General.Hints";
             __PageInspector_SetTraceData(new object[] {
@@ -805,9 +805,9 @@ namespace ASP {
         /// outside the update panels, so it never changes on a partial postback.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_literalcontrol_ascx __BuildControl__control769() {
-            global::controls_literalcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_literalcontrol_ascx();
+        private global::ASP.controls_literalcontrol_ascx __BuildControl__control769() {
+            global::ASP.controls_literalcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_literalcontrol_ascx();
             @__ctrl.InitializeAsUserControl(((global::System.Web.UI.Page)(this.Page)));
             @__ctrl.ResManID = "Vap.Sepr.Information";
             __PageInspector_SetTraceData(new object[] {

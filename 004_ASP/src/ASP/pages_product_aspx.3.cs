@@ -16,11 +16,9 @@ namespace ASP {
     using System.Web.Security;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
-    using System.Web.UI.MobileControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.WebControls.Expressions;
-    using System.Web.UI.WebParts;
     using System.Drawing;
     using DevExpress.Web.ASPxClasses;
     using BRINEBEX.Vap.Web.Controls;

@@ -183,7 +183,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            return this.PrintControlProduct;
+            return ((controls_printcontrol_ascx)(this.PrintControlProduct));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -496,7 +496,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            return this.PrintErPCertControlProduct;
+            return ((controls_printerpcertcontrol_ascx)(this.PrintErPCertControlProduct));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1290,7 +1290,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            return this.DropDownListUsage;
+            return ((controls_selectioncontrol_ascx)(this.DropDownListUsage));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1351,7 +1351,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            return this.InfoControlUsage;
+            return ((controls_infocontrol_ascx)(this.InfoControlUsage));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1792,7 +1792,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            return this.SelectionMotorFrequency;
+            return ((controls_selectioncontrol_ascx)(this.SelectionMotorFrequency));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1850,7 +1850,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            return this.UnitLiteralFrequency1;
+            return ((controls_unitliteralcontrol_ascx)(this.UnitLiteralFrequency1));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -3,7 +3,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -12,7 +11,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Caldedex.Vap.Runtime;
-    using Caldedex.Vap.Runtime.HtmlControls;
     using Caldedex.Vap.Runtime.Web;
     using DevExpress.Data;
     using DevExpress.Data.Browsing;
@@ -28,11 +26,7 @@ namespace ASP {
     using DevExpress.Web.ASPxTreeList.Internal;
     using DevExpress.Web.ASPxTreeList.Rendering;
     using DevExpress.XtraCharts.Native;
-    using BRINEBEX.Vap.Calculation;
-    using BRINEBEX.Vap.Common;
-    using BRINEBEX.Vap.Helpers;
     using BRINEBEX.Vap.Web.Pages;
-    using BRINEBEX.Vap.Web.UserControls;
     
     
     public partial class pages_product_aspx : BRINEBEX.Vap.Web.Pages.PagesProduct, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
@@ -661,7 +655,7 @@ namespace ASP {
             @__ctrl.TabIndex = ((short)(2));
             // The unit type must match the unit literal next to it (also Rpm), otherwise the shown
             // unit and the entered value disagree.
-            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.Rpm;
+            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.RotationSpeed;
             
             #line 767 "..\..\Pages\product.aspx"
             @__ctrl.OnClientGotFocus = "function(s,e) { view.focusedElementName = s.name; }";
@@ -720,7 +714,7 @@ namespace ASP {
             @__ctrl.ID = "UnitLiteralRotationSpeed";
             // Shows the unit for the rotation speed input and must use the same unit type as
             // ValueControlRotationSpeed.
-            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.Rpm;
+            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.RotationSpeed;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -1037,7 +1031,7 @@ namespace ASP {
             @__ctrl.TabIndex = ((short)(2));
             // The Hz type pairs this input with the Hz unit literal built in
             // __BuildControl__control312.
-            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.Hz;
+            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.Frequency;
             
             #line 836 "..\..\Pages\product.aspx"
             @__ctrl.OnClientGotFocus = "function(s,e) { view.focusedElementName = s.name; }";
@@ -1090,7 +1084,7 @@ namespace ASP {
             @__ctrl = new controls_unitliteralcontrol_ascx();
             @__ctrl.InitializeAsUserControl(this.Page);
             // The unit type has to stay in step with the Hz type of ASPxSpinEditFrequency1.
-            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.Hz;
+            @__ctrl.Type = Caldedex.Vap.Calculation.Units.UnitType.Frequency;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

@@ -17,6 +17,6 @@ namespace Caldedex.Vap.Runtime.BLL.Enums
         [DescriptionResMan("Vap.General.UsageHeatPump")] HeatPumpApplication = Heating,
         [DescriptionResMan("Vap.General.UsageHeatPump")] Condenser = Heating,
         [DescriptionResMan("Vap.General.UsageHeatPump")] Heizleistung = Heating,
-        [DescriptionResMan("Vap.General.UsageAirCondition")] AirCondition = 2,
+        [DescriptionResMan("Vap.General.UsageAirCondition")] AirCondition = Refrigeration,
     }
 }

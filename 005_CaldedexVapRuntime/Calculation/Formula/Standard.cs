@@ -46,8 +46,13 @@ namespace Caldedex.Vap.Calculation.Formula
             });
         }
 
+        /// <summary>
+        /// At or above the critical point there is no two-phase region (a transcritical tc), so
+        /// there is nothing to convert.
+        /// </summary>
         private static bool hasGlide(string ashrae, double t)
         {
+            if (t >= ReflibAny.CriticalTemperature(ashrae)) return false;
             return ReflibAny.PressureDew(ashrae, t) != ReflibAny.PressureBubble(ashrae, t);
         }
 

@@ -133,8 +133,18 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
         /// </summary>
         public string GetExplosionDrawingPathById(int articleId) => AppHost.DboManager.GetArticleByID(articleId)?.EffectiveGhostLinkedArticle.ConstructionExplosionImageFilenames.FirstOrDefault();
 
-        private string[] files(string kind) => AppHost.DboManager.Querier.Query(r => (string)r["Filename"],
-            "SELECT Filename FROM ArticleFile WHERE ArticleID = @p0 AND Kind = @p1 ORDER BY SortIndex", ID, kind).ToArray();
+        /// <summary>
+        /// The files of one kind by slot (SortIndex 1 is slot 0), null where a slot has no file; the
+        /// pages read the first two slots, so there are at least two.
+        /// </summary>
+        private string[] files(string kind)
+        {
+            var rows = AppHost.DboManager.Querier.Query(r => new { Slot = System.Convert.ToInt32(r["SortIndex"]) - 1, Filename = (string)r["Filename"] },
+                "SELECT Filename, SortIndex FROM ArticleFile WHERE ArticleID = @p0 AND Kind = @p1 AND SortIndex > 0", ID, kind);
+            var result = new string[System.Math.Max(2, rows.Count == 0 ? 0 : rows.Max(row => row.Slot) + 1)];
+            rows.ForEach(row => result[row.Slot] = row.Filename);
+            return result;
+        }
 
         #endregion
 

@@ -49,7 +49,7 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.StringResources
 
         public string GetConditionalString(ArticleUsage usage, string key)
         {
-            var variant = usage == ArticleUsage.Heating ? "Heating" : usage == ArticleUsage.AirCondition ? "AirCondition" : "Refrigeration";
+            var variant = usage == ArticleUsage.Heating ? "Heating" : "Refrigeration";
             var language = (_settings.UserLanguage ?? FallbackLanguage).ToLowerInvariant();
             var text = _dboManager.Querier.Query(r => r["Text"] as string,
                 "SELECT Text FROM StringResource WHERE Key = @p0 AND Usage = @p1 AND LanguageCode IN (@p2, @p3) ORDER BY LanguageCode = @p2 DESC", key, variant, language, FallbackLanguage).FirstOrDefault();
