@@ -442,7 +442,7 @@ INSERT INTO VapRefrigerant (ID, Ashrae, DisplayName, RawNumber, RawVariation, Te
     (4, 'R744', 'R744 (CO2)', 744, NULL, 0);
 
 INSERT INTO VapMotor (ID, Name, DisplayVoltageLong1, DisplayVoltageLong2, VoltageShort1_F, VoltageShort1_Va, VoltageShort1_Vb, VoltageShort2_F, VoltageShort2_Va, VoltageShort2_Vb) VALUES
-    (1, 'Motor 1', '380-420 V Y - 3 - 50 Hz', '440-480 V Y - 3 - 60 Hz', 50, 380, 420, 60, 440, 480);
+    (1, 'Motor 1', '220-240 V Δ / 380-420 V Y - 3 - 50 Hz', '265-290 V Δ / 440-480 V Y - 3 - 60 Hz', 50, 230, 400, 60, 265, 460);
 
 INSERT INTO VapMotorsArticle (ArticleID, VapMotorID, IsDefault, IsPreferred) VALUES
     (1, 1, 1, 1), (2, 1, 1, 1), (3, 1, 1, 1), (5, 1, 1, 1), (6, 1, 1, 1), (7, 1, 1, 1);

@@ -28,13 +28,13 @@ namespace Caldedex.Vap.Calculation.Specifications
         public static double GetRotationSpeed(Article article) => (article.GetMinRs() + article.GetMaxRs()) / 2;
 
         /// <summary>
-        /// The middle of the default motor's voltage range at the frequency.
+        /// The star voltage of the default motor at the frequency.
         /// </summary>
         public static double GetVoltage(Article article, double frequency)
         {
             var motor = article.EffectiveVapArticle.DefaultVapMotor;
             if (motor == null) return 0;
-            return motor.VoltageShort2_F == frequency ? (motor.VoltageShort2_Va + motor.VoltageShort2_Vb) / 2 : (motor.VoltageShort1_Va + motor.VoltageShort1_Vb) / 2;
+            return motor.VoltageShort2_F == frequency ? motor.VoltageShort2_Vb : motor.VoltageShort1_Vb;
         }
     }
 }
