@@ -5,6 +5,10 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 
+// One request at a time, as the desktop edition's single user makes them: parallel requests break
+// the shared SQLite connections of the site (see the README).
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Vap.Tests
 {
     /// <summary>
