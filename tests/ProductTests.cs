@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -103,6 +105,31 @@ namespace Vap.Tests
                 var answer = site.Text(site.Post("Pages/Product.aspx/HasUserSeprConformSI", new StringContent("{}", Encoding.UTF8, "application/json")));
                 // the default units are °C and oz, so not SI throughout
                 Assert.Equal("{\"d\":\"{\\\"isEnabled\\\":false}\"}", answer);
+            }
+        }
+
+        [Fact]
+        public void CalculationIsStoredForAnalytics()
+        {
+            using (var site = new Site())
+            {
+                var before = storedCalculations();
+                site.Get(Product);
+                Assert.Equal(before + 1, storedCalculations());
+            }
+        }
+
+        private static int storedCalculations()
+        {
+            var start = new ProcessStartInfo("sqlcipher", "\"" + Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../web/App_Data/vap.db") + "\"") { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
+            using (var sqlcipher = Process.Start(start))
+            {
+                sqlcipher.StandardInput.WriteLine("PRAGMA key='<sqlite-password>';");
+                sqlcipher.StandardInput.WriteLine("SELECT count(*) FROM AnalyticsCalculation;");
+                sqlcipher.StandardInput.Close();
+                var output = sqlcipher.StandardOutput.ReadToEnd();
+                sqlcipher.WaitForExit();
+                return int.Parse(Regex.Match(output, "\\d+\\s*$").Value.Trim());
             }
         }
     }

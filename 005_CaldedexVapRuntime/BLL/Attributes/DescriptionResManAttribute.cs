@@ -11,7 +11,8 @@ namespace Caldedex.Vap.Runtime.BLL.Attributes
     public class DescriptionResManAttribute : DescriptionAttribute
     {
         /// <summary>
-        /// Gives the texts to translate with; set by the page.
+        /// Gives the texts to translate with; every page adds its own. Only the current request's
+        /// page (else the latest) is asked, as another page's host may be in use on another thread.
         /// </summary>
         public static Func<IStringResources> GetResMan;
 
@@ -24,7 +25,10 @@ namespace Caldedex.Vap.Runtime.BLL.Attributes
         {
             get
             {
-                var resMan = GetResMan?.Invoke();
+                var handlers = GetResMan?.GetInvocationList();
+                var current = System.Web.HttpContext.Current?.Handler;
+                var getResMan = handlers == null ? null : (Func<IStringResources>)(Array.Find(handlers, h => h.Target == current) ?? handlers[handlers.Length - 1]);
+                var resMan = getResMan?.Invoke();
                 return resMan == null ? base.Description : resMan[base.Description];
             }
         }
