@@ -62,6 +62,12 @@ namespace Aspose.Words
         {
             var writer = new PdfWriter(document, jpegQuality);
             writer.layout(document.Paragraphs);
+            // The mark goes on last, so that no image covers it.
+            foreach (var page in writer._pages)
+            {
+                writer._page = page;
+                writer.text(Document.EvaluationMark, Math.Max(writer._setup.LeftMargin, 20), writer._height - 20, 8, true, "1 0 0 rg");
+            }
             return writer.file(document.Paragraphs.Where(p => p.Kind == ParagraphKind.Footer).Select(p => p.Text).ToList());
         }
 
@@ -95,7 +101,6 @@ namespace Aspose.Words
             _pages.Add(_page);
             _y = _height - _setup.TopMargin;
             _pageEmpty = true;
-            text(Document.EvaluationMark, Math.Max(_setup.LeftMargin, 20), _height - 20, 8, true, "1 0 0 rg");
         }
 
         private void advance(double height)

@@ -753,6 +753,48 @@ INSERT INTO DocumentationFile (ID, ArticleID, DocumentationTypeID, Name_de, Name
 INSERT INTO DocumentationFileLanguage (DocumentationFileID, DocumentationLanguageID, Filename) VALUES
     (1, 1, 'manual-hgx4-en.pdf'), (1, 2, 'manual-hgx4-de.pdf'), (2, 1, 'manual-hgx4-en.pdf'), (2, 2, 'manual-hgx4-de.pdf');
 
+-- The exploded view, the 3D model and the licence text it is given under (HGX4/650-4).
+INSERT INTO ArticleFile (ArticleID, Kind, Filename, SortIndex) VALUES
+    (2, 'ConstructionExplosion', 'Explosion_HGX4.jpg', 1),
+    (2, 'ThreeDModel', 'HGX4.stp', 1);
+INSERT INTO TextResource (ID, TextKey) VALUES (40, 'Vap.ThreeDModel.License');
+UPDATE Article SET ThreeDModelLicenseTextResourceID = 40 WHERE ID = 2;
+
+-- The spare parts of an article: Position in its exploded view, Name a string resource key.
+CREATE TABLE SparePart (
+    ID INTEGER PRIMARY KEY,
+    ArticleID INTEGER NOT NULL REFERENCES Article (ID),
+    Position INTEGER NOT NULL,
+    PartNumber TEXT NOT NULL,
+    Name TEXT NOT NULL,
+    Quantity INTEGER NOT NULL DEFAULT 1
+);
+
+INSERT INTO SparePart (ArticleID, Position, PartNumber, Name, Quantity) VALUES
+    (2, 2, 'SP-4650-02', 'Vap.SparePart.CylinderHead', 2),
+    (2, 3, 'SP-4650-03', 'Vap.SparePart.ValvePlate', 2),
+    (2, 4, 'SP-4650-04', 'Vap.SparePart.OilSightGlass', 1);
+
+INSERT INTO StringResource (Key, LanguageCode, Text) VALUES
+    ('Vap.ThreeDModel.License', 'en', '<p>The 3D model is given for the planning of installations with this product only. It may not be passed on or changed, and it comes without any warranty of its accuracy.</p>'),
+    ('Vap.LicenseProtectedDownloadHandler.ErrorMissingToken', 'en', 'Confirmation token not found. Please make sure that cookies are enabled.'),
+    ('ArticleAspx.Html.LicensePupUpHeaderText', 'en', 'Licence agreement'),
+    ('ArticleAspx.Html.LicenseConfirm_YES', 'en', 'Accept and download'),
+    ('ArticleAspx.Html.LicenseConfirm_NO', 'en', 'Decline'),
+    ('ArticleAspx.Html.ThreeDModelLabel', 'en', '3D model'),
+    ('ArticleAspx.Html.ExplosionDrawingTitle', 'en', 'Exploded view and spare parts'),
+    ('ArticleSparePartsAspx.Html.HiResExplosionLabel', 'en', 'Exploded view'),
+    ('ArticleAspx.Html.ExplosionDrawingDLTitle', 'en', 'Open'),
+    ('ArticleAspx.Html.SparePartsDLTitle', 'en', 'Spare parts list'),
+    ('ArticleSparePartsAspx.Html.SparePartListTitle', 'en', 'Spare parts list'),
+    ('ArticleSparePartsAspx.Html.Position', 'en', 'Pos.'),
+    ('ArticleSparePartsAspx.Html.PartNumber', 'en', 'Part number'),
+    ('ArticleSparePartsAspx.Html.Description', 'en', 'Description'),
+    ('ArticleSparePartsAspx.Html.Quantity', 'en', 'Quantity'),
+    ('Vap.SparePart.CylinderHead', 'en', 'Cylinder head'),
+    ('Vap.SparePart.ValvePlate', 'en', 'Valve plate'),
+    ('Vap.SparePart.OilSightGlass', 'en', 'Oil sight glass');
+
 INSERT INTO CertificationType (ID, Name, Shortcut, ImageFilename, Title, Description) VALUES
     (1, 'CE', 'CE', 'ce.png', 'Vap.Certificate.CE', 'Vap.Certificate.CE.Description');
 INSERT INTO ArticleCertification (ArticleID, CertificationTypeID, Ashrae) VALUES (1, 1, NULL), (2, 1, NULL), (3, 1, NULL), (6, 1, NULL);

@@ -53,9 +53,10 @@ namespace Caldedex.Vap.Runtime.BLL.Base
         public string WebCertificationImagesPathVirtual => appSetting("WebCertificationImagesPathVirtual");
 
         /// <summary>
-        /// The URL of a drawing, exploded view or 3D model of an article.
+        /// The full URL of a drawing, exploded view or 3D model of an article, on the server the
+        /// request came to: the offline edition's download handler fetches the 3D model from it.
         /// </summary>
-        public string GetConstructionImageFileUrl(string filename) => System.Web.VirtualPathUtility.ToAbsolute(WebArticleConstructionImagesPathVirtual + "/" + filename);
+        public string GetConstructionImageFileUrl(string filename) => new Uri(System.Web.HttpContext.Current.Request.Url, System.Web.VirtualPathUtility.ToAbsolute(WebArticleConstructionImagesPathVirtual + "/" + filename)).AbsoluteUri;
 
         public string GetDocumentationFileUrl(string filename) => System.Web.VirtualPathUtility.ToAbsolute(appSetting("WebDocumentationPathVirtual") + "/" + filename);
 

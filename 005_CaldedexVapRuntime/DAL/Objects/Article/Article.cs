@@ -101,6 +101,7 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
 
         public ShipmentVolume[] ShipmentVolumes => AppHost.DboManager.Query<ShipmentVolume>("SELECT * FROM ShipmentVolume WHERE ArticleID = @p0 ORDER BY SortOrder", ID);
         public Accessory[] Accessories => AppHost.DboManager.Query<Accessory>("SELECT * FROM Accessory WHERE ArticleID = @p0 ORDER BY SortOrder", ID);
+        public SparePart[] SpareParts => AppHost.DboManager.Query<SparePart>("SELECT * FROM SparePart WHERE ArticleID = @p0 ORDER BY Position", ID);
 
         /// <summary>
         /// The connections, read with their kind.
@@ -208,12 +209,16 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
         /// <summary>
         /// The name of the effective article; refrigerants with a title suffix use its longer name.
         /// </summary>
-        public string GetEffectiveDisplayName(string ashrae)
+        public string GetEffectiveDisplayName(string ashrae) => EffectiveGhostLinkedArticle.GetDisplayName(ashrae, true);
+
+        /// <summary>
+        /// The name of this article; with the suffix, refrigerants with a title suffix use its longer name.
+        /// </summary>
+        public string GetDisplayName(string ashrae, bool withSuffix)
         {
-            var article = EffectiveGhostLinkedArticle;
-            return ashrae != null && AppHost.Settings.RefrigerantsWithTitleSuffix.Contains(ashrae) && !string.IsNullOrEmpty(article.Description1X)
-                ? article.Description1X
-                : article.Description1;
+            return withSuffix && ashrae != null && AppHost.Settings.RefrigerantsWithTitleSuffix.Contains(ashrae) && !string.IsNullOrEmpty(Description1X)
+                ? Description1X
+                : Description1;
         }
     }
 }

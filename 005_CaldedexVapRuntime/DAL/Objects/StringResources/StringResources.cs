@@ -16,6 +16,11 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.StringResources
         /// The variant of the text for the usage, else the text itself.
         /// </summary>
         string GetConditionalString(ArticleUsage usage, string key);
+
+        /// <summary>
+        /// The text, else the default text; found tells whether the text exists.
+        /// </summary>
+        string GetString(string key, bool htmlEncode, out bool found, string defaultText);
     }
 
     /// <summary>
@@ -54,6 +59,14 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.StringResources
             var text = _dboManager.Querier.Query(r => r["Text"] as string,
                 "SELECT Text FROM StringResource WHERE Key = @p0 AND Usage = @p1 AND LanguageCode IN (@p2, @p3) ORDER BY LanguageCode = @p2 DESC", key, variant, language, FallbackLanguage).FirstOrDefault();
             return text ?? this[key];
+        }
+
+        public string GetString(string key, bool htmlEncode, out bool found, string defaultText)
+        {
+            var text = this[key];
+            found = text != key;
+            text = found ? text : defaultText;
+            return htmlEncode ? System.Net.WebUtility.HtmlEncode(text) : text;
         }
 
         private Dictionary<string, string> texts(string language)
