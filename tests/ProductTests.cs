@@ -12,8 +12,8 @@ namespace Vap.Tests
 {
     public class ProductTests
     {
-        private const string Product = "Pages/Product.aspx?ItemObjectID=MENU-HGX&ProductID=2";
-        private const string Main = "ctl00$ContentPlaceHolderMain$";
+        internal const string Product = "Pages/Product.aspx?ItemObjectID=MENU-HGX&ProductID=2";
+        internal const string Main = "ctl00$ContentPlaceHolderMain$";
 
         private static KeyValuePair<string, string> value(string spinEdit, string value)
         {

@@ -116,13 +116,18 @@ namespace Aspose.Words
 
         /// <summary>
         /// The text of a paragraph: tabs split it into columns of equal width, and each column's
-        /// lines are wrapped at the column's width.
+        /// lines are wrapped at the column's width. Where a row's cells hold several lines, line k
+        /// of one cell stands beside line k of the others (a table row): those lines keep to one
+        /// line each and a line too wide for its cell is set smaller.
         /// </summary>
         private void textBlock(string value, double size, bool bold)
         {
             var cells = value.Split('\t');
             double cellWidth = _contentWidth / cells.Length;
-            var cellLines = cells.Select(cell => cell.Split('\n').SelectMany(line => wrap(line, cellWidth, size, bold)).ToList()).ToList();
+            bool tableRow = cells.Length > 1 && cells.Any(cell => cell.Contains('\n'));
+            var cellLines = cells.Select(cell => tableRow
+                ? cell.Split('\n').ToList()
+                : cell.Split('\n').SelectMany(line => wrap(line, cellWidth, size, bold)).ToList()).ToList();
             int rows = cellLines.Max(lines => lines.Count);
 
             for (int row = 0; row < rows; row++)
@@ -133,7 +138,10 @@ namespace Aspose.Words
                 {
                     if (row < cellLines[i].Count)
                     {
-                        text(cellLines[i][row], _setup.LeftMargin + i * cellWidth, _y + size * 0.3, size, bold, null);
+                        var line = cellLines[i][row];
+                        double width = textWidth(line, size, bold);
+                        double lineSize = width > cellWidth * 0.95 ? size * cellWidth * 0.95 / width : size;
+                        text(line, _setup.LeftMargin + i * cellWidth, _y + size * 0.3, lineSize, bold, null);
                     }
                 }
             }

@@ -60,9 +60,12 @@ namespace DevExpress.Web.ASPxEditors
             if (onclick.Length > 0) writer.AddAttribute(HtmlTextWriterAttribute.Onclick, onclick);
         }
 
+        /// <summary>
+        /// A disabled button cannot be pressed: a post naming it raises nothing.
+        /// </summary>
         public void RaisePostBackEvent(string eventArgument)
         {
-            Click?.Invoke(this, EventArgs.Empty);
+            if (IsEnabled) Click?.Invoke(this, EventArgs.Empty);
         }
     }
 

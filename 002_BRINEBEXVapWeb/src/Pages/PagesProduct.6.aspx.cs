@@ -333,6 +333,7 @@ namespace BRINEBEX.Vap.Web.Pages
                 // ToArray returns the full content independent of the position after Save.
                 byte[] bytes = stream.ToArray();
                 Response.BinaryWrite(bytes);
+                Response.End();
             }
         }
 

@@ -6,7 +6,7 @@ namespace Caldedex.Vap.Runtime.BLL.Collections
 {
     /// <summary>
     /// The footnotes of a page or print, numbered from 1 in the order they are added; a footnote
-    /// added again keeps its number.
+    /// added again keeps its number, which the added block also takes.
     /// </summary>
     public class FootnoteTextBlockCollection : List<FootnoteTextBlock>
     {
@@ -25,12 +25,12 @@ namespace Caldedex.Vap.Runtime.BLL.Collections
         public int AddFootnote(FootnoteTextBlock ftb, string imageUrl)
         {
             var index = IndexOf(ftb);
-            if (index >= 0)
+            ftb.Index = index >= 0 ? this[index].Index : Count + 1;
+            if (index < 0)
             {
-                return this[index].Index;
+                Add(new FootnoteTextBlock { Text = ftb.Text, ImageUrl = imageUrl, Index = ftb.Index });
             }
-            Add(new FootnoteTextBlock { Text = ftb.Text, ImageUrl = imageUrl, Index = Count + 1 });
-            return Count;
+            return ftb.Index;
         }
 
         /// <summary>

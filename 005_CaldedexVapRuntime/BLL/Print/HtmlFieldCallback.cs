@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Aspose.Words.MailMerging;
 using Zeta.EnterpriseLibrary.Tools;
 
@@ -34,11 +35,15 @@ namespace Caldedex.Vap.Runtime.BLL.Print
         }
 
         /// <summary>
-        /// The lines of an HTML text, without tags and without empty lines at either end.
+        /// The lines of an HTML text as a browser shows them: white space, line ends included, is
+        /// one space and only a br tag (also written &lt;/br&gt;) ends a line; without tags and
+        /// without spaces at either end of a line.
         /// </summary>
         internal static string PlainText(string html)
         {
-            return (StringHelper.GetPlainText(html) ?? string.Empty).Trim();
+            var text = Regex.Replace(html ?? string.Empty, @"\s+", " ");
+            text = Regex.Replace(text, @"\s*</?br\s*/?>\s*", "<br/>", RegexOptions.IgnoreCase);
+            return (StringHelper.GetPlainText(text) ?? string.Empty).Trim();
         }
     }
 }
