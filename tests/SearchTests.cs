@@ -89,11 +89,7 @@ namespace Vap.Tests
 
                 Assert.Equal(HttpStatusCode.OK, print.StatusCode);
                 Assert.Equal("application/pdf", print.Content.Headers.ContentType.MediaType);
-                var file = Path.GetTempFileName();
-                File.WriteAllBytes(file, print.Content.ReadAsByteArrayAsync().Result);
-                var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-                var text = pdftotext.StandardOutput.ReadToEnd();
-                pdftotext.WaitForExit();
+                var text = site.PdfText(print);
 
                 Assert.Contains("Search result", text);
                 Assert.Contains("16.00 kW", text);

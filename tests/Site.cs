@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -59,6 +61,20 @@ namespace Vap.Tests
             foreach (var value in values)
                 form[value.Key] = value.Value;
             return _client.PostAsync(path, new FormUrlEncodedContent(form)).Result;
+        }
+
+        /// <summary>
+        /// The text of a PDF response, as pdftotext reads it.
+        /// </summary>
+        public string PdfText(HttpResponseMessage response)
+        {
+            var file = Path.GetTempFileName();
+            File.WriteAllBytes(file, response.Content.ReadAsByteArrayAsync().Result);
+            var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            var text = pdftotext.StandardOutput.ReadToEnd();
+            pdftotext.WaitForExit();
+            File.Delete(file);
+            return text;
         }
 
         public void Dispose() => _client.Dispose();

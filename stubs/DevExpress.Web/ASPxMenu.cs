@@ -148,6 +148,8 @@ namespace DevExpress.Web.ASPxMenu
         public PopupAction PopupAction { get; set; }
         public int PopupVerticalOffset { get; set; }
         public int PopupHorizontalOffset { get; set; }
+        public PopupHorizontalAlign PopupHorizontalAlign { get; set; }
+        public PopupVerticalAlign PopupVerticalAlign { get; set; }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {

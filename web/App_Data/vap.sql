@@ -49,6 +49,8 @@ CREATE TABLE Article (
     Series TEXT NOT NULL,
     Description1 TEXT NOT NULL,
     Description1X TEXT,
+    -- the motor line of the type
+    Description2 TEXT,
     OrderPosition INTEGER NOT NULL DEFAULT 0,
     StrokeVolume REAL NOT NULL DEFAULT 0,
     StrokeVolumeCCM REAL NOT NULL DEFAULT 0,
@@ -159,6 +161,7 @@ INSERT INTO Article (ID, ProductGroupID, Size, Series, Description1, OrderPositi
 
 UPDATE Article SET StrokeVolumeCCM = 400, MinRs = 500, MaxRs = 1800 WHERE ID = 4;
 UPDATE Article SET IsCO2T = 1 WHERE ID = 5;
+UPDATE Article SET Description2 = '5.5 kW, 400 V Y - 3 - 50 Hz', MaxFq = 87 WHERE ID = 7;
 UPDATE Article SET Series = 'SHG-L', MaxTa = 43, IsAggregate = 1 WHERE ID = 6;
 
 INSERT INTO StructureItem (ObjectID, ParentObjectID, Version, Title, Url, SortOrder, EnableSizes, IsQuickStart, QuickstartImage, QuickstartHoverImage) VALUES
@@ -521,6 +524,11 @@ INSERT INTO VapDefaultOperatingConditionMapping (ProductGroupID, VapRefrigerantI
 INSERT INTO VapDefaultOperatingConditionMapping (ProductGroupID, VapRefrigerantID, Norm, VapDefaultOperatingConditionID, TK_VapDefaultOperatingConditionID, NK_VapDefaultOperatingConditionID, K_VapDefaultOperatingConditionID, IsDefaultProductGroup)
     SELECT ProductGroupID, VapRefrigerantID, 'ANSI', VapDefaultOperatingConditionID, TK_VapDefaultOperatingConditionID, NK_VapDefaultOperatingConditionID, K_VapDefaultOperatingConditionID, IsDefaultProductGroup
     FROM VapDefaultOperatingConditionMapping WHERE Norm = 'EN';
+
+-- The mobile product page offers the norms DIN ISO 23550 and ANSI/AHRI 540 (bus compressors).
+INSERT INTO VapDefaultOperatingConditionMapping (ProductGroupID, VapRefrigerantID, Norm, VapDefaultOperatingConditionID, TK_VapDefaultOperatingConditionID, NK_VapDefaultOperatingConditionID, K_VapDefaultOperatingConditionID, IsDefaultProductGroup) VALUES
+    (5, 1, 'DIN_ISO_23550', 3, 0, 2, 3, 1),
+    (5, 1, 'ANSI_AHRI_540', 3, 0, 2, 3, 1);
 
 INSERT INTO VapCapacityDataPolynomial (VapCapacityDataID, Quantity, Frequency, C1, C2, C3, C4, C5, C6, C7, C8, C9, C10) VALUES
     (1, 'Qo', 50, 44.4747838, 1.82453625, -0.347014112, 0.0285055679, -0.0116789341, -0.00195245991, 0.00016760032, -0.000166521274, -1.83948098e-05, 1.33008073e-05),
@@ -907,6 +915,10 @@ INSERT INTO StringResource (Key, LanguageCode, Text) VALUES
     ('Vap.Search.SummaryText', 'de', '{0} Verdichter der Bauart {1} berechnet, davon {2} geeignet.'),
     ('Vap.General.RotationSpeed', 'en', 'Rotation speed'),
     ('Vap.General.RotationSpeed', 'de', 'Drehzahl'),
+    ('Vap.General.FrequencyVoltage', 'en', 'Frequency / voltage'),
+    ('Vap.General.FrequencyVoltage', 'de', 'Frequenz / Spannung'),
+    ('Vap.General.MaxEfcFrequency', 'en', 'Max. frequency'),
+    ('Vap.General.MaxEfcFrequency', 'de', 'Max. Frequenz'),
     ('Vap.General.EvaporationTemperature', 'en', 'evaporating temperature'),
     ('Vap.General.EvaporationTemperature', 'de', 'Verdampfungstemperatur'),
     ('Vap.General.CondensingTemperature', 'en', 'condensing temperature'),

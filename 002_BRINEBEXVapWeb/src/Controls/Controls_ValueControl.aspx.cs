@@ -239,7 +239,7 @@ namespace BRINEBEX.Vap.Web.Controls
 
         #region Public Methods
 
-        public void Reset(bool resetInputValue)
+        public void Reset(bool resetInputValue = true)
         {
             if (resetInputValue)
             {

@@ -291,7 +291,7 @@ namespace BRINEBEX.Vap.Web.Controls
             }
         }
 
-        public enum PanelMode { Standard, Transcritical, TwoStage, Duplex, Open, OpenTwoStage };
+        public enum PanelMode { Standard, Transcritical, TwoStage, Duplex, Open, OpenTwoStage, Calculation = Standard };
 
         #region Formatierungsgedaens
 

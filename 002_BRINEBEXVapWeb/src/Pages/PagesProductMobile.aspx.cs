@@ -33,11 +33,9 @@ using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxMenu;
 using DevExpress.Web.ASPxTabControl;
 using static BRINEBEX.Vap.Web.Base.BreadCrumbs;
-using BRINEBEX.Vap.Web.Base.ListItemTypes;
 using BRINEBEX.Vap.Web.Code.Helper;
 using BRINEBEX.Vap.Web.Code.ListItems;
 using BRINEBEX.Vap.Web.Controls;
-using BRINEBEX.Vap.Web.Controls.Netgraph;
 using BRINEBEX.Vap.Web.Events;
 using BRINEBEX.Vap.Web.ListItems;
 using MoreLinq;
@@ -45,6 +43,10 @@ using Zeta.EnterpriseLibrary.Common;
 using Zeta.EnterpriseLibrary.Common.IO;
 using QueryString = Zeta.EnterpriseLibrary.Web.QueryString;
 using Unit = Caldedex.Vap.Calculation.Units.Unit;
+using UnitType = Caldedex.Vap.Calculation.Units.UnitType;
+using UnitConverter = Caldedex.Vap.Calculation.Units.UnitConverter;
+using Formula = Caldedex.Vap.Calculation.Formula;
+using Specifications = Caldedex.Vap.Calculation.Specifications;
 
 namespace BRINEBEX.Vap.Web.Pages
 {
@@ -224,7 +226,7 @@ namespace BRINEBEX.Vap.Web.Pages
         {
             // The effective product is the ghost-linked article. Data, limits and calculations use
             // it, while the raw ProductID article is kept only in CurrentProduct.
-            get { return _effectiveProduct ?? (_effectiveProduct = AppHost.DboManager.GetArticleByID(Zeta.EnterpriseLibrary.Common.ConvertHelper.ToInt32(Request["ProductID"])).EffectiveGhostLinkedArticle); }
+            get { return _effectiveProduct ?? (_effectiveProduct = AppHost.DboManager.GetArticleByID(Zeta.EnterpriseLibrary.Common.ConvertHelper.ToInt32(Request["ProductID"]))?.EffectiveGhostLinkedArticle); }
         }
 
         public StructureItem CurrentMenuStructureItem
@@ -1886,7 +1888,7 @@ namespace BRINEBEX.Vap.Web.Pages
             var effectiveArticle = CurrentEffectiveProduct.EffectiveGhostLinkedArticle;
             // A PDF explosion drawing is linked directly. Any other format goes through the
             // handler that wraps it into a PDF.
-            if (Path.GetExtension(effectiveArticle.ConstructionExplosionImageFilenames[0]).Trim('.').ToLower() == "pdf")
+            if (Path.GetExtension(effectiveArticle.ConstructionExplosionImageFilenames[0])?.Trim('.').ToLower() == "pdf")
             {
                 ExplosionDrawingLink.HRef = AppHost.Settings.GetConstructionImageFileUrl(effectiveArticle.ConstructionExplosionImageFilenames[0]);
             }

@@ -231,9 +231,9 @@ namespace ASP
             return @__ctrl;
         }
         
-        private global::controls_literalcontrol_ascx __BuildControlLiteral3() {
-            global::controls_literalcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_literalcontrol_ascx();
+        private global::ASP.controls_literalcontrol_ascx __BuildControlLiteral3() {
+            global::ASP.controls_literalcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_literalcontrol_ascx();
             this.Literal3 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "Literal3";
@@ -250,9 +250,9 @@ namespace ASP
             return @__ctrl;
         }
         
-        private global::controls_selectioncontrol_ascx __BuildControlDropDownListKM() {
-            global::controls_selectioncontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_selectioncontrol_ascx();
+        private global::ASP.controls_selectioncontrol_ascx __BuildControlDropDownListKM() {
+            global::ASP.controls_selectioncontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_selectioncontrol_ascx();
             this.DropDownListKM = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "DropDownListKM";
@@ -288,9 +288,9 @@ namespace ASP
         /// This label has no ID and no page field, so code-behind cannot look it up. Only its
         /// resource key sets its text.
         /// </summary>
-        private global::controls_literalcontrol_ascx __BuildControl__control48() {
-            global::controls_literalcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_literalcontrol_ascx();
+        private global::ASP.controls_literalcontrol_ascx __BuildControl__control48() {
+            global::ASP.controls_literalcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_literalcontrol_ascx();
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ResManID = "Vap.General.ReferenceTemperature.Title";
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 13524, 81, false});
@@ -317,9 +317,9 @@ namespace ASP
         /// The reference temperature select posts back on change, and
         /// selectReferenceTemperature_SelectedIndexChanged handles it.
         /// </summary>
-        private global::controls_selectioncontrol_ascx __BuildControlselectReferenceTemperature() {
-            global::controls_selectioncontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_selectioncontrol_ascx();
+        private global::ASP.controls_selectioncontrol_ascx __BuildControlselectReferenceTemperature() {
+            global::ASP.controls_selectioncontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_selectioncontrol_ascx();
             this.selectReferenceTemperature = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "selectReferenceTemperature";
@@ -343,7 +343,7 @@ namespace ASP
         private void __BuildControl__control51(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             global::System.Web.UI.LiteralControl @__ctrl2;
-            global::controls_selectioncontrol_ascx @__ctrl3;
+            global::ASP.controls_selectioncontrol_ascx @__ctrl3;
             global::System.Web.UI.LiteralControl @__ctrl4;
             @__ctrl2 = this.__BuildControl__control52();
             @__parser.AddParsedSubObject(@__ctrl2);
@@ -393,9 +393,9 @@ namespace ASP
             return @__ctrl;
         }
         
-        private global::controls_literalcontrol_ascx __BuildControlLiteral4() {
-            global::controls_literalcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_literalcontrol_ascx();
+        private global::ASP.controls_literalcontrol_ascx __BuildControlLiteral4() {
+            global::ASP.controls_literalcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_literalcontrol_ascx();
             this.Literal4 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "Literal4";
@@ -420,9 +420,9 @@ namespace ASP
             return @__ctrl;
         }
         
-        private global::controls_valuecontrol_ascx __BuildControlASPxSpinEditt0() {
-            global::controls_valuecontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_valuecontrol_ascx();
+        private global::ASP.controls_valuecontrol_ascx __BuildControlASPxSpinEditt0() {
+            global::ASP.controls_valuecontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_valuecontrol_ascx();
             this.ASPxSpinEditt0 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ASPxSpinEditt0";
@@ -454,9 +454,9 @@ namespace ASP
             return @__ctrl;
         }
         
-        private global::controls_unitliteralcontrol_ascx __BuildControlUnitTo() {
-            global::controls_unitliteralcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_unitliteralcontrol_ascx();
+        private global::ASP.controls_unitliteralcontrol_ascx __BuildControlUnitTo() {
+            global::ASP.controls_unitliteralcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_unitliteralcontrol_ascx();
             this.UnitTo = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "UnitTo";
@@ -482,9 +482,9 @@ namespace ASP
         private void __BuildControl__control58(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             global::System.Web.UI.LiteralControl @__ctrl2;
-            global::controls_valuecontrol_ascx @__ctrl3;
+            global::ASP.controls_valuecontrol_ascx @__ctrl3;
             global::System.Web.UI.LiteralControl @__ctrl4;
-            global::controls_unitliteralcontrol_ascx @__ctrl5;
+            global::ASP.controls_unitliteralcontrol_ascx @__ctrl5;
             global::System.Web.UI.LiteralControl @__ctrl6;
             @__ctrl2 = this.__BuildControl__control59();
             @__parser.AddParsedSubObject(@__ctrl2);

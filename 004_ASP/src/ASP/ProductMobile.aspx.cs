@@ -95,7 +95,7 @@ namespace ASP
             return null;
         }
 
-        private void __PageInspector_SetTraceData(object[] parameters)
+        private void __PageInspector_SetTraceData(params object[] parameters)
         {
             // Does nothing when the helper method was not found, so pages render the same with or
             // without tracing available.

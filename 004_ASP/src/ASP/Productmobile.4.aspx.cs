@@ -12,11 +12,11 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control395(System.Web.UI.Control __ctrl) {
             System.Web.UI.LiteralControl __ctrl1;
-            global::controls_rangecontrol_ascx __ctrl2;
+            global::ASP.controls_rangecontrol_ascx __ctrl2;
             System.Web.UI.LiteralControl __ctrl3;
-            global::controls_rangecontrol_ascx __ctrl4;
+            global::ASP.controls_rangecontrol_ascx __ctrl4;
             System.Web.UI.LiteralControl __ctrl5;
-            global::controls_rangecontrol_ascx __ctrl6;
+            global::ASP.controls_rangecontrol_ascx __ctrl6;
             System.Web.UI.LiteralControl __ctrl7;
             System.Web.UI.WebControls.LinkButton __ctrl8;
             System.Web.UI.LiteralControl __ctrl9;
@@ -233,7 +233,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control408(System.Web.UI.Control __ctrl) {
             System.Web.UI.DataBoundLiteralControl __ctrl1;
-            global::controls_unitliteralcontrol_ascx __ctrl2;
+            global::ASP.controls_unitliteralcontrol_ascx __ctrl2;
             System.Web.UI.LiteralControl __ctrl3;
             
             __ctrl1 = this.__BuildControl__control409();
@@ -531,7 +531,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control419(System.Web.UI.Control __ctrl) {
             System.Web.UI.DataBoundLiteralControl __ctrl1;
-            global::controls_unitliteralcontrol_ascx __ctrl2;
+            global::ASP.controls_unitliteralcontrol_ascx __ctrl2;
             System.Web.UI.LiteralControl __ctrl3;
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl4;
             System.Web.UI.LiteralControl __ctrl5;

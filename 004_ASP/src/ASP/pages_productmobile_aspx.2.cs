@@ -35,8 +35,8 @@ namespace ASP {
             controls_unitliteralcontrol_ascx @__ctrl;
             @__ctrl = new controls_unitliteralcontrol_ascx();
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(((System.Web.UI.Page)(this.Page)));
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).Type = global::Caldedex.Vap.Calculation.Units.UnitType.Power;
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).ShowBraces = true;
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).Type = global::Caldedex.Vap.Calculation.Units.UnitType.Power;
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).ShowBraces = true;
             this.__PageInspector_SetTraceData(new object[] {
                     ((object)(@__ctrl)),
                     null,
@@ -76,13 +76,13 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control443();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl1)));
             System.Web.UI.HtmlControls.HtmlTableCell __parent = @__ctrl;
-            BRINEBEX.Vap.Controls.UnitLiteralControl __ctrl2;
+            BRINEBEX.Vap.Web.Controls.Controls_UnitControl __ctrl2;
             __ctrl2 = this.__BuildControl__control444();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl2)));
             System.Web.UI.LiteralControl __ctrl3;
             __ctrl3 = this.__BuildControl__control445();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl3)));
-            BRINEBEX.Vap.Controls.UnitLiteralControl __ctrl4;
+            BRINEBEX.Vap.Web.Controls.Controls_UnitControl __ctrl4;
             __ctrl4 = this.__BuildControl__control446();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl4)));
             System.Web.UI.LiteralControl __ctrl5;
@@ -152,10 +152,10 @@ namespace ASP {
             controls_unitliteralcontrol_ascx @__ctrl;
             @__ctrl = new controls_unitliteralcontrol_ascx();
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(((System.Web.UI.Page)(this.Page)));
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).Type = global::Caldedex.Vap.Calculation.Units.UnitType.PowerPerTemperature;
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).OverrideUnit = global::Caldedex.Vap.Calculation.Units.Unit.WKelvin;
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).OverrideValue = "W";
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).ShowBraces = true;
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).Type = global::Caldedex.Vap.Calculation.Units.UnitType.PowerPerTemperature;
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).OverrideUnit = global::Caldedex.Vap.Calculation.Units.Unit.WKelvin;
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).OverrideValue = "W";
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).ShowBraces = true;
             this.__PageInspector_SetTraceData(new object[] {
                     ((object)(@__ctrl)),
                     null,
@@ -186,8 +186,8 @@ namespace ASP {
             controls_unitliteralcontrol_ascx @__ctrl;
             @__ctrl = new controls_unitliteralcontrol_ascx();
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(((System.Web.UI.Page)(this.Page)));
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).Type = global::Caldedex.Vap.Calculation.Units.UnitType.Power;
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).ShowBraces = true;
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).Type = global::Caldedex.Vap.Calculation.Units.UnitType.Power;
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).ShowBraces = true;
             this.__PageInspector_SetTraceData(new object[] {
                     ((object)(@__ctrl)),
                     null,
@@ -277,8 +277,8 @@ namespace ASP {
             controls_unitliteralcontrol_ascx @__ctrl;
             @__ctrl = new controls_unitliteralcontrol_ascx();
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(((System.Web.UI.Page)(this.Page)));
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).Type = global::Caldedex.Vap.Calculation.Units.UnitType.Temperature;
-            ((BRINEBEX.Vap.Controls.UnitLiteralControl)(@__ctrl)).ShowBraces = true;
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).Type = global::Caldedex.Vap.Calculation.Units.UnitType.Temperature;
+            ((BRINEBEX.Vap.Web.Controls.Controls_UnitControl)(@__ctrl)).ShowBraces = true;
             this.__PageInspector_SetTraceData(new object[] {
                     ((object)(@__ctrl)),
                     null,
@@ -316,13 +316,13 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control450();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl1)));
             System.Web.UI.HtmlControls.HtmlTableCell __parent = @__ctrl;
-            BRINEBEX.Vap.Controls.UnitLiteralControl __ctrl2;
+            BRINEBEX.Vap.Web.Controls.Controls_UnitControl __ctrl2;
             __ctrl2 = this.__BuildControl__control451();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl2)));
             System.Web.UI.LiteralControl __ctrl3;
             __ctrl3 = this.__BuildControl__control452();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl3)));
-            BRINEBEX.Vap.Controls.UnitLiteralControl __ctrl4;
+            BRINEBEX.Vap.Web.Controls.Controls_UnitControl __ctrl4;
             __ctrl4 = this.__BuildControl__control453();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl4)));
             System.Web.UI.LiteralControl __ctrl5;
@@ -334,7 +334,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl7;
             __ctrl7 = this.__BuildControl__control457();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl7)));
-            BRINEBEX.Vap.Controls.UnitLiteralControl __ctrl8;
+            BRINEBEX.Vap.Web.Controls.Controls_UnitControl __ctrl8;
             __ctrl8 = this.__BuildControl__control458();
             @__ctrl.Controls.Add(((System.Web.UI.Control)(__ctrl8)));
             System.Web.UI.LiteralControl __ctrl9;

@@ -23,7 +23,7 @@ namespace ASP {
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(92483, 8633, false)});
+                        null, 92483, 8633, false});
             return __ctrl;
         }
         
@@ -47,7 +47,7 @@ namespace ASP {
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(101116, 66, true)});
+                        null, 101116, 66, true});
             return __ctrl;
         }
         
@@ -62,7 +62,7 @@ namespace ASP {
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(101256, 62, true)});
+                        null, 101256, 62, true});
             return __ctrl;
         }
         
@@ -120,7 +120,7 @@ this.SubcriticalCapacityDataRepeater = __ctrl;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(90208, 11198, false)});
+                        null, 90208, 11198, false});
             return __ctrl;
         }
         
@@ -135,7 +135,7 @@ this.SubcriticalCapacityDataRepeater = __ctrl;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(101406, 104, true)});
+                        null, 101406, 104, true});
             return __ctrl;
         }
         
@@ -150,7 +150,7 @@ this.SubcriticalCapacityDataRepeater = __ctrl;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(101781, 409, true)});
+                        null, 101781, 409, true});
             return __ctrl;
         }
         
@@ -169,7 +169,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(102190, 72, false)});
+                        null, 102190, 72, false});
             return __ctrl;
         }
         
@@ -190,7 +190,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(102262, 748, false)});
+                        null, 102262, 748, false});
             return __ctrl;
         }
         
@@ -233,7 +233,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(103395, 66, true)});
+                        null, 103395, 66, true});
             return __ctrl;
         }
         
@@ -248,7 +248,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(103534, 66, true)});
+                        null, 103534, 66, true});
             return __ctrl;
         }
         
@@ -269,7 +269,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(104076, 534, false)});
+                        null, 104076, 534, false});
             return __ctrl;
         }
         
@@ -295,7 +295,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(105097, 69, false)});
+                        null, 105097, 69, false});
             return __ctrl;
         }
         
@@ -310,7 +310,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(105166, 89, true)});
+                        null, 105166, 89, true});
             return __ctrl;
         }
         
@@ -325,7 +325,7 @@ __ctrl.ShowBraces = true;
             __ctrl.ShowBraces = true;
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(105255, 119, false)});
+                        null, 105255, 119, false});
             return __ctrl;
         }
         
@@ -340,7 +340,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(105374, 89, true)});
+                        null, 105374, 89, true});
             return __ctrl;
         }
         
@@ -353,7 +353,7 @@ __ctrl.ShowBraces = true;
             __ctrl.ShowBraces = true;
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(105463, 71, false)});
+                        null, 105463, 71, false});
             return __ctrl;
         }
         
@@ -368,7 +368,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(105534, 328, true)});
+                        null, 105534, 328, true});
             return __ctrl;
         }
         
@@ -440,7 +440,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(105963, 700, false)});
+                        null, 105963, 700, false});
             return __ctrl;
         }
         
@@ -467,7 +467,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(106812, 61, false)});
+                        null, 106812, 61, false});
             return __ctrl;
         }
         
@@ -497,7 +497,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(106751, 135, false)});
+                        null, 106751, 135, false});
             return __ctrl;
         }
         
@@ -521,7 +521,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(106886, 233, true)});
+                        null, 106886, 233, true});
             return __ctrl;
         }
         
@@ -557,7 +557,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(107220, 146, true)});
+                        null, 107220, 146, true});
             return __ctrl;
         }
         
@@ -591,7 +591,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(103600, 3864, false)});
+                        null, 103600, 3864, false});
             return __ctrl;
         }
         
@@ -615,7 +615,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(107464, 66, true)});
+                        null, 107464, 66, true});
             return __ctrl;
         }
         
@@ -630,7 +630,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(107604, 62, true)});
+                        null, 107604, 62, true});
             return __ctrl;
         }
         
@@ -686,7 +686,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(101510, 6244, false)});
+                        null, 101510, 6244, false});
             return __ctrl;
         }
         
@@ -701,7 +701,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(107754, 58, true)});
+                        null, 107754, 58, true});
             return __ctrl;
         }
         
@@ -716,7 +716,7 @@ __ctrl.ShowBraces = true;
 #line hidden
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
-                        new System.Web.UI.Location(107853, 134, true)});
+                        null, 107853, 134, true});
             return __ctrl;
         }
         

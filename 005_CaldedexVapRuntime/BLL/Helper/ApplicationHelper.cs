@@ -45,6 +45,18 @@ namespace Caldedex.Vap.Runtime.BLL.Helper
     /// </summary>
     public static class StringHelper
     {
+        public enum TrimMode
+        {
+            Start,
+            End,
+            Both
+        }
+
+        public static string Trim(this string text, TrimMode mode)
+        {
+            return text == null ? null : mode == TrimMode.Start ? text.TrimStart() : mode == TrimMode.End ? text.TrimEnd() : text.Trim();
+        }
+
         public static string GetPlainText(string text)
         {
             return Zeta.EnterpriseLibrary.Tools.StringHelper.GetPlainText(text);

@@ -17,6 +17,11 @@ namespace Caldedex.Vap.Calculation.Extensions
             return value.ToString(CultureInfo.InvariantCulture);
         }
 
+        public static string ToInvStr(this int value)
+        {
+            return value.ToString(CultureInfo.InvariantCulture);
+        }
+
         /// <summary>
         /// The text of the value's DescriptionAttribute, else its name.
         /// </summary>

@@ -28,7 +28,10 @@ namespace Caldedex.Vap.Runtime.Web.UI.View
         PerformanceData,
         ShipmentVolumenAndAccessories,
         Interfaces,
-        ShipmentVolumesAndAccessories = ShipmentVolumenAndAccessories
+        ShipmentVolumesAndAccessories = ShipmentVolumenAndAccessories,
+        // the names of the mobile page
+        ScopeOfSupply = ShipmentVolumenAndAccessories,
+        DimensionsAndConnections = Interfaces
     }
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace ASP
         {
             TabPage tab = new TabPage();
             tab.Name = "PerformanceDataTab";
-            BuildPerformanceDataTabStyle(tab.TabStyle);
+            __BuildControl__control390(tab.TabStyle);
             tab.ContentCollection.Add(BuildPerformanceDataTabContent());
             return tab;
         }
@@ -43,9 +43,9 @@ namespace ASP
             // The final literal closes two divs that this method never opens. It only balances
             // when the intro and separator output opens them, so keep the order of these children.
             AddParsedChildren(content,
-                BuildPerformanceDataTabIntro(),
-                BuildPerformanceDataInputPanel(),
-                BuildPerformanceDataSeparator(),
+                __BuildControl__control393(),
+                __BuildControl__control394(),
+                __BuildControl__control404(),
                 BuildUpdatePanelPerformanceData(),
                 new LiteralControl("\r\n\t\t\t\t\t                </div>\r\n                                </div>\r\n                            "));
             return content;
@@ -57,7 +57,7 @@ namespace ASP
             // The field is assigned before the template and triggers are set, so page code can
             // reach the panel by this field.
             UpdatePanelPerformanceData = panel;
-            panel.ContentTemplate = new CompiledTemplateBuilder(BuildPerformanceDataContent);
+            panel.ContentTemplate = new CompiledTemplateBuilder(__BuildControl__control405);
             panel.ID = "UpdatePanelPerformanceData";
             // Postbacks from controls inside the panel refresh it too. The triggers below cover
             // controls outside it.
@@ -68,17 +68,17 @@ namespace ASP
 
         private void BuildPerformanceDataTriggers(UpdatePanelTriggerCollection triggers)
         {
-            triggers.Add(BuildPerformanceDataTrigger1());
-            triggers.Add(BuildPerformanceDataTrigger2());
-            triggers.Add(BuildPerformanceDataTrigger3());
-            triggers.Add(BuildPerformanceDataTrigger4());
-            triggers.Add(BuildPerformanceDataTrigger5());
-            triggers.Add(BuildPerformanceDataTrigger6());
-            triggers.Add(BuildPerformanceDataTrigger7());
-            triggers.Add(BuildPerformanceDataTrigger8());
-            triggers.Add(BuildPerformanceDataTrigger9());
-            triggers.Add(BuildPerformanceDataTrigger10());
-            triggers.Add(BuildPerformanceDataTrigger11());
+            triggers.Add(__BuildControl__control511());
+            triggers.Add(__BuildControl__control512());
+            triggers.Add(__BuildControl__control513());
+            triggers.Add(__BuildControl__control514());
+            triggers.Add(__BuildControl__control515());
+            triggers.Add(__BuildControl__control516());
+            triggers.Add(__BuildControl__control517());
+            triggers.Add(__BuildControl__control518());
+            triggers.Add(__BuildControl__control519());
+            triggers.Add(__BuildControl__control520());
+            triggers.Add(__BuildControl__control521());
             // These two checkboxes trigger on CheckedChanged, so ticking one refreshes only this
             // panel. The IDs must match controls in the page that post back automatically.
             triggers.Add(CreateCheckedChangedTrigger("CheckBoxOptimalpHD"));

@@ -16,6 +16,10 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
         public string Size => value<string>("Size");
         public string Description1 => value<string>("Description1");
         public string Description1X => value<string>("Description1X");
+        /// <summary>
+        /// The motor line of the type, e.g. "5.5 kW, 400 V Y - 3 - 50 Hz".
+        /// </summary>
+        public string Description2 => value<string>("Description2");
         public int OrderPosition => value<int>("OrderPosition");
 
         public decimal StrokeVolume => value<decimal>("StrokeVolume");
@@ -41,6 +45,7 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Article
         public bool IsFKArticle => series == "FK";
         public bool IsFZArticle => series == "FZ";
         public bool IsFdkArticle => series == "FDK";
+        public bool IsHGArticle => series == "HG";
         public bool IsHgzArticle => series == "HGZ";
         public bool IsDuplexArticle => value<bool>("IsDuplex");
         public Compressor.CompressorType CompressorType => IsDuplexArticle ? Compressor.CompressorType.twin : Compressor.CompressorType.single;

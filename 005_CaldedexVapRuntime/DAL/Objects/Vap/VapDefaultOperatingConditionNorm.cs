@@ -1,3 +1,5 @@
+using System.ComponentModel;
+
 namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
 {
     /// <summary>
@@ -15,5 +17,8 @@ namespace Caldedex.Vap.Runtime.DAL.Objects.Vap
         EN378 = DIN,
         UL = EN,
         Ecodesign = EN,
+        // the norms of the mobile compressors
+        [Description("DIN ISO 23550")] DIN_ISO_23550 = 3,
+        [Description("ANSI/AHRI 540")] ANSI_AHRI_540 = 4,
     }
 }
