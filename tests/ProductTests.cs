@@ -55,6 +55,19 @@ namespace Vap.Tests
         }
 
         [Fact]
+        public void TranscriticalCo2ProductIsCalculatedAtItsDefaultPoint()
+        {
+            using (var site = new Site())
+            {
+                // HGX4/222-4 ML CO2 T: limits in pressures, t0 -10 °C, gas cooler outlet 35 °C, optimal pHD
+                var page = site.Text(site.Get("Pages/Product.aspx?ItemObjectID=MENU-CO2T&ProductID=5"));
+                Assert.Matches("ASPxSpinEditt0\\$ASPxSpinEditValue\"[^>]*value=\"-10.0\"", page);
+                Assert.Matches("ASPxSpinEditpHD\\$ASPxSpinEditValue\"[^>]*value=\"89.58\"", page);
+                Assert.Equal(new[] { "61.76", "29.25", "49.67", "2.11" }, results(page));
+            }
+        }
+
+        [Fact]
         public void OperatingLimitsImageIsDrawnForKnownDataOnly()
         {
             using (var site = new Site())

@@ -53,7 +53,10 @@ namespace Caldedex.Vap.Calculation.Formula
         private static bool hasGlide(string ashrae, double t)
         {
             if (t >= ReflibAny.CriticalTemperature(ashrae)) return false;
-            return ReflibAny.PressureDew(ashrae, t) != ReflibAny.PressureBubble(ashrae, t);
+            // A blend glides over its whole range, so an empty field (double.MinValue) of a
+            // pure refrigerant stays as it is.
+            var tMin = ReflibAny.MinimumTemperature(ashrae);
+            return ReflibAny.PressureDew(ashrae, tMin) != ReflibAny.PressureBubble(ashrae, tMin);
         }
 
         /// <summary>

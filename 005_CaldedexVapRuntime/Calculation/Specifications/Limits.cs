@@ -55,9 +55,9 @@ namespace Caldedex.Vap.Calculation.Specifications
         /// The t0 range of the operating limits, in the chosen reference temperature.
         /// </summary>
         public static double GetMinTo(Article article, string ashrae, double tcDew, double dtc2u, ReferenceTemperature reference) =>
-            toReference(ashrae, CalculationManager.GetSmallestT0(data(article, ashrae)), tcDew, dtc2u, reference);
+            toReference(ashrae, temperature(article, ashrae, CalculationManager.GetSmallestT0(data(article, ashrae))), tcDew, dtc2u, reference);
         public static double GetMaxTo(Article article, string ashrae, double tcDew, double dtc2u, ReferenceTemperature reference) =>
-            toReference(ashrae, CalculationManager.GetLargestT0(data(article, ashrae)), tcDew, dtc2u, reference);
+            toReference(ashrae, temperature(article, ashrae, CalculationManager.GetLargestT0(data(article, ashrae))), tcDew, dtc2u, reference);
 
         public static double GetMinTc(Article article, string ashrae, double t0Dew, ReferenceTemperature reference) =>
             Math.Max(CalculationManager.GetSmallestTc(data(article, ashrae)), t0Dew);
@@ -73,6 +73,11 @@ namespace Caldedex.Vap.Calculation.Specifications
         private static VapCapacityData data(Article article, string ashrae) => article.AppHost.DboManager.GetVapCapacityDataByArticleAndAshrae(article.EffectiveVapArticle, ashrae);
 
         private static double pressure(Article article, string ashrae, double y) => article.IsCO2TArticle ? y : Standard.pHD(ashrae, y);
+
+        /// <summary>
+        /// The evaporating temperature of a limit's x: transcritical data give the pressure.
+        /// </summary>
+        private static double temperature(Article article, string ashrae, double x) => article.IsCO2TArticle ? CO2.t(ashrae, x) : x;
 
         private static double toReference(string ashrae, double t0Dew, double tcDew, double dtc2u, ReferenceTemperature reference) =>
             reference == ReferenceTemperature.BoilingPoint ? 2 * t0Dew - Standard.toD(ashrae, t0Dew, tcDew, dtc2u) : t0Dew;
