@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -13,19 +11,6 @@ namespace Vap.Tests
     {
         private const string Product = "Pages/Product.aspx?ItemObjectID=MENU-HGX&ProductID=2";
         private const string Refused = "Confirmation token not found";
-
-        /// <summary>
-        /// The text of a PDF answer.
-        /// </summary>
-        private static string pdfText(HttpResponseMessage response)
-        {
-            var file = Path.GetTempFileName();
-            File.WriteAllBytes(file, response.Content.ReadAsByteArrayAsync().Result);
-            var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            var text = pdftotext.StandardOutput.ReadToEnd();
-            pdftotext.WaitForExit();
-            return text;
-        }
 
         /// <summary>
         /// A client callback of the licence control, posted with the page's form as the browser
@@ -53,7 +38,7 @@ namespace Vap.Tests
                 // a drawing outside the construction images folder is not found
                 Assert.Equal(HttpStatusCode.NotFound, site.Get("Handler/ExplosionPdfHandler.ashx?image=../ArticleImages/HGX4.jpg").StatusCode);
 
-                var spareParts = pdfText(site.Get("Handler/SparePartsPdfHandler.ashx?id=2&ashrae=R134a"));
+                var spareParts = site.PdfText(site.Get("Handler/SparePartsPdfHandler.ashx?id=2&ashrae=R134a"));
                 Assert.Contains("HGX4/650-4", spareParts);
                 Assert.Contains("Valve plate", spareParts);
             }

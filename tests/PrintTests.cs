@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -22,15 +20,10 @@ namespace Vap.Tests
             return new KeyValuePair<string, string>(name, value);
         }
 
-        private static string pdfText(HttpResponseMessage response)
+        private static string pdfText(Site site, HttpResponseMessage response)
         {
             Assert.Equal("application/pdf", response.Content.Headers.ContentType.MediaType);
-            var file = Path.GetTempFileName();
-            File.WriteAllBytes(file, response.Content.ReadAsByteArrayAsync().Result);
-            var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = Encoding.UTF8 });
-            var text = pdftotext.StandardOutput.ReadToEnd();
-            pdftotext.WaitForExit();
-            File.Delete(file);
+            var text = site.PdfText(response);
             Assert.Contains("Evaluation only", text);
             return text;
         }
@@ -82,7 +75,7 @@ namespace Vap.Tests
             {
                 // the first option of the dialog: performance data and operating limits
                 var print = dataSheet(site, "0");
-                var text = pdfText(print);
+                var text = pdfText(site, print);
                 Assert.Contains("HGX4/650-4", text);
                 Assert.Matches("evaporating temperature +-10.0 °C", text);
                 Assert.Matches("condensing temperature +45.0 °C", text);
@@ -100,7 +93,7 @@ namespace Vap.Tests
         {
             using (var site = new Site())
             {
-                var text = pdfText(dataSheet(site, "1"));
+                var text = pdfText(site, dataSheet(site, "1"));
                 Assert.Contains("Technical data", text);
                 Assert.Matches("Oil charge 1\\) +2.0 Ltr.", text);
                 Assert.Contains("1) Ester oil for HFC refrigerants", text);
@@ -134,7 +127,7 @@ namespace Vap.Tests
             using (var site = new Site())
             {
                 var sepr = seprView(site);
-                var text = pdfText(site.PostBack(CondensingUnit, sepr, ErPPrint));
+                var text = pdfText(site, site.PostBack(CondensingUnit, sepr, ErPPrint));
                 Assert.Contains("Product information after Regulation (EU) 2015/1095", text);
                 Assert.Contains("SHGX22e/125-4 ML 10 P", text);
                 Assert.Contains("R449A", text);

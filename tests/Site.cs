@@ -64,13 +64,13 @@ namespace Vap.Tests
         }
 
         /// <summary>
-        /// The text of a PDF response, as pdftotext reads it.
+        /// The text of a PDF response, as pdftotext reads it with its layout.
         /// </summary>
         public string PdfText(HttpResponseMessage response)
         {
             var file = Path.GetTempFileName();
             File.WriteAllBytes(file, response.Content.ReadAsByteArrayAsync().Result);
-            var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = System.Text.Encoding.UTF8 });
             var text = pdftotext.StandardOutput.ReadToEnd();
             pdftotext.WaitForExit();
             File.Delete(file);
