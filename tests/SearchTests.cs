@@ -45,6 +45,30 @@ namespace Vap.Tests
         }
 
         [Fact]
+        public void AnotherRefrigerantAndTheHeatingCapacityPostBackAndSearch()
+        {
+            using (var site = new Site())
+            {
+                var page = site.Text(site.Get(Search));
+                // the lists post back as the browser does: R404A is the second refrigerant
+                var r404A = site.Text(site.PostBack(Search, page, Main + "selectRefrigerant$DropDownListValues",
+                    new KeyValuePair<string, string>(Main + "selectRefrigerant$DropDownListValues", "1")));
+                Assert.DoesNotContain("Error.aspx", r404A);
+                Assert.Matches("<option value=\"1\" selected=\"selected\">\\s*R404A", r404A);
+
+                var result = site.Text(site.PostBack(Search, r404A, Main + "ButtonSearch", value("ASPxSpinEditKL", "10"), value("ASPxSpinEditT0", "-30"), value("ASPxSpinEditVarParam1", "40")));
+                Assert.Equal("9.48 kW", capacity(result, "HGX4/555-4"));
+                Assert.Contains("refrigerant=R404A", result);
+
+                var heating = site.Text(site.PostBack(Search, result, Main + "ddlUsage$DropDownListValues",
+                    new KeyValuePair<string, string>(Main + "ddlUsage$DropDownListValues", "1")));
+                Assert.DoesNotContain("Error.aspx", heating);
+                var heatingResult = site.Text(site.PostBack(Search, heating, Main + "ButtonSearch"));
+                Assert.Equal("16.88 kW", capacity(heatingResult, "HGX4/555-4"));
+            }
+        }
+
+        [Fact]
         public void PointOutsideAllLimitsGivesTheHints()
         {
             using (var site = new Site())

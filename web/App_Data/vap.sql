@@ -440,7 +440,7 @@ INSERT INTO TextResource (ID, TextKey) VALUES
 
 INSERT INTO VapRefrigerant (ID, Ashrae, DisplayName, RawNumber, RawVariation, Temperaturgleit) VALUES
     (1, 'R134a', 'R134a', 134, 'a', 0),
-    (2, 'R404A', 'R404A', 404, 'A', 0),
+    (2, 'R404A', 'R404A', 404, 'A', 1),
     (3, 'R449A', 'R449A', 449, 'A', 1),
     (4, 'R744', 'R744 (CO2)', 744, NULL, 0);
 

@@ -149,7 +149,7 @@ namespace BRINEBEX.Vap.Web.Pages {
 
 		protected void ddlAvailableRefrigerantsSelectedIndexChanged(object sender, EventArgs e) {
 			doHandleSelectedRefrigerantChanged(true);
-			((WebControl) sender).Focus();
+			((Control) sender).Focus();
 		}
 
 		private void doHandleSelectedRefrigerantChanged(bool remember) {
@@ -169,7 +169,7 @@ namespace BRINEBEX.Vap.Web.Pages {
 
 		protected void ddlUsage_SelectedIndexChanged(object sender, EventArgs e) {
 			doHandleSelectedUsageChanged(true);
-			((WebControl) sender).Focus();
+			((Control) sender).Focus();
 		}
 
 		private void doHandleSelectedUsageChanged(bool remember) {
