@@ -37,6 +37,8 @@ namespace Vap.Tests
                 var page = site.Text(site.Get(Product));
                 // HGX4/650-4, R134a, t0 -10 °C, tc 45 °C, 10 K superheat: as the search calculates it
                 Assert.Equal(new[] { "18.08", "8.36", "14.19", "2.16" }, results(page));
+                // every label shows its words, no text key
+                Assert.DoesNotMatch("Vap\\.[A-Z]", Regex.Replace(page, "<script.*?</script>|<[^>]*>", " ", RegexOptions.Singleline));
 
                 var colder = site.Text(site.PostBack(Product, page, Main + "ASPxSpinEditt0$ASPxSpinEditValue", value("ASPxSpinEditt0", "-5")));
                 Assert.Equal(new[] { "23.79", "9.51", "16.14", "2.50" }, results(colder));
