@@ -55,6 +55,8 @@ namespace Vap.Tests
                     new KeyValuePair<string, string>(Main + "selectRefrigerant$DropDownListValues", "1")));
                 Assert.DoesNotContain("Error.aspx", r404A);
                 Assert.Matches("<option value=\"1\" selected=\"selected\">\\s*R404A", r404A);
+                // every div is closed, so the browser's partial update of the panel keeps the Search button
+                Assert.Equal(Regex.Matches(r404A, "<div\\b").Count, Regex.Matches(r404A, "</div>").Count);
 
                 var result = site.Text(site.PostBack(Search, r404A, Main + "ButtonSearch", value("ASPxSpinEditKL", "10"), value("ASPxSpinEditT0", "-30"), value("ASPxSpinEditVarParam1", "40")));
                 Assert.Equal("9.48 kW", capacity(result, "HGX4/555-4"));

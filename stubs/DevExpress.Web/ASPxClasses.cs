@@ -39,6 +39,8 @@ ASPxClientControl.prototype.SetContentHtml = function (h) { var c = this.GetCont
 ASPxClientControl.prototype.SetContentUrl = function (u) { var c = this.GetContentElement(); if (c) { c.innerHTML = ''; var f = document.createElement('iframe'); f.src = u; f.style.border = '0'; f.style.width = '100%'; f.style.height = '100%'; c.appendChild(f); } };
 ASPxClientControl.prototype.SetText = ASPxClientControl.prototype.SetValue;
 ASPxClientControl.prototype.SetEnabled = function (v) { var i = this.GetInput(); if (i) { i.disabled = !v; } };
+ASPxClientControl.prototype.Focus = function () { var i = this.GetInput() || this.GetMainElement(); if (i) { i.focus(); } };
+ASPxClientControl.GetControlCollection = function () { return { GetByName: function (n) { return window[n] instanceof ASPxClientControl ? window[n] : null; } }; };
 window.ASPxClientUtils = { PreventEventAndBubble: function (e) { e.preventDefault(); e.stopPropagation(); } };
 ASPxClientControl.prototype.GetActiveTabIndex = function () { return parseInt(document.getElementById(this.id + '_A').value, 10); };
 ASPxClientControl.prototype.SetActiveTabIndex = function (i) { document.getElementById(this.id + '_A').value = i; for (var k = 0, t; (t = document.getElementById(this.id + '_T' + k)); k++) { t.className = k == i ? 'dxtc-tab dxtc-activeTab' : 'dxtc-tab'; document.getElementById(this.id + '_C' + k).style.display = k == i ? '' : 'none'; } };

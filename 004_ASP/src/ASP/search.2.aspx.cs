@@ -1078,7 +1078,7 @@ namespace ASP
             #line 1707 "X:\Quellen.net\VAP\Web\Pages\search.aspx"
 
             __ctrl.Text = @"
-                                <div></div>
+                                </div>
                             ";
             #line default
             #line hidden
