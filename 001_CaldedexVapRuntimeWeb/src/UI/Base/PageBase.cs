@@ -41,6 +41,9 @@ namespace Caldedex.Vap.Runtime.Web.UI.Base
 
         #region common requirements ----------------------
 
+        private Func<IStringResources> _getResMan;
+        private static readonly object _getResManLock = new object();
+
         /// <summary>
         /// Caching callback for <see cref="DescriptionResManAttribute"/> within translation for enum elements. 
         /// </summary>
@@ -48,7 +51,11 @@ namespace Caldedex.Vap.Runtime.Web.UI.Base
             : base()
         {
             //make sure the right ResourceManager is choosen when calling code by using a delegate to the Func<IResourceManager> of this very base class
-            DescriptionResManAttribute.GetResMan += new Func<IStringResources>(() => { return ResMan; });
+            _getResMan = new Func<IStringResources>(() => { return ResMan; });
+            lock (_getResManLock)
+            {
+                DescriptionResManAttribute.GetResMan += _getResMan;
+            }
         }
 
         /// <summary>
@@ -161,9 +168,11 @@ namespace Caldedex.Vap.Runtime.Web.UI.Base
         public override void Dispose()
         {
             base.Dispose();
-            // Clearing the static callback drops every handler, including those added by other
-            // pages still alive.
-            DescriptionResManAttribute.GetResMan = null;
+            // Only the handler added by this page is removed; handlers of other pages stay.
+            lock (_getResManLock)
+            {
+                DescriptionResManAttribute.GetResMan -= _getResMan;
+            }
 
             ((IDisposable)_appHost.Value)?.Dispose();
             // After Dispose the AppHost and ResMan properties throw, because the Lazy field is
