@@ -28,12 +28,12 @@ namespace Caldedex.Vap.Runtime.Web.UI.Models
         }
 
         /// <summary>
-        /// Summing case-sensitive hash codes can give equal items (same ids in different case)
-        /// different hashes, so hashed collections treat them apart.
+        /// Sums case-insensitive hash codes, so equal items (same ids in different case)
+        /// get the same hash, matching Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return this.ProductGroupObjectId.GetHashCode() + this.StructureItemObjectId.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this.ProductGroupObjectId) + StringComparer.OrdinalIgnoreCase.GetHashCode(this.StructureItemObjectId);
         }
     }
 }
