@@ -12,12 +12,12 @@ namespace BRINEBEX.Vap.Web.Controls
         protected HtmlAnchor BackLink;
 
         /// <summary>
-        /// Hides the popup when there is no message, on the first request only; on postbacks the
-        /// visibility from view state stays.
+        /// Hides the popup when there is no message on the first request; on postbacks a set
+        /// message shows the popup, otherwise the visibility from view state stays.
         /// </summary>
         protected void Page_PreRender(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            if (!IsPostBack || !string.IsNullOrEmpty(ErrorMessage))
             {
                 ErrorPopupContent.Visible = !string.IsNullOrEmpty(ErrorMessage);
             }
