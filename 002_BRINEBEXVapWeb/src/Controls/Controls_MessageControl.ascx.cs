@@ -81,7 +81,7 @@ namespace BRINEBEX.Vap.Web.Controls
             }
             set
             {
-                _messages = value;
+                _messages = value ?? new List<string>();
             }
         }
 
