@@ -85,6 +85,11 @@ namespace Vap.Tests
                 // the chart is drawn into the PDF
                 Assert.Contains("/Subtype /Image", Encoding.GetEncoding("iso-8859-1").GetString(print.Content.ReadAsByteArrayAsync().Result));
                 Assert.DoesNotContain("Technical data", text);
+
+                // the sender's address is kept for the next visit as it was entered
+                var page = site.Text(site.Get(Product));
+                site.PostBack(Product, page, PrintDialog + "ButtonPrint", value(PrintDialog + "TextBoxFromAddress", "Smith & Sons + Co, 100% cooling"));
+                Assert.Contains(">Smith &amp; Sons + Co, 100% cooling</textarea>", site.Text(site.Get(Product)));
             }
         }
 

@@ -161,13 +161,13 @@ namespace BRINEBEX.Vap.Web.Controls {
             }
 
             // set values
-            cookie["ReturnAddress"] = TextBoxFromAddress.Text;
-            cookie["ReceiverAddress"] = TextBoxReceiverAddress.Text;
-            cookie["Subject"] = TextBoxSubject.Text;
+            cookie["ReturnAddress"] = Server.UrlEncode(TextBoxFromAddress.Text);
+            cookie["ReceiverAddress"] = Server.UrlEncode(TextBoxReceiverAddress.Text);
+            cookie["Subject"] = Server.UrlEncode(TextBoxSubject.Text);
             cookie["CoverLetter"] = CheckBoxCoverLetter.Checked.ToString();
-            cookie["CoverLetterText"] = TextBoxCoverLetter.Text.Trim();
-            cookie["ShortSign"] = TextBoxShortSign.Text.Trim();
-            cookie["DirectDial"] = TextBoxDirectDial.Text.Trim();
+            cookie["CoverLetterText"] = Server.UrlEncode(TextBoxCoverLetter.Text.Trim());
+            cookie["ShortSign"] = Server.UrlEncode(TextBoxShortSign.Text.Trim());
+            cookie["DirectDial"] = Server.UrlEncode(TextBoxDirectDial.Text.Trim());
 
             // flags
             foreach(ListEditItem cbliItem in CheckboxListOptions.Items) {
@@ -181,7 +181,7 @@ namespace BRINEBEX.Vap.Web.Controls {
         }
 
         /// <summary>
-        /// Some fields are URL-decoded and Subject is read as stored; a missing key gives null.
+        /// The texts are URL-decoded; a missing key gives null.
         /// </summary>
         private void restoreFromCookie() {
             var cookie = Request.Cookies.Get("BRINEBEX-Software-VAP_Print");
@@ -190,7 +190,7 @@ namespace BRINEBEX.Vap.Web.Controls {
                 TextBoxFromAddress.Text = Server.UrlDecode(cookie["ReturnAddress"]);
                 TextBoxReceiverAddress.Text = Server.UrlDecode(cookie["ReceiverAddress"]);
 
-                TextBoxSubject.Text = cookie["Subject"];
+                TextBoxSubject.Text = Server.UrlDecode(cookie["Subject"]);
                 CheckBoxCoverLetter.Checked = Zeta.EnterpriseLibrary.Common.ConvertHelper.ToBoolean(cookie["CoverLetter"]);
                 TextBoxCoverLetter.Text = Server.UrlDecode(cookie["CoverLetterText"]);
 
