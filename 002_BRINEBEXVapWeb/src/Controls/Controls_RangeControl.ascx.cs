@@ -53,10 +53,15 @@ namespace BRINEBEX.Vap.Web.Controls {
         #region - Control Events -
 
         protected void InvokeValueChanged(object sender, System.EventArgs e) {
+            // With a fixed value count the max follows from min and step, so it is set before the
+            // handlers read it.
+            if(this.FixValueCount > 0) {
+                UpdateRange();
+            }
             if(ValueChanged != null) {
                 ValueChanged.Invoke(this, e);
             }
-            // Runs after the handlers, so ValueMax is overwritten after they have read it.
+            // Runs after the handlers, so in stepped mode ValueMax is overwritten after they have read it.
             UpdateRange();
         }
 
