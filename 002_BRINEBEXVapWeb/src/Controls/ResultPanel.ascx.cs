@@ -148,11 +148,12 @@ namespace BRINEBEX.Vap.Web.Controls
                 LiteralMaxKälteleistungValueDuplex.Text = String.Format("({0:N0}Hz / {1:N0}Hz)", results.FEFC, results.UnderlyingParameters.Frequency2);
 
                 // Double.MinValue marks a discharge temperature that was not calculated. The
-                // standard field is then left empty, which makes the Verdichtungsendtemperatur
-                // report property fall through.
+                // standard and duplex fields are then left empty, which makes the
+                // Verdichtungsendtemperatur report property return "--".
                 if (results.Tv2 == Double.MinValue)
                 {
                     ValueVerdichtungsendtemperatur.ValueRaw = null;
+                    ValueVerdichtungsendtemperaturDuplex.ValueRaw = null;
                 }
                 else
                 {
