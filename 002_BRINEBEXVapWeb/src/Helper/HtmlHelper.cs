@@ -55,9 +55,9 @@ namespace BRINEBEX.Vap.Web.Helper
             html = html.Replace("</P>", "<br /><br />");
             html = StringHelper.RXReplace(html, "</p[^>]*>", string.Empty, "gsi");
 
-            // Strips every tag not in this allow-list; because "b", "i", "p" and "a" are prefixes,
-            // tags starting with those letters also survive.
-            html = Regex.Replace(html, @"<(?!br|br/|em|strong|i|b|ul|li|p|a|/em|/strong|/i|/b|/ul|/li|/p|/a|sub|/sub|sup|/sup)[^>]*>", string.Empty);
+            // Strips every tag not in this allow-list; a name must match a listed tag in full,
+            // so longer names that merely start with the same letters are removed.
+            html = Regex.Replace(html, @"<(?!(?:br|br/|em|strong|i|b|ul|li|p|a|/em|/strong|/i|/b|/ul|/li|/p|/a|sub|/sub|sup|/sup)(?!\w))[^>]*>", string.Empty);
 
             return html;
         }
