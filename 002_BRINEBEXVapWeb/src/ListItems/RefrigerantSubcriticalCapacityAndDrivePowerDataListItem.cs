@@ -202,9 +202,9 @@ namespace BRINEBEX.Vap.Web.ListItems
                 }
                 if (InsideLimits3)
                 {
-                    return "../Images/print-hack-3.gif";
+                    return "../Content/Images/print-hack-3.gif";
                 }
-                return "../Images/print-hack-1.gif";
+                return "../Content/Images/print-hack-1.gif";
             }
         }
     }
