@@ -16,10 +16,12 @@ namespace BRINEBEX.Vap.Web.ListItems
 		#region Properties
 
 		/// <summary>
-		/// These fields are static, so the grouping state is shared by every instance and every
-		/// request in the app domain. It is not reset between lists.
+		/// These fields are thread-static, so each thread keeps its own grouping state. It is not
+		/// reset between lists.
 		/// </summary>
+		[ThreadStatic]
 		private static int _lastDocumentationTypeId = 0;
+		[ThreadStatic]
 		private static int _documentationItemCounter = 0;
 
 		/// <summary>

@@ -1,3 +1,4 @@
+using System;
 using BRINEBEX.Vap.Web.Base;
 using Caldedex.Vap.Runtime.DAL.Objects.TechnicalData;
 using Caldedex.Vap.Runtime.BLL.Helper;
@@ -9,10 +10,12 @@ namespace BRINEBEX.Vap.Web.ListItems
     public class TechnicalDataListItem : ListItemBase<TechnicalDataListItem, TechnicalDataValue>
     {
         /// <summary>
-        /// These fields are static, so the state is shared by all requests and threads; concurrent
-        /// renderings can mix their grouping and striping.
+        /// These fields are thread-static, so each thread keeps its own state, which carries over
+        /// between renderings on the same thread.
         /// </summary>
+        [ThreadStatic]
         private static int LastTechnicalDataGroupID;
+        [ThreadStatic]
         private static int TechnicalDataItemCounter;
 
         /// <summary>
