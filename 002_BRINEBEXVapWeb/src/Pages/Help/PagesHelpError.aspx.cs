@@ -22,8 +22,8 @@ namespace BRINEBEX.Vap.Web.Pages.Help
             if (ex != null)
             {
                 AppHost.Loggger.LogError(ex);
-                this.LiteralErrorMessage.Text = ex.Message;
-                this.LiteralStackTrace.Text = ex.StackTrace;
+                this.LiteralErrorMessage.Text = HttpUtility.HtmlEncode(ex.Message);
+                this.LiteralStackTrace.Text = HttpUtility.HtmlEncode(ex.StackTrace);
             }
         }
     }
