@@ -307,10 +307,12 @@ namespace BRINEBEX.Vap.Web.Pages
          }
          
 
-         // The frequency, dto2h and KM inputs are not reset here. The caller resets them.
+         // The dto2h and KM inputs are not reset here. The caller resets them.
          if (resetToDefaultValues)               // For a new selected product Reset all values
          {
             ASPxSpinEditt0.Reset(resetInputValue: true);
+            ASPxSpinEditFrequency1.Reset(resetInputValue: true);
+            ASPxSpinEditFrequency2.Reset(resetInputValue: true);
             ASPxSpinEdittc.Reset(resetInputValue: true);
             ASPxSpinEditpHD.Reset(resetInputValue: true);
             ASPxSpinEditdtc2u.Reset(resetInputValue: true);
@@ -345,7 +347,7 @@ namespace BRINEBEX.Vap.Web.Pages
                   AppHost.DboManager.GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(PreviousMenuStructureItem?.ProductGroups?.FirstOrDefault(), UserPageState.SelectedAshrea)?.Where(item => item.Norm == SelectedNorm.ToString()).FirstOrDefault();
                var newDefaultOperatingConditionMappings = (SelectedNorm == VapDefaultOperatingConditionNorm.None) ?
                   AppHost.DboManager.GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(CurrentEffectiveProduct.ProductGroup, SelectedRefrigerantAshrae)?.FirstOrDefault() :
-                  AppHost.DboManager.GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(CurrentProduct.ProductGroup, SelectedRefrigerantAshrae)?.Where(item => item.Norm == SelectedNorm.ToString()).FirstOrDefault();
+                  AppHost.DboManager.GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(CurrentEffectiveProduct.ProductGroup, SelectedRefrigerantAshrae)?.Where(item => item.Norm == SelectedNorm.ToString()).FirstOrDefault();
 
                if (previousDefaultOperatingConditionMappings?.DefaultCondition != null &&
                   newDefaultOperatingConditionMappings?.DefaultCondition != null)
