@@ -166,6 +166,10 @@ namespace BRINEBEX.Vap.Web.Pages
             switch (ActiveMainView)
             {
                 case MainView.View:
+                    CellSuccessorArticles.Visible =
+                        CurrentMenuStructureItem != null &&
+                        CurrentMenuStructureItem.ShowSuccessors &&
+                        pmSuccessorArticles.Items.Count > 0;
                     CellSeprPrint.Visible = CellSeprSwitchView.Visible = Controller.EnableSeprView;
                     // The ErP certificate can be printed only for results that meet ErP at a 50 Hz
                     // motor frequency.
