@@ -97,10 +97,11 @@ namespace BRINEBEX.Vap.Web.Pages {
 		}
 
 		private void doHandleSelectedProductGroupChanged(object checkboxList, bool remember) {
+			string previousProductGroup = UserPageState.SelectedProductGroups?.FirstOrDefault()?.ProductGroupObjectId;
 			updateSelection(checkboxList);
 
 			// Check, if defaults needs to be set!
-			bool setDefaults = checkNeedSetDefaults(UserPageState.SelectedProductGroups?.FirstOrDefault()?.ProductGroupObjectId, SelectedProductGroups.FirstOrDefault()?.ProductGroupObjectId);
+			bool setDefaults = checkNeedSetDefaults(previousProductGroup, SelectedProductGroups.FirstOrDefault()?.ProductGroupObjectId);
 
 			refresh(setDefaults, true);
 
