@@ -280,6 +280,8 @@ namespace Caldedex.Vap.Launcher.BLL
                     if (tryExtractZip(dataZipFilePath, tmpDataPath)) break;
 
                     File.Delete(dataZipFilePath);
+                    if (Directory.Exists(tmpDataPath))
+                        Directory.Delete(tmpDataPath, true);
                 }
 
                 OnStateChange(70, Resources.StatusTextUpdateInstalling);
