@@ -81,6 +81,8 @@ namespace Vap.Tests
                 Assert.Contains("0 compressors of the type", result);
                 Assert.Contains("No compressor of the chosen groups reaches these conditions within its operating limits.", result);
                 Assert.Contains("Please check the evaporating temperature.", result);
+                // the list of hints closes once, after the last hint
+                Assert.Matches("<ul>(\\s*<li[^>]*>[^<]*</li>){2}\\s*</ul>", result);
             }
         }
 

@@ -257,11 +257,11 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Repeater();
             // The field is assigned so the partial class can set the data source and bind it.
             this.RepeaterMessageItems = @__ctrl;
-            // The header, item and separator templates are compiled builders. Each is run once per
-            // header, data item or gap between items.
+            // The header, item and footer templates are compiled builders. Each is run once per
+            // header, data item or footer.
             @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control3));
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control5));
-            @__ctrl.SeparatorTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control10));
+            @__ctrl.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control10));
             @__ctrl.ID = "RepeaterMessageItems";
             this.__PageInspector_SetTraceData(new object[] {
                     ((object)(@__ctrl)),
