@@ -71,7 +71,8 @@ namespace ASP {
                 LogCentral.Current.LogError(exception);
                 // The error page can read the exception back from Session["LastError"] after the
                 // redirect.
-                Session["LastError"] = exception;
+                if (Context.Session != null)
+                    Context.Session["LastError"] = exception;
                 Server.ClearError();
                 // The true argument ends the current response right after the redirect is issued.
                 Response.Redirect("~/Pages/Help/Error.aspx", true);
