@@ -398,6 +398,7 @@ namespace BRINEBEX.Vap.Web.Controls
                     }
                     else
                     {
+                        ValuecontrolStromaufnahmeTotal.Visible = false;
                         ValuecontrolStromaufnahme2.Visible = false;
                     }
                 }
