@@ -48,7 +48,10 @@ namespace BRINEBEX.Vap.Web.Controls
                 // The label is looked up by ID from the page, not from this control's own naming
                 // container.
                 Label FootNoteTextControlTemp = base.Page.FindControl(FootnoteLabelControl) as Label;
-                FootNoteTextControlTemp.Text = Page.ResMan[FootnoteTextResManID];
+                if (FootNoteTextControlTemp != null)
+                {
+                    FootNoteTextControlTemp.Text = Page.ResMan[FootnoteTextResManID];
+                }
             }
 
             // The marker is hidden when any of the index, resource ID or label ID is empty.
