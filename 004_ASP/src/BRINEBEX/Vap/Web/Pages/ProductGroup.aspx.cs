@@ -149,10 +149,9 @@ namespace BRINEBEX.Vap.Web.Pages
                     repProductGroupArticle.ProductGroupArticleNoConnectionGetByFilter((int)Bl.Language, productGroup.Id);
             }
             var count = productGroupArticles.Count;
-            // Shows "no items" when the group has no articles and is not flagged for new articles,
-            // or when it has articles and is flagged. Only the two remaining combinations reach
-            // the size views.
-            if ((count == 0 && productGroup.ContainsNewArticles == false) || (count > 0 && productGroup.ContainsNewArticles == true))
+            // Shows "no items" when the group has no articles. Groups with articles reach the
+            // single-article transfer or the size views.
+            if (count == 0)
             {
                 //Add the no results found control
                 var control = (NoItemsControl)LoadControl("~/Controls/NoItemsControl.ascx");
