@@ -28,8 +28,8 @@ namespace BRINEBEX.Vap.Web.Pages
         /// <param name="e">Events arguments.</param>
         protected virtual void OnSelectionMotorVoltageSelectedIndexChanged(object sender, EventArgs e)
         {
-            ((SelectionControl)sender).DataSource = ((BlockMotor<double>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).GetCandidateFrequenciesByVoltage((double) this.SelectionMotorVoltage.SelectedValue);
-            ((SelectionControl)sender).DataBind();
+            ((SelectionControl)this.SelectionMotorFrequency).DataSource = ((BlockMotor<double>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).GetCandidateFrequenciesByVoltage((double) this.SelectionMotorVoltage.SelectedValue);
+            ((SelectionControl)this.SelectionMotorFrequency).DataBind();
             ((BlockMotor<double>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).SetData(this.SelectionMotorFrequency.SelectedValue, BlockMotor<double>.eSetPara.FD);
 
             // Recalculates after the frequency is written back, so the settings grid below shows
