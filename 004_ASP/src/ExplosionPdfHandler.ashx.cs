@@ -38,7 +38,10 @@ public class ExplosionPdfHandler : HttpHandlerBase, IHttpHandler, IRequiresSessi
         builder.CurrentSection.PageSetup.LeftMargin = 0;
         builder.CurrentSection.PageSetup.BottomMargin = 0;
 
-        builder.InsertImage(image);
+        using (image)
+        {
+            builder.InsertImage(image);
+        }
 
         // The PDF keeps the drawing's base name, so "a/b.png" downloads as "b.pdf".
         var filename = Path.GetFileNameWithoutExtension(context.Request["image"]) + ".pdf";

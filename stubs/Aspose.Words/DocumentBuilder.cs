@@ -53,9 +53,12 @@ namespace Aspose.Words
             }
         }
 
+        /// <summary>
+        /// The document keeps its own copy, so the caller may dispose the image.
+        /// </summary>
         public void InsertImage(System.Drawing.Image image)
         {
-            Document.Paragraphs.Add(new Paragraph { Kind = ParagraphKind.Image, Image = image });
+            Document.Paragraphs.Add(new Paragraph { Kind = ParagraphKind.Image, Image = (System.Drawing.Image)image.Clone() });
         }
     }
 
