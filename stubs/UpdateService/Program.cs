@@ -1,4 +1,4 @@
-// Stand-in for the update server that the launcher (003_CaldedexVapLauncher) asks through UpdateServiceSoap: answers
+// Stand-in for the update server that the launcher (Caldedex.Vap.Launcher) asks through UpdateServiceSoap: answers
 // the four SOAP 1.1 operations from a folder of published versions and serves their files.
 // Folder: <published>/app/<version>/<program setup>, <published>/data/<version>/<data zip>; the highest version counts.
 // Start: mono UpdateService.exe <port> <published folder>
