@@ -11,7 +11,7 @@ using Xunit;
 namespace Vap.Tests
 {
     /// <summary>
-    /// J24: the launcher's UpdateWorker against the update service stand-in (stubs/UpdateService, started here on the
+    /// The launcher's UpdateWorker against the update service stand-in (stubs/UpdateService, started here on the
     /// port of the launcher's App.config), in a temporary copy of the folder layout the worker expects. The worker
     /// takes that folder from Application.StartupPath, so it runs in a small program compiled into the folder.
     /// </summary>

@@ -988,7 +988,7 @@ INSERT INTO StringResource (Key, LanguageCode, Text) VALUES
 
 
 -- Texts of the data sheet print, the tender text, the SEPR view and the product information after
--- Regulation (EU) 2015/1095 (J13-J16); OR IGNORE: other parts of the page may add the same keys.
+-- Regulation (EU) 2015/1095; OR IGNORE: other parts of the page may add the same keys.
 INSERT OR IGNORE INTO StringResource (Key, LanguageCode, Text, Usage) VALUES
     ('Leistung', 'en', 'Cooling capacity', 'Refrigeration'),
     ('Leistung', 'en', 'Heating capacity', 'Heating'),
@@ -1068,7 +1068,7 @@ INSERT OR IGNORE INTO StringResource (Key, LanguageCode, Text) VALUES
     ('Vap.Sepr.PrintToolTip', 'en', 'Product information after Regulation (EU) 2015/1095 (PDF)'),
     ('Vap.Sepr.LoadingPdfPrint', 'en', 'Creating the PDF…');
 
--- Labels, info texts, print dialog and download rows of the product pages (J7-J18).
+-- Labels, info texts, print dialog and download rows of the product pages.
 INSERT INTO StringResource (Key, LanguageCode, Text) VALUES
     ('Vap.General.Motor', 'en', 'Motor'),
     ('Vap.General.Fan', 'en', 'Fan'),

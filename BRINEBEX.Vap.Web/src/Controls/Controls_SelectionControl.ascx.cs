@@ -282,14 +282,12 @@ namespace BRINEBEX.Vap.Web.Controls
         {
             var sessionValue = SessionValue;
 
-            // #2352 ->
             if (SelectedValue == null && sessionValue == null && DefaultValue == null && AutoSelect == true)
             {
                 // With nothing to restore, selects the first item; with an empty list the
                 // selection stays empty.
                 DropDownListValues.SelectedIndex = 0;
             }
-            // #2352 <-
 
             if (this.SelectedValue == null)
             {

@@ -72,7 +72,7 @@ namespace BRINEBEX.Vap.Web.ListItems
 				// becomes 0 before conversion.
 				if (this._cparams.Compressor.IsShaLArticle ||
 					this._cparams.Compressor.IsShgLArticle ||
-					this._cparams.Compressor.IsShgPBArticle ||			// #14809
+					this._cparams.Compressor.IsShgPBArticle ||
 					this._cparams.Compressor.IsSHGZArticle)
 				{
 					return $"{Math.Round(UnitConverter.ConvertTemperatureForDisplay(this._cparams.Tle.GetValueOrDefault(), this._cparams.AppHost.Settings.GetUserTemperatureUnit()), 1):N1}";

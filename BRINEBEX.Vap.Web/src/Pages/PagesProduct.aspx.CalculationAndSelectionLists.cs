@@ -637,7 +637,6 @@ namespace BRINEBEX.Vap.Web.Pages
                 resetMotors = hasSpecialMotor;
             }
 
-            //Bugfix 00001831 e)
             double defaultFrequencyValue;
             var motorFrequencies = this.Controller.GetFrequencyListValues(out defaultFrequencyValue);
             var containsSelectedMotorFrequency = motorFrequencies.Contains(UserPageState.SelectedMotorFrequency.GetValueOrDefault());

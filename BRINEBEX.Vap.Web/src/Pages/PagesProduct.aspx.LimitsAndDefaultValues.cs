@@ -330,7 +330,7 @@ namespace BRINEBEX.Vap.Web.Pages
          get
          {
 
-            // ABB-764 Indicates whether page_load occurs because of back navigation
+            // Indicates whether page_load occurs because of back navigation
             if (comesFromSearch)
             {
                // After returning from the search, the user's inputs are kept and no reset happens.
