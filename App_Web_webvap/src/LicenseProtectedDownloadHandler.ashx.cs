@@ -26,14 +26,13 @@ public class LicenseProtectedDownloadHandler : HttpHandlerBase, IHttpHandler, IR
         string safetyTokenFromSession = null;
         string safetyTokenFromRequest = null;
 
-        bool missingTokenOutputFinished;
         if (context.Session["safetyGuid"] == null ||
             context.Request["session"] == null)
         {
             // Clearing the session token on failure means a retry needs a fresh token from the
             // page.
             context.Session["safetyGuid"] = null;
-            context.Response.Write(AppHost.ResMan.GetString("Vap.LicenseProtectedDownloadHandler.ErrorMissingToken", false, out missingTokenOutputFinished, "Bestätigungs-Token nicht gefunden. Bitte stellen Sie sicher, dass Sie Cookies aktiviert haben."));
+            context.Response.Write(AppHost.ResMan.GetString("Vap.LicenseProtectedDownloadHandler.ErrorMissingToken", false, out _, "Bestätigungs-Token nicht gefunden. Bitte stellen Sie sicher, dass Sie Cookies aktiviert haben."));
             context.Response.End();
         }
         else
@@ -50,7 +49,7 @@ public class LicenseProtectedDownloadHandler : HttpHandlerBase, IHttpHandler, IR
             !safetyTokenFromSession.Equals(safetyTokenFromRequest))
         {
             context.Session["safetyGuid"] = null;
-            context.Response.Write(AppHost.ResMan.GetString("Vap.LicenseProtectedDownloadHandler.ErrorMissingToken", false, out missingTokenOutputFinished, "Bestätigungs-Token nicht gefunden. Bitte stellen Sie sicher, dass Sie Cookies aktiviert haben."));
+            context.Response.Write(AppHost.ResMan.GetString("Vap.LicenseProtectedDownloadHandler.ErrorMissingToken", false, out _, "Bestätigungs-Token nicht gefunden. Bitte stellen Sie sicher, dass Sie Cookies aktiviert haben."));
             context.Response.End();
         }
 

@@ -74,10 +74,10 @@ public class OperatingLimitsImageHandler : HttpHandlerBase, IHttpHandler, IRequi
 
     private Unit GetTemperatureUnit(HttpContext context)
     {
-        string puText = context.Request["tu"];
-        if (string.IsNullOrEmpty(puText))
-            puText = AppHost.Settings.UserTemperatureUnit;
-        return (Unit)Enum.Parse(typeof(Unit), puText);
+        string tuText = context.Request["tu"];
+        if (string.IsNullOrEmpty(tuText))
+            tuText = AppHost.Settings.UserTemperatureUnit;
+        return (Unit)Enum.Parse(typeof(Unit), tuText);
     }
 
     private System.Collections.Generic.List<OperatingLimitsImage.PositionMarker> GetPositionMarkers(HttpContext context)

@@ -11,8 +11,8 @@ namespace BRINEBEX.Vap.Web.Base
     {
         public class Item
         {
-            private string Text_;
-            private string Url_;
+            private string _text;
+            private string _url;
             private Item[] _subitems;
 
             public Item()
@@ -41,15 +41,15 @@ namespace BRINEBEX.Vap.Web.Base
 
             public string Text
             {
-                get { return this.Text_; }
-                set { this.Text_ = value; }
+                get { return this._text; }
+                set { this._text = value; }
             }
 
             public string Url
             {
                 // A leading tilde in the stored URL is resolved on every read.
-                get { return Zeta.EnterpriseLibrary.Web.Base.PageBase.ReplaceTilde(this.Url_); }
-                set { this.Url_ = value; }
+                get { return Zeta.EnterpriseLibrary.Web.Base.PageBase.ReplaceTilde(this._url); }
+                set { this._url = value; }
             }
 
             public bool IsSingle
@@ -61,7 +61,7 @@ namespace BRINEBEX.Vap.Web.Base
             {
                 // Checks the raw stored URL, so a crumb with sub-items is never last even without
                 // a URL.
-                get { return string.IsNullOrEmpty(Url_) && IsSingle; }
+                get { return string.IsNullOrEmpty(_url) && IsSingle; }
             }
 
             public Item[] SubItems

@@ -45,7 +45,7 @@ namespace BRINEBEX.Vap.Web.Collections
         {
             int suitableResultsCount = 0;
             bool foundFirstBigger = false;
-            double currentCapacity = Double.MinValue; // If there isn't any bigger case, make sure no other case will be marked as suitable
+            double firstBiggerCapacity = Double.MinValue; // If there isn't any bigger case, make sure no other case will be marked as suitable
             bool scrolled = false; // Indicates whether we have marked a record as suitable yet for scroll into view
 
             foreach (SearchResultListItem listItem in this)
@@ -58,7 +58,7 @@ namespace BRINEBEX.Vap.Web.Collections
                     {
                         // Larger results are kept only within 5 % above the first larger capacity,
                         // not above the desired value.
-                        if (capacity <= currentCapacity * 1.05)
+                        if (capacity <= firstBiggerCapacity * 1.05)
                         {
                             listItem.Suitable = true;
                             suitableResultsCount++;
@@ -67,7 +67,7 @@ namespace BRINEBEX.Vap.Web.Collections
                     else
                     {
                         listItem.Suitable = foundFirstBigger = true;
-                        currentCapacity = capacity;
+                        firstBiggerCapacity = capacity;
                         suitableResultsCount++;
                     }
                 }

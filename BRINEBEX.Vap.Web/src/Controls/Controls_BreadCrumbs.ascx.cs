@@ -94,9 +94,9 @@ namespace BRINEBEX.Vap.Web.Controls
             {
                 foreach (var item in (Item[])subItems)
                 {
-                    var c = item.Text.Length*8;
-                    if (c > width.Value)
-                        width = new Unit(c);
+                    var estimatedWidth = item.Text.Length*8;
+                    if (estimatedWidth > width.Value)
+                        width = new Unit(estimatedWidth);
                 }
             }
             return width;

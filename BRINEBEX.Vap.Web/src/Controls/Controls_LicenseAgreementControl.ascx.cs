@@ -36,9 +36,9 @@ namespace BRINEBEX.Vap.Web.Controls
 
         private void fillLicenseTextBox(int textResourceID)
         {
-            var tr = Page.AppHost.DboManager.GetTextResourceByID(textResourceID);
+            var textResource = Page.AppHost.DboManager.GetTextResourceByID(textResourceID);
             // The text resource is inserted as raw HTML; a missing resource leaves the box empty.
-            licenseTextBox.InnerHtml = tr == null ? string.Empty : tr.Text;
+            licenseTextBox.InnerHtml = textResource == null ? string.Empty : textResource.Text;
         }
 
         /// <summary>

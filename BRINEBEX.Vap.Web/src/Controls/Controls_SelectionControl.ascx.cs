@@ -4,8 +4,6 @@ using System;
 using System.Web.UI.WebControls;
 using System.Collections.Generic;
 using System.Drawing;
-using r = Caldedex.Vap.Runtime;
-using rV = Caldedex.Vap.Runtime.Web;
 using System.Linq;
 using Zeta.EnterpriseLibrary.Common;
 
@@ -308,7 +306,7 @@ namespace BRINEBEX.Vap.Web.Controls
         /// </summary>
         private void checkApplicationLimits()
         {
-            var connectedItems = new List<ListEditItem>();
+            var itemsInRange = new List<ListEditItem>();
 
             foreach (ListEditItem item in DropDownListValues.Items)
             {
@@ -319,16 +317,16 @@ namespace BRINEBEX.Vap.Web.Controls
                     if ((MinValue <= double.MinValue || valueToCheck >= this.MinValue) &&
                         (MaxValue >= double.MaxValue || valueToCheck <= this.MaxValue))
                     {
-                        connectedItems.Add(item);
+                        itemsInRange.Add(item);
                     }
                 }
                 else
-                    connectedItems.Add(item);
+                    itemsInRange.Add(item);
             }
 
             // The list is rebuilt in place so the original item order is kept.
             this.DropDownListValues.Items.Clear();
-            this.DropDownListValues.Items.AddRange(connectedItems);
+            this.DropDownListValues.Items.AddRange(itemsInRange);
         }
 
         private void checkCorrectCurrentValue()

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web.UI.WebControls;
-using r = Caldedex.Vap.Runtime;
-using rV = Caldedex.Vap.Runtime.Web;
 using Caldedex.Vap.Runtime.BLL.Extensions;
 using Caldedex.Vap.Runtime.DAL.Objects.Misc;
 using Zeta.EnterpriseLibrary.Common;
@@ -98,11 +96,11 @@ namespace BRINEBEX.Vap.Web.Controls
         /// Appends one ID; the list has to be read, changed and set again because the getter
         /// returns a copy.
         /// </summary>
-        public void Add(string informationTextIDs)
+        public void Add(string resManID)
         {
-            var texts = this.ResManIDs;
-            texts.Add(informationTextIDs);
-            this.ResManIDs = texts;
+            var ids = this.ResManIDs;
+            ids.Add(resManID);
+            this.ResManIDs = ids;
 
             this.Visible = true;
         }

@@ -11,8 +11,8 @@ namespace BRINEBEX.Vap.Web.Controls
 {
     /// <summary>
     /// Numeric input whose spin editor holds the value in the user's display unit. Value, MinValue
-    /// and MaxValue always take and return calculation units, converting through setValue and
-    /// getValue by Type.
+    /// and MaxValue always take and return calculation units, converting through toDisplayUnit and
+    /// toCalculationUnit by Type.
     /// </summary>
     public class Controls_ValueControl : UserControlBase
     {
@@ -77,7 +77,7 @@ namespace BRINEBEX.Vap.Web.Controls
         /// Converts a calculation value into the user's display unit for the editor. Any unlisted
         /// Type throws ArgumentOutOfRangeException, so it cannot be used with this control.
         /// </summary>
-        private double setValue(double input)
+        private double toDisplayUnit(double input)
         {
             switch (Type)
             {
@@ -117,7 +117,7 @@ namespace BRINEBEX.Vap.Web.Controls
         /// Converts an editor value back into calculation units. An empty editor maps to
         /// double.MinValue, which the rest of the class treats as "no value".
         /// </summary>
-        private double getValue(object input)
+        private double toCalculationUnit(object input)
         {
             if (input == null)
             {
@@ -184,7 +184,7 @@ namespace BRINEBEX.Vap.Web.Controls
         private void restoreCurrentValue()
         {
             // A missing or unreadable session entry becomes double.MinValue, the same "no value"
-            // sentinel used by getValue.
+            // sentinel used by toCalculationUnit.
             double sessionValue = ConvertHelper.ToDouble(Session[sessionKey], double.MinValue);
 
             // Wenn das Value-Property keinen Wert hat, dann wird der Wert wie folgt restored:
@@ -199,7 +199,7 @@ namespace BRINEBEX.Vap.Web.Controls
                     return;
                 }
 
-                // The session value wins over DefaultValue. Either one passes through setValue
+                // The session value wins over DefaultValue. Either one passes through toDisplayUnit
                 // into the display unit.
                 Value = sessionValue == double.MinValue ? DefaultValue : sessionValue;
             }
@@ -380,11 +380,11 @@ namespace BRINEBEX.Vap.Web.Controls
         {
             get
             {
-                return getValue(ASPxSpinEditValue.Value);
+                return toCalculationUnit(ASPxSpinEditValue.Value);
             }
             set
             {
-                ASPxSpinEditValue.Value = setValue(value);
+                ASPxSpinEditValue.Value = toDisplayUnit(value);
             }
         }
 
@@ -447,13 +447,13 @@ namespace BRINEBEX.Vap.Web.Controls
         {
             get
             {
-                return getValue(ASPxSpinEditValue.MinValue);
+                return toCalculationUnit(ASPxSpinEditValue.MinValue);
             }
             set
             {
                 // The given limit is in calculation units and is converted to display units before
                 // being set on the editor. Setting it clamps the current value immediately.
-                ASPxSpinEditValue.MinValue = ConvertHelper.ToDecimal(setValue(value));
+                ASPxSpinEditValue.MinValue = ConvertHelper.ToDecimal(toDisplayUnit(value));
                 validateCorrectCurrentValueWithMinValue();
             }
         }
@@ -462,13 +462,13 @@ namespace BRINEBEX.Vap.Web.Controls
         {
             get
             {
-                return getValue(ASPxSpinEditValue.MaxValue);
+                return toCalculationUnit(ASPxSpinEditValue.MaxValue);
             }
             set
             {
                 // The max is rounded down to DecimalPlaces first, so the editor cannot show a
                 // maximum above the real limit. For example, 9.876 with 2 places becomes 9.87.
-                ASPxSpinEditValue.MaxValue = ConvertHelper.ToDecimal(setValue(CalculationManager.RoundDown(value, DecimalPlaces)));
+                ASPxSpinEditValue.MaxValue = ConvertHelper.ToDecimal(toDisplayUnit(CalculationManager.RoundDown(value, DecimalPlaces)));
                 validateCorrectCurrentValueWithMaxValue();
             }
         }

@@ -58,7 +58,7 @@ namespace BRINEBEX.Vap.Web.ListItems
 		{
 			get
 			{
-				StrokeVolumeCollection s = new StrokeVolumeCollection();
+				StrokeVolumeCollection strokeVolumes = new StrokeVolumeCollection();
 				// When this returns null, the collection stays empty.
 				Article[] articles = Page.AppHost.DboManager.GetArticlesByArticleSizeAndProductGroup(Item.ProductGroupID, Item.Size);
 				if (articles != null)
@@ -133,12 +133,12 @@ namespace BRINEBEX.Vap.Web.ListItems
 						}
 						// Several articles with the same value each add an entry; nothing is
 						// removed as a duplicate.
-						s.Add(new StrokeVolume(Convert.ToDecimal(sv), disp, url));
+						strokeVolumes.Add(new StrokeVolume(Convert.ToDecimal(sv), disp, url));
 					}
 				}
 				// Sort by stroke volume value in ascending order
-				s.Sort((x, y) => x.Value.CompareTo(y.Value));				
-				return s;
+				strokeVolumes.Sort((x, y) => x.Value.CompareTo(y.Value));				
+				return strokeVolumes;
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace BRINEBEX.Vap.Web.ListItems
 		{
 			get
 			{
-				List<string> s = new List<string>();
+				List<string> links = new List<string>();
 				if (Item.HasPredecessorSizes)
 				{
 					IEnumerable<ArticleSize> items;
@@ -175,11 +175,11 @@ namespace BRINEBEX.Vap.Web.ListItems
 						{
 							if (ps.Revision == null)
 							{
-								s.Add("<a href='" + qs.AllUrl + "'>" + ps.Size + "</a>");
+								links.Add("<a href='" + qs.AllUrl + "'>" + ps.Size + "</a>");
 							}
 							else
 							{
-								s.Add("<a href='" + qs.AllUrl + "'>" + ps.Size + " ("
+								links.Add("<a href='" + qs.AllUrl + "'>" + ps.Size + " ("
 								  + Page.AppHost.ResMan["Vap.General.RevisionKeyType_" + ps.Revision.RevisionKeyType]
 								  + " " + Page.AppHost.ResMan["Vap.General.RevisionKeyPart1"] + " " + ps.Revision.RevisionKey + ")</a>");
 							}
@@ -188,7 +188,7 @@ namespace BRINEBEX.Vap.Web.ListItems
 				}
 				// This returns an empty string when there are no predecessor sizes or every one
 				// was skipped.
-				return string.Join(" ", s);
+				return string.Join(" ", links);
 			}
 		}
 

@@ -32,11 +32,11 @@ namespace BRINEBEX.Vap.Web.ListItems
 		{
 			get
 			{
-				int dtID = Item.DocumentationTypeID;
-				bool result = dtID != _lastDocumentationTypeId;
+				int typeId = Item.DocumentationTypeID;
+				bool result = typeId != _lastDocumentationTypeId;
 				if (result)
 				{
-					_lastDocumentationTypeId = dtID;
+					_lastDocumentationTypeId = typeId;
 					_documentationItemCounter = 0;
 					return result;
 				}
@@ -106,19 +106,19 @@ namespace BRINEBEX.Vap.Web.ListItems
 		{
 			get
 			{
-				DocumentationFileLanguage[] ll = Item.LinkedLanguages;
-				if (ll != null)
+				DocumentationFileLanguage[] languages = Item.LinkedLanguages;
+				if (languages != null)
 				{
 					string links = string.Empty;
 					// Each language becomes its own link, separated by <br />. Only the language
 					// name is HTML-encoded.
-					foreach (DocumentationFileLanguage dl in ll)
+					foreach (DocumentationFileLanguage language in languages)
 					{
 						if (links.Length > 0)
 						{
 							links += "<br />";
 						}
-						links += "<a href=\"" + Item.AppHost.Settings.GetDocumentationFileUrl(dl.Filename) + "\" target=\"_blank\" extern=\"true\">" + dl.DocumentationLanguage.Name.HtmlEncode() + "</a>";
+						links += "<a href=\"" + Item.AppHost.Settings.GetDocumentationFileUrl(language.Filename) + "\" target=\"_blank\" extern=\"true\">" + language.DocumentationLanguage.Name.HtmlEncode() + "</a>";
 					}
 					return Caldedex.Vap.Runtime.BLL.Helper.HtmlHelper.ReplaceTilde(links);
 				}

@@ -36,18 +36,18 @@ namespace BRINEBEX.Vap.Web.Master
             this.LinkCssVap.Href = VersionCssUrl("~/Content/Css/vap.min.css");
             this.LinkCssDxMenu.Href = VersionCssUrl("~/Content/Css/dx-menu.min.css");
             this.LinkCssBootstrap.Href = VersionCssUrl("~/Content/Css/bootstrap-custom.min.css");
-            string IEBrowserCss = "";
+            string browserCss = "";
             if (Request.Browser.IsBrowser("InternetExplorer")|| Request.Browser.IsBrowser("IE")) 
             {
                 // IE gets a stylesheet per major version, for example "vap-ie11.min.css"; other
                 // browsers get one named after the lowercased browser name.
-                IEBrowserCss = "~/Content/Css/vap-ie" + Request.Browser.MajorVersion + ".min.css";            
+                browserCss = "~/Content/Css/vap-ie" + Request.Browser.MajorVersion + ".min.css";            
 		    } 
 		    else
             {
-                IEBrowserCss = "~/Content/Css/vap-" + HttpContext.Current.Request.Browser.Browser.ToLower() + ".min.css";
+                browserCss = "~/Content/Css/vap-" + HttpContext.Current.Request.Browser.Browser.ToLower() + ".min.css";
 		    }
-            this.LinkCssVapBrowser.Href = VersionCssUrl(IEBrowserCss);
+            this.LinkCssVapBrowser.Href = VersionCssUrl(browserCss);
 
         }
 

@@ -570,24 +570,24 @@ namespace BRINEBEX.Vap.Web.Pages
 
                 this.pmSuccessorArticles.Items.Clear();
 
-                foreach (var b in successorArticles)
+                foreach (var successor in successorArticles)
                 {
                     var qs = new QueryString(this);
 
                     // Alle Query-Strings entfernen, anschließend alle Werte für Nachfolgeartikel einfügen
                     qs.RemoveAllParameters();
 
-                    qs["ItemObjectID"] = this.AppHost.Settings.Menu.GetObjectIdByArticle(b);
-                    qs["Size"] = b.Size;
-                    qs["ProductID"] = b.ID.ToString();
+                    qs["ItemObjectID"] = this.AppHost.Settings.Menu.GetObjectIdByArticle(successor);
+                    qs["Size"] = successor.Size;
+                    qs["ProductID"] = successor.ID.ToString();
 
                     // Articles with no matching menu object get no link entry.
                     if (qs["ItemObjectID"] != null)
                     {
                         this.pmSuccessorArticles.Items.Add(
                             new DevExpress.Web.ASPxMenu.MenuItem(
-                                b.GetEffectiveDisplayName(this.SelectedRefrigerantAshrae),
-                                b.ID.ToString(),
+                                successor.GetEffectiveDisplayName(this.SelectedRefrigerantAshrae),
+                                successor.ID.ToString(),
                                 null,
                                 qs.AllUrl));
                     }
@@ -628,13 +628,11 @@ namespace BRINEBEX.Vap.Web.Pages
 
             if (couldBeExternalState)
             {
-                var hasSpecialMotor =
+                resetMotors =
                 FrequencyVoltagePair.DefaultPairs.Contains(
                     new FrequencyVoltagePair(
                         UserPageState.SelectedMotorFrequency.GetValueOrDefault(),
                         UserPageState.SelectedMotorVoltage.GetValueOrDefault()));
-
-                resetMotors = hasSpecialMotor;
             }
 
             double defaultFrequencyValue;

@@ -192,8 +192,7 @@ namespace BRINEBEX.Vap.Web.Pages
       {
          selectReferenceTemperature.DefaultValue = ReferenceTemperature.Evaporation.ToString();
 
-         var editionNorm = Defaults.GetAshrea(CurrentEffectiveProduct);            
-         DropDownListKM.DefaultValue = editionNorm;
+         DropDownListKM.DefaultValue = Defaults.GetAshrea(CurrentEffectiveProduct);
          // Only the default is refreshed here. The user's selection is kept unless a full reset
          // follows below.
          DropDownListKM.Reset(resetInputValue: false);
@@ -242,21 +241,21 @@ namespace BRINEBEX.Vap.Web.Pages
       {
          // A mapping for the selected norm is preferred, and the first mapping is the fallback. If
          // there is no mapping or no default condition at all, a ValidationException is thrown.
-         var defaultOperatingConditionMappings = CurrentDefaultOperatingConditionMappings?.Where(item => item.Norm == SelectedNorm.ToString()).FirstOrDefault();
-         if (defaultOperatingConditionMappings == null)
-            defaultOperatingConditionMappings = CurrentDefaultOperatingConditionMappings?.FirstOrDefault();
+         var defaultOperatingConditionMapping = CurrentDefaultOperatingConditionMappings?.Where(item => item.Norm == SelectedNorm.ToString()).FirstOrDefault();
+         if (defaultOperatingConditionMapping == null)
+            defaultOperatingConditionMapping = CurrentDefaultOperatingConditionMappings?.FirstOrDefault();
 
-         if (defaultOperatingConditionMappings?.DefaultCondition != null)
+         if (defaultOperatingConditionMapping?.DefaultCondition != null)
          {
 
-            setDefaultValues(defaultOperatingConditionMappings.DefaultCondition, resetToDefaultValues);
+            setDefaultValues(defaultOperatingConditionMapping.DefaultCondition, resetToDefaultValues);
             if (resetToDefaultValues)
             {
                // Each checkbox is checked when the mapping's own condition ID equals the ID stored
                // for that condition type.
-               CheckBoxDefaultOperatingCondition_Klima.Checked = defaultOperatingConditionMappings.K_VapDefaultOperatingConditionID == defaultOperatingConditionMappings.VapDefaultOperatingConditionID;
-               CheckBoxDefaultOperatingCondition_TK.Checked = defaultOperatingConditionMappings.TK_VapDefaultOperatingConditionID == defaultOperatingConditionMappings.VapDefaultOperatingConditionID;
-               CheckBoxDefaultOperatingCondition_NK.Checked = defaultOperatingConditionMappings.NK_VapDefaultOperatingConditionID == defaultOperatingConditionMappings.VapDefaultOperatingConditionID;
+               CheckBoxDefaultOperatingCondition_Klima.Checked = defaultOperatingConditionMapping.K_VapDefaultOperatingConditionID == defaultOperatingConditionMapping.VapDefaultOperatingConditionID;
+               CheckBoxDefaultOperatingCondition_TK.Checked = defaultOperatingConditionMapping.TK_VapDefaultOperatingConditionID == defaultOperatingConditionMapping.VapDefaultOperatingConditionID;
+               CheckBoxDefaultOperatingCondition_NK.Checked = defaultOperatingConditionMapping.NK_VapDefaultOperatingConditionID == defaultOperatingConditionMapping.VapDefaultOperatingConditionID;
 
                // The resulting selection is stored so that later requests without a reset can
                // restore the checkboxes from it.
@@ -270,9 +269,9 @@ namespace BRINEBEX.Vap.Web.Pages
             }
 
             // set tooltips
-            CheckBoxDefaultOperatingCondition_Klima.ToolTip = defaultOperatingConditionMappings.HasKCondition ? defaultOperatingConditionMappings.VapDefaultOperatingConditionK.ToolTip.Text : string.Empty;
-            CheckBoxDefaultOperatingCondition_TK.ToolTip = defaultOperatingConditionMappings.HasTKCondition ? defaultOperatingConditionMappings.VapDefaultOperatingConditionTK.ToolTip.Text : string.Empty;
-            CheckBoxDefaultOperatingCondition_NK.ToolTip = defaultOperatingConditionMappings.HasNKCondition ? defaultOperatingConditionMappings.VapDefaultOperatingConditionNK.ToolTip.Text : string.Empty;
+            CheckBoxDefaultOperatingCondition_Klima.ToolTip = defaultOperatingConditionMapping.HasKCondition ? defaultOperatingConditionMapping.VapDefaultOperatingConditionK.ToolTip.Text : string.Empty;
+            CheckBoxDefaultOperatingCondition_TK.ToolTip = defaultOperatingConditionMapping.HasTKCondition ? defaultOperatingConditionMapping.VapDefaultOperatingConditionTK.ToolTip.Text : string.Empty;
+            CheckBoxDefaultOperatingCondition_NK.ToolTip = defaultOperatingConditionMapping.HasNKCondition ? defaultOperatingConditionMapping.VapDefaultOperatingConditionNK.ToolTip.Text : string.Empty;
          }
          else
          {
@@ -342,19 +341,19 @@ namespace BRINEBEX.Vap.Web.Pages
             {
                // With norm None the first mapping of the previous product group is taken.
                // Otherwise the mapping matching the selected norm is taken.
-               var previousDefaultOperatingConditionMappings = (SelectedNorm == VapDefaultOperatingConditionNorm.None) ?
+               var previousDefaultOperatingConditionMapping = (SelectedNorm == VapDefaultOperatingConditionNorm.None) ?
                   AppHost.DboManager.GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(PreviousMenuStructureItem?.ProductGroups?.FirstOrDefault(), UserPageState.SelectedAshrea)?.FirstOrDefault() :
                   AppHost.DboManager.GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(PreviousMenuStructureItem?.ProductGroups?.FirstOrDefault(), UserPageState.SelectedAshrea)?.Where(item => item.Norm == SelectedNorm.ToString()).FirstOrDefault();
-               var newDefaultOperatingConditionMappings = (SelectedNorm == VapDefaultOperatingConditionNorm.None) ?
+               var newDefaultOperatingConditionMapping = (SelectedNorm == VapDefaultOperatingConditionNorm.None) ?
                   AppHost.DboManager.GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(CurrentEffectiveProduct.ProductGroup, SelectedRefrigerantAshrae)?.FirstOrDefault() :
                   AppHost.DboManager.GetVapDefaultOperatingConditionMappingsByProductGroupAndAshrae(CurrentEffectiveProduct.ProductGroup, SelectedRefrigerantAshrae)?.Where(item => item.Norm == SelectedNorm.ToString()).FirstOrDefault();
 
-               if (previousDefaultOperatingConditionMappings?.DefaultCondition != null &&
-                  newDefaultOperatingConditionMappings?.DefaultCondition != null)
+               if (previousDefaultOperatingConditionMapping?.DefaultCondition != null &&
+                  newDefaultOperatingConditionMapping?.DefaultCondition != null)
                {
                   // A reset is needed only when the default conditions of the previous and the new
                   // product group differ.
-                  _needResetToDefaultValue = !previousDefaultOperatingConditionMappings.DefaultCondition.Same(newDefaultOperatingConditionMappings.DefaultCondition);
+                  _needResetToDefaultValue = !previousDefaultOperatingConditionMapping.DefaultCondition.Same(newDefaultOperatingConditionMapping.DefaultCondition);
                }
                else
                {

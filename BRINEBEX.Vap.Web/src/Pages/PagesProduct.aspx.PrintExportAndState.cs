@@ -242,18 +242,18 @@ namespace BRINEBEX.Vap.Web.Pages
                 bool haveParts = printTemplate.Parts.Any();
                 // This flag is true only when earlier parts were already added. The operating
                 // limits part passes false.
-                PrintTemplatePart dimPart = new PrintTemplatePart("Templates.Print.print-part-PP.doc", haveParts);
-                dimPart.FieldMergingCallback = new ArticlePrintCallback(AppHost, args.OperationLimitImage);
-                DataTable dimTable = new DataTable("Data");
-                dimTable.Columns.Add("ProductPhoto");
-                dimTable.Columns.Add("ProductPhotoHint");
-                dimTable.Columns.Add("ProductPhotoFile");
+                PrintTemplatePart photoPart = new PrintTemplatePart("Templates.Print.print-part-PP.doc", haveParts);
+                photoPart.FieldMergingCallback = new ArticlePrintCallback(AppHost, args.OperationLimitImage);
+                DataTable photoTable = new DataTable("Data");
+                photoTable.Columns.Add("ProductPhoto");
+                photoTable.Columns.Add("ProductPhotoHint");
+                photoTable.Columns.Add("ProductPhotoFile");
                 // The hint column is null unless the photo is marked as similar, so the template
                 // omits the note.
-                dimTable.Rows.Add(args.ResMan["Vap.Product.Photo"], args.Article.ProductPhotoSimilar ? args.ResMan["Vap.ProductPhoto.Similar"] : null, args.Article.WebImageLargeFilename);
+                photoTable.Rows.Add(args.ResMan["Vap.Product.Photo"], args.Article.ProductPhotoSimilar ? args.ResMan["Vap.ProductPhoto.Similar"] : null, args.Article.WebImageLargeFilename);
 
-                dimPart.DataSources.Add(new PrintTemplateDatasource(dimTable, PrintTemplateDatasourceType.MailMergeCommand));
-                printTemplate.Parts.Add(dimPart);
+                photoPart.DataSources.Add(new PrintTemplateDatasource(photoTable, PrintTemplateDatasourceType.MailMergeCommand));
+                printTemplate.Parts.Add(photoPart);
             }
 
             #endregion
@@ -356,11 +356,11 @@ namespace BRINEBEX.Vap.Web.Pages
                 // The point is the evaporation pressure derived from t0 paired with the entered
                 // high pressure. It passes if it lies inside any one of the three application
                 // limit polygons.
-                bool ret1 = CalculationManager.IsPointInsidePolygon(x, y, CurrentCapacityData.ValidApplicationLimits);
-                bool ret2 = CalculationManager.IsPointInsidePolygon(x, y, CurrentCapacityData.ValidApplicationLimits1);
-                bool ret3 = CalculationManager.IsPointInsidePolygon(x, y, CurrentCapacityData.ValidApplicationLimits2);
+                bool insideLimits = CalculationManager.IsPointInsidePolygon(x, y, CurrentCapacityData.ValidApplicationLimits);
+                bool insideLimits1 = CalculationManager.IsPointInsidePolygon(x, y, CurrentCapacityData.ValidApplicationLimits1);
+                bool insideLimits2 = CalculationManager.IsPointInsidePolygon(x, y, CurrentCapacityData.ValidApplicationLimits2);
 
-                return ret1 || ret2 || ret3;
+                return insideLimits || insideLimits1 || insideLimits2;
             }
             return true;
         }
@@ -413,17 +413,17 @@ namespace BRINEBEX.Vap.Web.Pages
         {
             get
             {
-                string shash = SelectedSeprRefrigerantAshrae;
+                string seprAshrae = SelectedSeprRefrigerantAshrae;
 
                 // Same rule as CurrentCapacityData, but keyed on the separately selected
-                // refrigerant. The selection is read once into shash so the comparison and the
+                // refrigerant. The selection is read once into seprAshrae so the comparison and the
                 // load use the same value.
-                if (_seprCapacityData == null || _seprCapacityData.VapRefrigerant?.Ashrae != shash)
+                if (_seprCapacityData == null || _seprCapacityData.VapRefrigerant?.Ashrae != seprAshrae)
                 {
-                    if (string.IsNullOrWhiteSpace(shash))
+                    if (string.IsNullOrWhiteSpace(seprAshrae))
                         return null;
 
-                    _seprCapacityData = AppHost.DboManager.GetVapCapacityDataByArticleAndAshrae(CurrentEffectiveProduct.EffectiveVapArticle, shash);
+                    _seprCapacityData = AppHost.DboManager.GetVapCapacityDataByArticleAndAshrae(CurrentEffectiveProduct.EffectiveVapArticle, seprAshrae);
                 }
 
                 return _seprCapacityData.EffectiveVapCapacityData;
@@ -660,15 +660,15 @@ namespace BRINEBEX.Vap.Web.Pages
         {
             get
             {
-                object obj = Session["Page.Product.PageState"];
+                object state = Session["Page.Product.PageState"];
 
-                if (obj == null)
+                if (state == null)
                 {
                     // The page state is created on first access and stored in the session, so
                     // later reads always get an instance.
-                    obj = Session["Page.Product.PageState"] = new SessionPageState();
+                    state = Session["Page.Product.PageState"] = new SessionPageState();
                 }
-                return (SessionPageState)obj;
+                return (SessionPageState)state;
             }
         }
         #endregion

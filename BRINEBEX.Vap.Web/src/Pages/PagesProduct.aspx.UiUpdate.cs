@@ -265,24 +265,24 @@ namespace BRINEBEX.Vap.Web.Pages
                 // Starts true and is only ANDed down; a field takes part only if the default
                 // defines that value and the field is visible and not read-only, so hidden or
                 // locked fields never force a reset.
-                var resetOperCond = true;
+                var matchesDefault = true;
                 // Exact double equality: a value typed as -10.0 matches a default of -10, but any
                 // rounding in the spin edit keeps the defaults from counting as unchanged.
-                if (operCond.To.HasValue && ASPxSpinEditt0.Visible && ASPxSpinEditt0.ReadOnly == false) { resetOperCond &= ASPxSpinEditt0.DoubleValueRaw == operCond.To.Value; }
-                if (operCond.Tc.HasValue && ASPxSpinEdittc.Visible && ASPxSpinEdittc.ReadOnly == false) { resetOperCond &= ASPxSpinEdittc.DoubleValueRaw == operCond.Tc.Value; }
-                if (operCond.Phd.HasValue && ASPxSpinEditpHD.Visible && ASPxSpinEditpHD.ReadOnly == false) { resetOperCond &= ASPxSpinEditpHD.DoubleValueRaw == operCond.Phd.Value; }
-                if (operCond.Dtcu2.HasValue && ASPxSpinEditdtc2u.Visible && ASPxSpinEditdtc2u.ReadOnly == false) { resetOperCond &= ASPxSpinEditdtc2u.DoubleValueRaw == operCond.Dtcu2.Value; }
-                if (operCond.Frequency.HasValue && ASPxSpinEditFrequency1.Visible && ASPxSpinEditFrequency1.ReadOnly == false) { resetOperCond &= ASPxSpinEditFrequency1.DoubleValueRaw == operCond.Frequency.Value; }
-                if (operCond.Frequency.HasValue && ASPxSpinEditFrequency2.Visible && ASPxSpinEditFrequency2.ReadOnly == false) { resetOperCond &= ASPxSpinEditFrequency2.DoubleValueRaw == operCond.Frequency.Value; }
-                if (operCond.RotationSpeed.HasValue && ValueControlRotationSpeed.Visible && ValueControlRotationSpeed.ReadOnly == false) { resetOperCond &= ValueControlRotationSpeed.DoubleValueRaw == operCond.RotationSpeed.Value; }
-                if (operCond.Tga.HasValue && ASPxSpinEditTga.Visible && ASPxSpinEditTga.ReadOnly == false) { resetOperCond &= ASPxSpinEditTga.DoubleValueRaw == operCond.Tga.Value; }
-                if (operCond.Tle.HasValue && ASPxSpinEditTle.Visible && ASPxSpinEditTle.ReadOnly == false) { resetOperCond &= ASPxSpinEditTle.DoubleValueRaw == operCond.Tle.Value; }
-                if (operCond.Dtv1h.HasValue && ASPxSpinEdittV1.Visible && ASPxSpinEdittV1.ReadOnly == false) { resetOperCond &= ASPxSpinEdittV1.DoubleValueRaw == operCond.Dtv1h.Value; }
+                if (operCond.To.HasValue && ASPxSpinEditt0.Visible && ASPxSpinEditt0.ReadOnly == false) { matchesDefault &= ASPxSpinEditt0.DoubleValueRaw == operCond.To.Value; }
+                if (operCond.Tc.HasValue && ASPxSpinEdittc.Visible && ASPxSpinEdittc.ReadOnly == false) { matchesDefault &= ASPxSpinEdittc.DoubleValueRaw == operCond.Tc.Value; }
+                if (operCond.Phd.HasValue && ASPxSpinEditpHD.Visible && ASPxSpinEditpHD.ReadOnly == false) { matchesDefault &= ASPxSpinEditpHD.DoubleValueRaw == operCond.Phd.Value; }
+                if (operCond.Dtcu2.HasValue && ASPxSpinEditdtc2u.Visible && ASPxSpinEditdtc2u.ReadOnly == false) { matchesDefault &= ASPxSpinEditdtc2u.DoubleValueRaw == operCond.Dtcu2.Value; }
+                if (operCond.Frequency.HasValue && ASPxSpinEditFrequency1.Visible && ASPxSpinEditFrequency1.ReadOnly == false) { matchesDefault &= ASPxSpinEditFrequency1.DoubleValueRaw == operCond.Frequency.Value; }
+                if (operCond.Frequency.HasValue && ASPxSpinEditFrequency2.Visible && ASPxSpinEditFrequency2.ReadOnly == false) { matchesDefault &= ASPxSpinEditFrequency2.DoubleValueRaw == operCond.Frequency.Value; }
+                if (operCond.RotationSpeed.HasValue && ValueControlRotationSpeed.Visible && ValueControlRotationSpeed.ReadOnly == false) { matchesDefault &= ValueControlRotationSpeed.DoubleValueRaw == operCond.RotationSpeed.Value; }
+                if (operCond.Tga.HasValue && ASPxSpinEditTga.Visible && ASPxSpinEditTga.ReadOnly == false) { matchesDefault &= ASPxSpinEditTga.DoubleValueRaw == operCond.Tga.Value; }
+                if (operCond.Tle.HasValue && ASPxSpinEditTle.Visible && ASPxSpinEditTle.ReadOnly == false) { matchesDefault &= ASPxSpinEditTle.DoubleValueRaw == operCond.Tle.Value; }
+                if (operCond.Dtv1h.HasValue && ASPxSpinEdittV1.Visible && ASPxSpinEdittV1.ReadOnly == false) { matchesDefault &= ASPxSpinEdittV1.DoubleValueRaw == operCond.Dtv1h.Value; }
                 // Dtv1h and Tv1 are both checked against the same field, so when a default carries
                 // both, they must be equal for the checkboxes to stay ticked.
-                if (operCond.Tv1.HasValue && ASPxSpinEdittV1.Visible && ASPxSpinEdittV1.ReadOnly == false) { resetOperCond &= ASPxSpinEdittV1.DoubleValueRaw == operCond.Tv1.Value; }
+                if (operCond.Tv1.HasValue && ASPxSpinEdittV1.Visible && ASPxSpinEdittV1.ReadOnly == false) { matchesDefault &= ASPxSpinEdittV1.DoubleValueRaw == operCond.Tv1.Value; }
 
-                if (resetOperCond == false)
+                if (matchesDefault == false)
                 {
                     CheckBoxDefaultOperatingCondition_Klima.Checked =
                     CheckBoxDefaultOperatingCondition_TK.Checked =

@@ -1083,17 +1083,17 @@ namespace BRINEBEX.Vap.Web.Pages
             double tcMin = CalculationManager.GetSmallestTc(CurrentCapacityData);
             double tcMax = CalculationManager.GetLargestTc(CurrentCapacityData);
 
-            bool fi = CalculationManager.IsPointInsidePolygon(t0, tc, CurrentCapacityData.ValidApplicationLimits);
-            bool fg1 = CalculationManager.IsPointInsidePolygon(t0, tc, CurrentCapacityData.ValidApplicationLimits1);
-            bool fg2 = CalculationManager.IsPointInsidePolygon(t0, tc, CurrentCapacityData.ValidApplicationLimits2);
+            bool insideLimits = CalculationManager.IsPointInsidePolygon(t0, tc, CurrentCapacityData.ValidApplicationLimits);
+            bool insideLimits1 = CalculationManager.IsPointInsidePolygon(t0, tc, CurrentCapacityData.ValidApplicationLimits1);
+            bool insideLimits2 = CalculationManager.IsPointInsidePolygon(t0, tc, CurrentCapacityData.ValidApplicationLimits2);
 
             // Superheat is computed here: in temperature mode it is tV1 - t0, e.g. 5 - (-10) = 15
             // K. In overheat mode tV1 is already the superheat.
-            var tv1 = IsSuctionGasTemp ? ASPxSpinEdittV1.Value - ASPxSpinEditt0.Value : ASPxSpinEdittV1.Value;
-            if (fi)
+            var superheat = IsSuctionGasTemp ? ASPxSpinEdittV1.Value - ASPxSpinEditt0.Value : ASPxSpinEdittV1.Value;
+            if (insideLimits)
             {
                 // Inside the main field, R744 still warns below 10 K superheat.
-                if (SelectedRefrigerantAshrae == "R744" && tv1 < 10)
+                if (SelectedRefrigerantAshrae == "R744" && superheat < 10)
                 {
                     MessageControl.AddMessage(string.Format(ResMan["Vap.Product.WarnMinOverheat"], 10));
                 }
@@ -1102,26 +1102,26 @@ namespace BRINEBEX.Vap.Web.Pages
             {
                 // Outside the main field, the general warning appears only when the point lies in
                 // neither extended field. The extended fields show their own legend text instead.
-                if (!fg1 && !fg2)
+                if (!insideLimits1 && !insideLimits2)
                 {
                     MessageControl.AddMessage(ResMan["Vap.Product.WarnOperationLimits"]);
                 }
 
-                if (fg1 && CurrentCapacityData.LegendTextID2 > 0)
+                if (insideLimits1 && CurrentCapacityData.LegendTextID2 > 0)
                 {
                     var text = CurrentCapacityData.LegendText2.Text.Trim().Trim('*');
                     // The legend text of field 1 is shown only when the superheat is 20 K or more,
                     // if that text has the condition "toh<20K". Otherwise it is always shown.
                     if (text.Contains("toh<20K"))
                     {
-                        if (tv1 >= 20)
+                        if (superheat >= 20)
                             MessageControl.AddMessage(text);
                     }
                     else
                         MessageControl.AddMessage(text);
                 }
                 // Field 2's text appears only when the point is not already in field 1.
-                if (!fg1 && fg2 && CurrentCapacityData.LegendTextID3 > 0)
+                if (!insideLimits1 && insideLimits2 && CurrentCapacityData.LegendTextID3 > 0)
                 {
                     MessageControl.AddMessage(CurrentCapacityData.LegendText3.Text.Trim().Trim('*'));
                 }
@@ -1271,11 +1271,11 @@ namespace BRINEBEX.Vap.Web.Pages
         {
             // create the struct needed for calculation
 
-            using (var cp = CalculationManager.GetCalculationProvider(CurrentEffectiveProduct, AppHost))
+            using (var provider = CalculationManager.GetCalculationProvider(CurrentEffectiveProduct, AppHost))
             {
                 var calcParams = getCalculationParameters();
                 // perform actual calculation
-                var results = cp.Calculate(calcParams);
+                var results = provider.Calculate(calcParams);
 
                 validateParameters(results);
                 validateResults(results);
@@ -2322,7 +2322,7 @@ namespace BRINEBEX.Vap.Web.Pages
         /// </summary>
         private void checkIfDefaultsAreAutomaticallyCorrected()
         {
-            var condition =
+            var mapping =
                 CurrentDefaultOperatingConditionMappings?.FirstOrDefault(item => item.Norm == SelectedNorm.ToString()) ??
                 CurrentDefaultOperatingConditionMappings?.FirstOrDefault();
 
@@ -2332,17 +2332,17 @@ namespace BRINEBEX.Vap.Web.Pages
             // later block overwrites selectedCondition.
             if (CheckBoxDefaultOperatingCondition_Klima.Checked)
             {
-                selectedCondition = condition?.VapDefaultOperatingConditionK;
+                selectedCondition = mapping?.VapDefaultOperatingConditionK;
             }
 
             if (CheckBoxDefaultOperatingCondition_TK.Checked)
             {
-                selectedCondition = condition?.VapDefaultOperatingConditionTK;
+                selectedCondition = mapping?.VapDefaultOperatingConditionTK;
             }
 
             if (CheckBoxDefaultOperatingCondition_NK.Checked)
             {
-                selectedCondition = condition?.VapDefaultOperatingConditionNK;
+                selectedCondition = mapping?.VapDefaultOperatingConditionNK;
             }
 
             if (selectedCondition != null)
@@ -2957,14 +2957,14 @@ namespace BRINEBEX.Vap.Web.Pages
         {
             if (IsTranscriticalCompressor && CheckBoxOptimalpHD.Checked)
             {
-                double t0 = Formula.CO2.po(SelectedRefrigerantAshrae, ASPxSpinEditt0.Value);
-                double t = ASPxSpinEditpHD.Value;
+                double p0 = Formula.CO2.po(SelectedRefrigerantAshrae, ASPxSpinEditt0.Value);
+                double pHd = ASPxSpinEditpHD.Value;
 
-                bool fi = CalculationManager.IsPointInsidePolygon(t0, t, CurrentCapacityData.ValidApplicationLimits);
-                bool fg1 = CalculationManager.IsPointInsidePolygon(t0, t, CurrentCapacityData.ValidApplicationLimits1);
-                bool fg2 = CalculationManager.IsPointInsidePolygon(t0, t, CurrentCapacityData.ValidApplicationLimits2);
+                bool insideLimits = CalculationManager.IsPointInsidePolygon(p0, pHd, CurrentCapacityData.ValidApplicationLimits);
+                bool insideLimits1 = CalculationManager.IsPointInsidePolygon(p0, pHd, CurrentCapacityData.ValidApplicationLimits1);
+                bool insideLimits2 = CalculationManager.IsPointInsidePolygon(p0, pHd, CurrentCapacityData.ValidApplicationLimits2);
 
-                return fi || fg1 || fg2;
+                return insideLimits || insideLimits1 || insideLimits2;
             }
             return true;
         }

@@ -388,7 +388,7 @@ namespace BRINEBEX.Vap.Web.Pages {
 		}
 
 		private bool doSelectProductGroups(string[] selectedProductGroups) {
-			bool noneSelected = false;
+			bool anySelected = false;
 
 			// Preselect shortListItems
 			if (selectedProductGroups != null) {
@@ -404,16 +404,14 @@ namespace BRINEBEX.Vap.Web.Pages {
 									.Where(
 										cbItem => selectedProductGroups.Any(id => id == new SelectedProductGroupItem(cbItem.Value).ProductGroupObjectId))
 									) {
-									// The flag becomes true as soon as one box is checked, so
-									// despite its name it means "at least one selected".
-									cbItem.Selected = noneSelected = true;
+									cbItem.Selected = anySelected = true;
 								}
 							}
 						}
 					}
 				}
 			}
-			return noneSelected;
+			return anySelected;
 		}
 
 		private void doSearch() {
@@ -421,20 +419,20 @@ namespace BRINEBEX.Vap.Web.Pages {
 
 			// double.MinValue marks Phd and Tg2 as not set for subcritical runs; only the
 			// transcritical branch fills them from the spin edits.
-			double tc = double.MinValue;
-			double hd = double.MinValue;
-			double tc2 = 0;
+			double highPressure = double.MinValue;
+			double tga = double.MinValue;
+			double condensingTemperature = 0;
 
 			if (isTranscritical) {
-				tc = ASPxSpinEditVarParam1.Value;
-				hd = ASPxSpinEditTga.Value;
+				highPressure = ASPxSpinEditVarParam1.Value;
+				tga = ASPxSpinEditTga.Value;
 
-				// Above the critical pressure there is no saturation temperature, so tc2 becomes
+				// Above the critical pressure there is no saturation temperature, so condensingTemperature becomes
 				// double.MinValue as a marker; below it the high pressure is turned into its
 				// saturation temperature.
-				tc2 = tc > CO2.pKrit(SelectedRefrigerantAshrae) ? double.MinValue : CO2.t(SelectedRefrigerantAshrae, tc);
+				condensingTemperature = highPressure > CO2.pKrit(SelectedRefrigerantAshrae) ? double.MinValue : CO2.t(SelectedRefrigerantAshrae, highPressure);
 			} else {
-				tc2 = ASPxSpinEditVarParam1.Value;
+				condensingTemperature = ASPxSpinEditVarParam1.Value;
 			}
 
 			if (SelectedProductGroups != null)
@@ -451,7 +449,7 @@ namespace BRINEBEX.Vap.Web.Pages {
 									AppHost = AppHost, Compressor = product, CapacityData = vapCapacityData.EffectiveVapCapacityData,
 									Motor = product.EffectiveVapArticle.DefaultVapMotor, RefrigerantAshrae = SelectedRefrigerantAshrae, Frequency1 = SelectedFrequency,
 									Frequency2 = SelectedFrequency, FrequencyMotor = SelectedFrequency, RotationSpeed = SelectedRotationSpeed, Voltage1 = 400,
-									Voltage2 = 400, VoltageMotor = 400, To = ASPxSpinEditT0.Value, Tc = tc2, Tle = tc2, Phd = tc, Tg2 = hd,
+									Voltage2 = 400, VoltageMotor = 400, To = ASPxSpinEditT0.Value, Tc = condensingTemperature, Tle = condensingTemperature, Phd = highPressure, Tg2 = tga,
 									Tv1 = ASPxSpinEditTv1.Value, Dtc2u = ASPxSpinEditDtc2u.Value, IsDto2h100P = true,
 									IsSuctionGasTemp = IsSuctionGasTemp, ReferenceTemperature = SelectedReferenceTemperature
 								};

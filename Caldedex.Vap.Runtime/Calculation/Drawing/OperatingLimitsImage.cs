@@ -208,7 +208,7 @@ namespace Caldedex.Vap.Calculation.Drawing
         {
             using (var grid = new Pen(Color.Gainsboro))
             using (var axis = new Pen(Color.DimGray))
-            using (var text = new SolidBrush(Color.Black))
+            using (var textBrush = new SolidBrush(Color.Black))
             using (var center = new StringFormat { Alignment = StringAlignment.Center })
             using (var right = new StringFormat { Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center })
             {
@@ -218,7 +218,7 @@ namespace Caldedex.Vap.Calculation.Drawing
                     var x = plot.Left + plot.Width * i / n;
                     g.DrawLine(grid, x, plot.Top, x, plot.Bottom);
                     g.DrawLine(axis, x, plot.Bottom, x, plot.Bottom + 4);
-                    g.DrawString(label(xs[0] + i * xs[2]), font, text, x, plot.Bottom + 6, center);
+                    g.DrawString(label(xs[0] + i * xs[2]), font, textBrush, x, plot.Bottom + 6, center);
                 }
                 n = (int)Math.Round((ys[1] - ys[0]) / ys[2]);
                 for (var i = 0; i <= n; i++)
@@ -226,15 +226,15 @@ namespace Caldedex.Vap.Calculation.Drawing
                     var y = plot.Bottom - plot.Height * i / n;
                     g.DrawLine(grid, plot.Left, y, plot.Right, y);
                     g.DrawLine(axis, plot.Left - 4, y, plot.Left, y);
-                    g.DrawString(label(ys[0] + i * ys[2]), font, text, plot.Left - 6, y, right);
+                    g.DrawString(label(ys[0] + i * ys[2]), font, textBrush, plot.Left - 6, y, right);
                 }
                 g.DrawRectangle(axis, plot.Left, plot.Top, plot.Width, plot.Height);
 
-                g.DrawString(xCaption, font, text, plot.Left + plot.Width / 2, plot.Bottom + 26, center);
+                g.DrawString(xCaption, font, textBrush, plot.Left + plot.Width / 2, plot.Bottom + 26, center);
                 var state = g.Save();
                 g.TranslateTransform(plot.Left - 52, plot.Top + plot.Height / 2);
                 g.RotateTransform(-90);
-                g.DrawString(yCaption, font, text, 0, 0, center);
+                g.DrawString(yCaption, font, textBrush, 0, 0, center);
                 g.Restore(state);
             }
         }

@@ -21,10 +21,10 @@ namespace Zeta.EnterpriseLibrary.Web
         public QueryString(string url)
         {
             url = url ?? string.Empty;
-            var hash = url.IndexOf('?');
-            _path = hash < 0 ? url : url.Substring(0, hash);
-            if (hash < 0) return;
-            foreach (var pair in url.Substring(hash + 1).Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+            var queryStart = url.IndexOf('?');
+            _path = queryStart < 0 ? url : url.Substring(0, queryStart);
+            if (queryStart < 0) return;
+            foreach (var pair in url.Substring(queryStart + 1).Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var eq = pair.IndexOf('=');
                 var name = HttpUtility.UrlDecode(eq < 0 ? pair : pair.Substring(0, eq));

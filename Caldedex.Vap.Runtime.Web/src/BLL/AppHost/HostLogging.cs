@@ -29,9 +29,9 @@ namespace Caldedex.Vap.Runtime.Web.BLL.AppHost
             LogCentral.Current.LogError(ex);
         }
 
-        public void LogWarning(string message, Exception oe)
+        public void LogWarning(string message, Exception exception)
         {
-            LogCentral.Current.LogWarn(message, oe);
+            LogCentral.Current.LogWarn(message, exception);
         }
     
 
@@ -40,9 +40,9 @@ namespace Caldedex.Vap.Runtime.Web.BLL.AppHost
             LogCentral.Current.LogDebug(message);
         }
 
-        public void LogError(string message, Exception oe)
+        public void LogError(string message, Exception exception)
         {
-            LogCentral.Current.LogError(message, oe);
+            LogCentral.Current.LogError(message, exception);
         }
     }
 }

@@ -36,10 +36,10 @@ namespace Caldedex.Vap.Runtime.Web.UI.Base
         {
             // The bitmap size does not limit the measurement; it only supplies a Graphics surface
             // for MeasureString.
-            using (var b = new Bitmap(500, 200)) // put bitmap inside a using to dispose the it when only its size is needed
+            using (var bitmap = new Bitmap(500, 200)) // put bitmap inside a using to dispose the it when only its size is needed
             {
-                var g = Graphics.FromImage(b);
-                var sizeOfText = g.MeasureString(text, font);
+                var graphics = Graphics.FromImage(bitmap);
+                var sizeOfText = graphics.MeasureString(text, font);
                 // The width is in pixels at the bitmap's resolution and includes MeasureString's
                 // default padding.
                 return sizeOfText.Width;

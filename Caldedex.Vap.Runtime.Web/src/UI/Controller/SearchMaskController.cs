@@ -45,17 +45,17 @@ namespace Caldedex.Vap.Runtime.Web.UI.Controller
         /// </summary>
         public List<Double> GetFrequencyListValues(Article article)
         {
-            List<Double> frequenceyDataValue = new List<Double>();
+            List<Double> frequencies = new List<Double>();
             VapMotor vapMotor = article.DefaultVapMotor;
             if (vapMotor != null)
             {
-                if (!frequenceyDataValue.Contains(vapMotor.VoltageShort1_F) && vapMotor.VoltageShort1_F > 0)
-                    frequenceyDataValue.Add(vapMotor.VoltageShort1_F);
-                if (!frequenceyDataValue.Contains(vapMotor.VoltageShort2_F) && vapMotor.VoltageShort2_F > 0)
-                    frequenceyDataValue.Add(vapMotor.VoltageShort2_F);
+                if (!frequencies.Contains(vapMotor.VoltageShort1_F) && vapMotor.VoltageShort1_F > 0)
+                    frequencies.Add(vapMotor.VoltageShort1_F);
+                if (!frequencies.Contains(vapMotor.VoltageShort2_F) && vapMotor.VoltageShort2_F > 0)
+                    frequencies.Add(vapMotor.VoltageShort2_F);
             }
 
-            return frequenceyDataValue;
+            return frequencies;
         }
 
         /// <summary>

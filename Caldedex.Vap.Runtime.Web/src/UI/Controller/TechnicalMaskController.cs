@@ -63,14 +63,14 @@ namespace Caldedex.Vap.Runtime.Web.UI.Controller
         {
             get
             {
-                bool allow = this.View.AppHost.Settings.IsMobileVersion || IsTwoStageCompressor ||
+                bool locked = this.View.AppHost.Settings.IsMobileVersion || IsTwoStageCompressor ||
                    (_view.CurrentEffectiveProduct.IsCO2TArticle && (_view.CurrentEffectiveProduct.Size != ArticleSize.Wellknown.HGX34 && _view.CurrentEffectiveProduct.Size != ArticleSize.Wellknown.HGX46)) ||
                     IsOpenCompressor || _view.CurrentEffectiveProduct.IsAtexArticle || _view.CurrentEffectiveProduct.Size == "HA4" || _view.CurrentEffectiveProduct.Size == "HA5" ||
                     _view.CurrentEffectiveProduct.Size == "HA6" || _view.CurrentEffectiveProduct.Size == "DHA4" || _view.CurrentEffectiveProduct.Size == "DHA5" || _view.CurrentEffectiveProduct.Size == "DHA6" ||
                     _view.CurrentEffectiveProduct.Size == "SHA4" || _view.CurrentEffectiveProduct.Size == "SHA5" || _view.CurrentEffectiveProduct.Size == "SHA6" || _view.CurrentEffectiveProduct.Size == "SHGZ7" ||
                     _view.CurrentEffectiveProduct.Size == "SHGZX7";
 
-                return !allow;
+                return !locked;
             }
         }
 
@@ -83,7 +83,7 @@ namespace Caldedex.Vap.Runtime.Web.UI.Controller
             {
                 // && binds tighter than ||, so the mobile check only applies to non-HR
                 // compressors; the result is inverted, so a match disables the option.
-                var allow = this.View.AppHost.Settings.IsMobileVersion && !_view.CurrentEffectiveProduct.IsHrCompressor ||
+                var fixedFrequency = this.View.AppHost.Settings.IsMobileVersion && !_view.CurrentEffectiveProduct.IsHrCompressor ||
                     (_view.CurrentEffectiveProduct.IsCO2TArticle && (_view.CurrentEffectiveProduct.Size != ArticleSize.Wellknown.HGX34 && _view.CurrentEffectiveProduct.Size != ArticleSize.Wellknown.HGX46 &&
                         _view.CurrentEffectiveProduct.Size != ArticleSize.Wellknown.HRX40 && _view.CurrentEffectiveProduct.Size != ArticleSize.Wellknown.HRX60)) ||
                     (IsTwoStageCompressor && !IsOpenCompressor) || _view.CurrentEffectiveProduct.Size == "HA4" || _view.CurrentEffectiveProduct.Size == "HA5" ||
@@ -92,7 +92,7 @@ namespace Caldedex.Vap.Runtime.Web.UI.Controller
                      _view.CurrentEffectiveProduct.Size == "SHGZX7";
 
 
-                return !allow;
+                return !fixedFrequency;
             }
         }
 
@@ -226,23 +226,23 @@ namespace Caldedex.Vap.Runtime.Web.UI.Controller
         /// </summary>
         public List<Double> GetFrequencyListValues(out Double defaultF)
         {
-            List<Double> frequenceyDataValue = new List<Double>();
+            List<Double> frequencies = new List<Double>();
             defaultF = 50;
             if (Motors != null)
             {
                 foreach (VapMotor vapMotor in Motors)
                 {
-                    if (!frequenceyDataValue.Contains(vapMotor.VoltageShort1_F) && vapMotor.VoltageShort1_F > 0)
-                        frequenceyDataValue.Add(vapMotor.VoltageShort1_F);
-                    if (!frequenceyDataValue.Contains(vapMotor.VoltageShort2_F) && vapMotor.VoltageShort2_F > 0)
-                        frequenceyDataValue.Add(vapMotor.VoltageShort2_F);
+                    if (!frequencies.Contains(vapMotor.VoltageShort1_F) && vapMotor.VoltageShort1_F > 0)
+                        frequencies.Add(vapMotor.VoltageShort1_F);
+                    if (!frequencies.Contains(vapMotor.VoltageShort2_F) && vapMotor.VoltageShort2_F > 0)
+                        frequencies.Add(vapMotor.VoltageShort2_F);
                     if (vapMotor.IsDefault)
                         defaultF = vapMotor.VoltageShort1_F;
                 }
             }
 
        
-            return frequenceyDataValue;
+            return frequencies;
         }
 
         /// <summary>
@@ -326,21 +326,21 @@ namespace Caldedex.Vap.Runtime.Web.UI.Controller
         {
             var results = this.View.AppHost.DboManager.GetDistinctVapRefrigerantsByArticleID(_view.CurrentEffectiveProduct.EffectiveVapArticle.ID);
             // Results may be null; ?. keeps a null result flowing through the filters.
-            var tmp = results?.OrderBy(item => item.RawNumber).ThenBy(item => item.RawVariation).ToArray();
+            var sorted = results?.OrderBy(item => item.RawNumber).ThenBy(item => item.RawVariation).ToArray();
 
             // The menu item's ashrae filter takes precedence over the global visible refrigerant
             // setting.
             if (this.View.CurrentMenuStructureItem != null && this.View.CurrentMenuStructureItem.VisibleAshraes.Any())
             {
                 //only ASHRAES of current StructureItem
-                return tmp?.Where(item => this.View.CurrentMenuStructureItem.VisibleAshraes.Contains(item.Ashrae)).ToArray();
+                return sorted?.Where(item => this.View.CurrentMenuStructureItem.VisibleAshraes.Contains(item.Ashrae)).ToArray();
             }
 
             if (this.View.AppHost.Settings.VisibleRefrigerants != null && this.View.AppHost.Settings.VisibleRefrigerants.Any())
             {
-                return tmp?.Where(item => this.View.AppHost.Settings.VisibleRefrigerants.Contains(item.Ashrae)).ToArray();
+                return sorted?.Where(item => this.View.AppHost.Settings.VisibleRefrigerants.Contains(item.Ashrae)).ToArray();
             }
-            return tmp;
+            return sorted;
         }
 
         public VapRefrigerant[] GetSeprRelevantRefrigerantListValues()

@@ -32,10 +32,10 @@ namespace Caldedex.Vap.Runtime.BLL.Base.AppHost
     {
         void LogInfo(string message);
         void LogWarning(string message);
-        void LogWarning(string message, System.Exception oe);
+        void LogWarning(string message, System.Exception exception);
         void LogError(string message);
         void LogError(System.Exception ex);
-        void LogError(string message, System.Exception oe);
+        void LogError(string message, System.Exception exception);
         void LogDebug(string message);
     }
 }
