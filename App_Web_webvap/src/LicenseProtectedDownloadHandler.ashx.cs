@@ -5,7 +5,6 @@ using System.Net;
 using System.Web;
 using System.Web.SessionState;
 using Caldedex.Vap.Runtime.BLL.Base;
-using Caldedex.Vap.Runtime.DAL.Base;
 using Caldedex.Vap.Runtime.DAL.Objects.Article;
 using Caldedex.Vap.Runtime.Web.UI.Base;
 using log4net;
@@ -94,7 +93,7 @@ public class LicenseProtectedDownloadHandler : HttpHandlerBase, IHttpHandler, IR
                     logger.Info(string.Format("Datei '{0}' aus dem Artikel '{1} ({2})' wurde von '{3}' heruntergeladen.",
                         article.ThreeDModelFilename,
                         article.GetEffectiveDisplayName(null),
-                        ((DboBase)article).ID,
+                        article.ID,
                         getIpAddress()));
                 }
                 else

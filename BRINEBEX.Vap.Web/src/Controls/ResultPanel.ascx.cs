@@ -224,9 +224,7 @@ namespace BRINEBEX.Vap.Web.Controls
         /// </summary>
         private void setPanelMode()
         {
-            var mode = Mode;
-
-            switch (mode)
+            switch (Mode)
             {
                 case PanelMode.Duplex:
                     MultiviewResults.ActiveViewIndex = 1;
@@ -288,7 +286,7 @@ namespace BRINEBEX.Vap.Web.Controls
 
             set
             {
-                this.ViewState["Controls_ResultPanel.Mode"] = (PanelMode)value;
+                this.ViewState["Controls_ResultPanel.Mode"] = value;
             }
         }
 

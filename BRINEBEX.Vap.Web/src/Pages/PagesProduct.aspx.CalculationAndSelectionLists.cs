@@ -309,7 +309,7 @@ namespace BRINEBEX.Vap.Web.Pages
             // The seasonal rating uses fixed settings: superheat on the suction gas temperature,
             // the 100% flag and no power regulation. Grid frequency and voltage are taken from the
             // motor selection.
-            var param = new BRINEBEX.Vap.SEPR.BLL.CalculationParametersSepr
+            return new BRINEBEX.Vap.SEPR.BLL.CalculationParametersSepr
             {
                 Compressor = this.CurrentEffectiveProduct,
                 CapacityData = this.CurrentSeprCapacityData,
@@ -327,8 +327,6 @@ namespace BRINEBEX.Vap.Web.Pages
                 Application = this.SelectedSeprApplication,
                 PowerRegulation = false
             };
-
-            return param;
         }
 
         private void calculate()
@@ -337,9 +335,7 @@ namespace BRINEBEX.Vap.Web.Pages
             // calculation.
             using (var provider = CalculationManager.GetCalculationProvider(this.CurrentEffectiveProduct, this.AppHost))
             {
-                var parms = this.getCalculationParameters();
-
-                var results = provider.Calculate(parms);
+                var results = provider.Calculate(this.getCalculationParameters());
                 // Warnings are added before the controls are filled, and the controls are filled
                 // even when warnings were raised.
                 this.validateParameters(results);
@@ -363,9 +359,7 @@ namespace BRINEBEX.Vap.Web.Pages
 
                 using (BRINEBEX.Vap.RuntimeSepr.BLL.CalculationProvider.SEPR provider = new BRINEBEX.Vap.RuntimeSepr.BLL.CalculationProvider.SEPR(this.AppHost))
                 {
-                    var parms = this.getSeprCalculationParameters();
-
-                    var results = provider.Calculate(parms);
+                    var results = provider.Calculate(this.getSeprCalculationParameters());
 
                     this.fillSeprControlsFromResult(results);
                 }
@@ -410,7 +404,7 @@ namespace BRINEBEX.Vap.Web.Pages
             // the numbering.
             for (var i = 0; i < results.RatingPoints.Count; i++)
             {
-                var ratingPoint = (BRINEBEX.Vap.SEPR.DAL.RatingPoint)results.RatingPoints[i];
+                var ratingPoint = results.RatingPoints[i];
                 if (ratingPoint != null && ratingPoint.IsVisibleExt(CurrentSeprCalculation))
                 {
                     url["yValue" + i.ToString()] = ratingPoint.Tc.ToString(CultureInfo.InvariantCulture);

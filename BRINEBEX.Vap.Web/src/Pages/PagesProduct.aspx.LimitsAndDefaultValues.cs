@@ -221,18 +221,18 @@ namespace BRINEBEX.Vap.Web.Pages
          {
             // The range controls show the span of the capacity data axes: the smallest and largest
             // t0 and tc axis positions.
-            RangeControlTo.ValueMin = (double)CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.T0AxisPositions);
-            RangeControlTo.ValueMax = (double)CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.T0AxisPositions);
+            RangeControlTo.ValueMin = CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.T0AxisPositions);
+            RangeControlTo.ValueMax = CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.T0AxisPositions);
 
-            RangeControlTc.ValueMin = (double)CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.TcAxisPositions);
-            RangeControlTc.ValueMax = (double)CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.TcAxisPositions);
+            RangeControlTc.ValueMin = CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.TcAxisPositions);
+            RangeControlTc.ValueMax = CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.TcAxisPositions);
 
             if (IsTranscriticalCompressor)
             {
                // Transcritical products take the gas cooler range from the transcritical axis
                // group.
-               RangeControlTga.ValueMin = (double)CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataTranscriticalAxisGroup.TcAxisPositions);
-               RangeControlTga.ValueMax = (double)CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataTranscriticalAxisGroup.TcAxisPositions);
+               RangeControlTga.ValueMin = CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataTranscriticalAxisGroup.TcAxisPositions);
+               RangeControlTga.ValueMax = CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataTranscriticalAxisGroup.TcAxisPositions);
             }
          }
       }
@@ -375,16 +375,16 @@ namespace BRINEBEX.Vap.Web.Pages
          // Without capacity data the ranges keep their previous values.
          if (CurrentCapacityData != null)
          {
-            RangeControlTo.ValueMin = (double)CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.T0AxisPositions);
-            RangeControlTo.ValueMax = (double)CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.T0AxisPositions);
+            RangeControlTo.ValueMin = CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.T0AxisPositions);
+            RangeControlTo.ValueMax = CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.T0AxisPositions);
 
-            RangeControlTc.ValueMin = (double)CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.TcAxisPositions);
-            RangeControlTc.ValueMax = (double)CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.TcAxisPositions);
+            RangeControlTc.ValueMin = CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.TcAxisPositions);
+            RangeControlTc.ValueMax = CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataSubcriticalAxisGroup.TcAxisPositions);
 
             if (IsTranscriticalCompressor)
             {
-               RangeControlTga.ValueMin = (double)CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataTranscriticalAxisGroup.TcAxisPositions);
-               RangeControlTga.ValueMax = (double)CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataTranscriticalAxisGroup.TcAxisPositions);
+               RangeControlTga.ValueMin = CalculationManager.GetSmallestAxisValue(CurrentCapacityData.CapacityDataTranscriticalAxisGroup.TcAxisPositions);
+               RangeControlTga.ValueMax = CalculationManager.GetLargestAxisValue(CurrentCapacityData.CapacityDataTranscriticalAxisGroup.TcAxisPositions);
             }
          }
       }

@@ -331,8 +331,7 @@ namespace BRINEBEX.Vap.Web.Pages
                 Response.ContentType = "application/msword";
                 Response.AddHeader("content-disposition", "attachment; filename=" + ResMan["Vap.Product.TenderText"] + ".doc");
                 // ToArray returns the full content independent of the position after Save.
-                byte[] bytes = stream.ToArray();
-                Response.BinaryWrite(bytes);
+                Response.BinaryWrite(stream.ToArray());
                 Response.End();
             }
         }

@@ -1273,9 +1273,8 @@ namespace BRINEBEX.Vap.Web.Pages
 
             using (var provider = CalculationManager.GetCalculationProvider(CurrentEffectiveProduct, AppHost))
             {
-                var calcParams = getCalculationParameters();
                 // perform actual calculation
-                var results = provider.Calculate(calcParams);
+                var results = provider.Calculate(getCalculationParameters());
 
                 validateParameters(results);
                 validateResults(results);
@@ -2995,8 +2994,7 @@ namespace BRINEBEX.Vap.Web.Pages
                 Response.ContentType = "application/msword";
                 Response.AddHeader("content-disposition", "attachment; filename=" + ResMan["Vap.Product.TenderText"] + ".doc");
 
-                byte[] buffer = stream.ToArray();
-                Response.BinaryWrite(buffer);
+                Response.BinaryWrite(stream.ToArray());
                 Response.End();
             }
 

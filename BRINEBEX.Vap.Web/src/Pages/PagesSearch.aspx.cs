@@ -543,7 +543,7 @@ namespace BRINEBEX.Vap.Web.Pages {
 				if (tle > tleMax) {
 					NoSearchResultHints.AddMessage(string.Format(
 						ResMan["Vap.Product.WarnMaxAmbientTemp"],
-						((double) tleMax.ConvertTemperatureForDisplay(AppHost.Settings.GetUserTemperatureUnit())).ToString("N0"),
+						tleMax.ConvertTemperatureForDisplay(AppHost.Settings.GetUserTemperatureUnit()).ToString("N0"),
 						((Unit) Enum.Parse(typeof(Unit), AppHost.Settings.UserTemperatureUnit)).GetEnumDescription()
 					));
 				}
@@ -1361,7 +1361,7 @@ namespace BRINEBEX.Vap.Web.Pages {
 			} else if (previousDefaultOperatingConditionChecked == false) { // no selection by reset all is allowed
 				UserPageState.SelectedCondition = OperatingConditionType.Anwenderwerte;
 			}
-			((WebControl) senderControl).Focus();
+			senderControl.Focus();
 		}
 
 		private VapDefaultOperatingConditionMapping getDefaultCondition() {

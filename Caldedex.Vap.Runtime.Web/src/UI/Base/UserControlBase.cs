@@ -39,10 +39,9 @@ namespace Caldedex.Vap.Runtime.Web.UI.Base
             using (var bitmap = new Bitmap(500, 200)) // put bitmap inside a using to dispose the it when only its size is needed
             {
                 var graphics = Graphics.FromImage(bitmap);
-                var sizeOfText = graphics.MeasureString(text, font);
                 // The width is in pixels at the bitmap's resolution and includes MeasureString's
                 // default padding.
-                return sizeOfText.Width;
+                return graphics.MeasureString(text, font).Width;
             }
         }
 

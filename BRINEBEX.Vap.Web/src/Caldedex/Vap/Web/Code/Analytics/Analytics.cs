@@ -15,14 +15,12 @@ namespace Caldedex.Vap.Web.Code.Analytics
             {
                 // The full result is stored as JSON beside the compressor name and refrigerant for
                 // later querying.
-                var jsonResult = JsonConvert.SerializeObject(result);
-
                 var calculation = new Caldedex.Vap.Runtime.DAL.Objects.Analytics.Calculation(appHost)
                 {
                     SessionId = sessionId,
                     Compressor = result.UnderlyingParameters.Compressor.GetEffectiveDisplayName(result.UnderlyingParameters.RefrigerantAshrae),
                     RefrigerantAshrae = result.UnderlyingParameters.RefrigerantAshrae,
-                    CalculationResultsJson = jsonResult
+                    CalculationResultsJson = JsonConvert.SerializeObject(result)
                 };
 
                 calculation.Store();
