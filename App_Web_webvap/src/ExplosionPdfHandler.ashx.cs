@@ -23,7 +23,7 @@ public class ExplosionPdfHandler : HttpHandlerBase, IHttpHandler, IRequiresSessi
         // exists.
         if (!IsInsideFolder(imagePath, imagesFolder))
         {
-            context.Response.StatusCode = 404;
+            context.Response.StatusCode = (int)System.Net.HttpStatusCode.NotFound;
             context.Response.End();
             return;
         }

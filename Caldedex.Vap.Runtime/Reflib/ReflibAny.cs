@@ -85,7 +85,7 @@ namespace Caldedex.Vap.Reflib
         public static double SuperheatedDensity(string ashrae, double p, double t)
         {
             var dew = superheatedDewPoint(ashrae, p, t);
-            return VapourDensity(ashrae, dew) * (dew + 273.15) / (t + 273.15);
+            return VapourDensity(ashrae, dew) * (dew + Refrigerant.T0) / (t + Refrigerant.T0);
         }
 
         /// <summary>

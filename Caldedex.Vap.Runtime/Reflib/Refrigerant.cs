@@ -10,7 +10,7 @@ namespace Caldedex.Vap.Reflib
     /// </summary>
     internal sealed class Refrigerant
     {
-        private const double T0 = 273.15;
+        internal const double T0 = 273.15;
 
         private readonly double[] _dew, _bubble, _liquidDensity, _vapourDensity, _liquidEnthalpy;
         private readonly double _rhoCrit, _latentR, _latentN;

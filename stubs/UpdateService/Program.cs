@@ -40,7 +40,7 @@ namespace UpdateService
                 catch (Exception ex)
                 {
                     Console.Error.WriteLine(ex);
-                    context.Response.StatusCode = 500;
+                    context.Response.StatusCode = (int)HttpStatusCode.InternalServerError;
                 }
                 context.Response.Close();
             }
@@ -106,7 +106,7 @@ namespace UpdateService
             var path = Path.GetFullPath(Path.Combine(_published, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/')));
             if (!path.StartsWith(_published + Path.DirectorySeparatorChar) || !File.Exists(path))
             {
-                context.Response.StatusCode = 404;
+                context.Response.StatusCode = (int)HttpStatusCode.NotFound;
                 return;
             }
 

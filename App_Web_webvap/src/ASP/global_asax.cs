@@ -55,7 +55,7 @@ namespace ASP {
             // A 404 is cleared before the transfer, so the not-found page renders instead of the
             // default error response. This check must stay after the unhandled-exception check,
             // because that check would otherwise catch it first.
-            if ((Server.GetLastError() as HttpException) != null && (Server.GetLastError() as HttpException).GetHttpCode() == 404) {
+            if ((Server.GetLastError() as HttpException) != null && (Server.GetLastError() as HttpException).GetHttpCode() == (int)System.Net.HttpStatusCode.NotFound) {
                 Server.ClearError();
                 transferRequest("/Pages/Help/NotFound.aspx");
                 return;

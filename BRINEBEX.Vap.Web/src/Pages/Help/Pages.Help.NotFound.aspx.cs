@@ -11,7 +11,7 @@ namespace BRINEBEX.Vap.Web.Pages.Help
         protected void Page_Load(object sender, EventArgs e)
         {
             // Sets the real status code so the not-found page is not reported as a success.
-            Response.StatusCode = 404; //404 = Resource not found; make sure to use this code
+            Response.StatusCode = (int)System.Net.HttpStatusCode.NotFound; //make sure to use this code
             Response.TrySkipIisCustomErrors = true; //Without this line, IIS will attempt to handle the error
         }
     }

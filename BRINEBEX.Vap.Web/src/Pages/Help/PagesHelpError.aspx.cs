@@ -13,7 +13,7 @@ namespace BRINEBEX.Vap.Web.Pages.Help
         {
             // The page itself renders with status 500 so clients see the failure even though
             // content is shown.
-            Response.StatusCode = 500; //500 = Internal Server Error; make sure to use this code
+            Response.StatusCode = (int)System.Net.HttpStatusCode.InternalServerError; //make sure to use this code
             Response.TrySkipIisCustomErrors = true; //Without this line, IIS will attempt to handle the error
             // Only an Exception stored under "LastError" is shown and logged; a missing or
             // different object leaves the literals empty.
