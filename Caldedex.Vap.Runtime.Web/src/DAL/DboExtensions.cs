@@ -1,5 +1,6 @@
 using Caldedex.Vap.Runtime.Web.UI.Controller;
 using Caldedex.Vap.Runtime.DAL.Objects.TechnicalData;
+using System.Linq;
 
 namespace Caldedex.Vap.Runtime.Web.DAL
 {
@@ -10,9 +11,10 @@ namespace Caldedex.Vap.Runtime.Web.DAL
     {
         public static void ReplacePlaceholders(this TechnicalDataValue @this, ViewController controller, params ITechnicalDataValuePlaceholderAware[] awareObjects)
         {
-            // The formula text items are rewritten in place, so the description's FormulaMl
-            // changes as well as the value's ValueMl.
-            var descMl = @this.TechnicalDataDescription.FormulaMl;
+            // The formula text items are copied before they are rewritten, so the description's
+            // FormulaMl keeps its placeholders for the next value.
+            var descMl = new MultiLanguageText();
+            descMl.Items.AddRange(@this.TechnicalDataDescription.FormulaMl.Items.Select(item => new MultiLanguageTextItem { Language = item.Language, Text = item.Text }));
             if (awareObjects != null)
             {
                 foreach (var mlText in descMl.Items)
