@@ -29,6 +29,9 @@ namespace Vap.Tests
             using (var site = new Site())
             {
                 var page = site.Text(site.Get(Product));
+                // the list's first row heads its group, whichever list the server thread showed before
+                for (int i = 0; i < 4; i++)
+                    Assert.Contains("DocumentationRepeater_ctl00_Tr8\"><td colspan=\"3\" class=\"tabheader\">Manuals</td>", site.Text(site.Get(Product)));
                 var manual = Regex.Match(page, "href=\"([^\"]*manual-hgx4-en\\.pdf)\"").Groups[1].Value;
                 Assert.Equal("application/pdf", site.Get(manual).Content.Headers.ContentType.MediaType);
 

@@ -16,13 +16,19 @@ namespace BRINEBEX.Vap.Web.ListItems
 		#region Properties
 
 		/// <summary>
-		/// These fields are thread-static, so each thread keeps its own grouping state. It is not
-		/// reset between lists.
+		/// These fields are thread-static, so each thread keeps its own grouping state. ResetGroups
+		/// starts it anew for each list.
 		/// </summary>
 		[ThreadStatic]
 		private static int _lastDocumentationTypeId = 0;
 		[ThreadStatic]
 		private static int _documentationItemCounter = 0;
+
+		public static void ResetGroups()
+		{
+			_lastDocumentationTypeId = 0;
+			_documentationItemCounter = 0;
+		}
 
 		/// <summary>
 		/// This getter changes state, so it must be read exactly once per row and before ItemClass.

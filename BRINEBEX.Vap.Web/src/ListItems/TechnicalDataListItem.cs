@@ -10,13 +10,19 @@ namespace BRINEBEX.Vap.Web.ListItems
     public class TechnicalDataListItem : ListItemBase<TechnicalDataListItem, TechnicalDataValue>
     {
         /// <summary>
-        /// These fields are thread-static, so each thread keeps its own state, which carries over
-        /// between renderings on the same thread.
+        /// These fields are thread-static, so each thread keeps its own state; ResetGroups starts it
+        /// anew for each rendering.
         /// </summary>
         [ThreadStatic]
         private static int LastTechnicalDataGroupID;
         [ThreadStatic]
         private static int TechnicalDataItemCounter;
+
+        public static void ResetGroups()
+        {
+            LastTechnicalDataGroupID = 0;
+            TechnicalDataItemCounter = 0;
+        }
 
         /// <summary>
         /// The getter changes state and must be read exactly once per row, in row order; a repeated

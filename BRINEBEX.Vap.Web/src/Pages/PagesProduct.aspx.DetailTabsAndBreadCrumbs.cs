@@ -107,6 +107,7 @@ namespace BRINEBEX.Vap.Web.Pages
 
             // The controller fills footnoteTextBlocks while it builds the values, so the footnotes
             // are complete only after this call.
+            TechnicalDataListItem.ResetGroups();
             TechnicalDataRepeater.DataSource = ListItemBase<TechnicalDataListItem, TechnicalDataValue>.GetItemsFromArray(Controller.GetTechnicalDataListValues(footnoteTextBlocks), null);
             TechnicalDataRepeater.DataBind();
 
@@ -248,6 +249,7 @@ namespace BRINEBEX.Vap.Web.Pages
                 ConstructionMeasurementImage1DownloadControl.NavigateUrl =AppHost.Settings.GetConstructionImageFileUrl(article.WebConstructionMeasurementImageFilenames[0]);
             }
 
+            DocumentationListItem.ResetGroups();
             DocumentationRepeater.DataSource = createDocumentationDataSource();
             DocumentationRepeater.DataBind();
         }

@@ -1820,6 +1820,7 @@ namespace BRINEBEX.Vap.Web.Pages
         {
             var footnotes = new FootnoteTextBlockCollection(AppHost);
 
+            TechnicalDataListItem.ResetGroups();
             TechnicalDataRepeater.DataSource = TechnicalDataListItem.GetItemsFromArray(Controller.GetTechnicalDataListValues(footnotes));
             TechnicalDataRepeater.DataBind();
             return footnotes.ToArray();
@@ -1940,6 +1941,7 @@ namespace BRINEBEX.Vap.Web.Pages
                 }
             }
 
+            DocumentationListItem.ResetGroups();
             DocumentationRepeater.DataSource = createDocumentationDataSource();
             DocumentationRepeater.DataBind();
         }
