@@ -1586,8 +1586,8 @@ namespace BRINEBEX.Vap.Web.Pages
             // result, so reading it earlier would lock in the mappings for the wrong refrigerant.
             DropDownListKM.Reset(false);
 
-            var hasKlimaCondition = CurrentDefaultOperatingConditionMappings.Any(item => item.Norm == VapDefaultOperatingConditionNorm.DIN_ISO_23550.ToString());
-            var hasKTKNKCondition = CurrentDefaultOperatingConditionMappings.Any(item => item.Norm == VapDefaultOperatingConditionNorm.ANSI_AHRI_540.ToString());
+            var hasKlimaCondition = CurrentDefaultOperatingConditionMappings?.Any(item => item.Norm == VapDefaultOperatingConditionNorm.DIN_ISO_23550.ToString()) == true;
+            var hasKTKNKCondition = CurrentDefaultOperatingConditionMappings?.Any(item => item.Norm == VapDefaultOperatingConditionNorm.ANSI_AHRI_540.ToString()) == true;
 
             // Init SelectedNorm
             RadioButtonListNorms.SelectedValue =
