@@ -171,6 +171,11 @@ namespace BRINEBEX.Vap.Web.Controls
                         // otherwise as "60.0".
                         ValueVerdichtungsendtemperatur.DisplayFormatString = results.Tv2 == results.UnderlyingParameters.CapacityData.Tv2HaMin ? "< {0:N1}" : "{0:N1}";
                     }
+                    else
+                    {
+                        InfoVerdichtungsendtemperatur.InformationTextID = "Vap.Info.Verdichtungsendtemperatur";
+                        ValueVerdichtungsendtemperatur.DisplayFormatString = "N1";
+                    }
                 }
 
                 // The voltage suffix appears only when VoltageMotor is positive, but the text
