@@ -69,7 +69,10 @@ namespace Vap.Tests
         public string PdfText(HttpResponseMessage response)
         {
             var file = Path.GetTempFileName();
-            File.WriteAllBytes(file, response.Content.ReadAsByteArrayAsync().Result);
+            var bytes = response.Content.ReadAsByteArrayAsync().Result;
+            // the download holds the document alone, no page markup after it
+            Xunit.Assert.EndsWith("%%EOF", System.Text.Encoding.ASCII.GetString(bytes).TrimEnd());
+            File.WriteAllBytes(file, bytes);
             var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = System.Text.Encoding.UTF8 });
             var text = pdftotext.StandardOutput.ReadToEnd();
             pdftotext.WaitForExit();

@@ -83,6 +83,7 @@ namespace BRINEBEX.Vap.Web.Controls {
 
             //Increment the finished count, that certifies that the printing has finished
             Page.SetPrintFinishedCookie();
+            Response.End();
         }
 
         #endregion

@@ -59,6 +59,7 @@ namespace BRINEBEX.Vap.Web.Controls {
 
             //Increment the print finished count
             Page.SetPrintFinishedCookie();
+            Response.End();
         }
 
         #region - Properties -

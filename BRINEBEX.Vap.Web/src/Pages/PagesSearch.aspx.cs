@@ -136,6 +136,7 @@ namespace BRINEBEX.Vap.Web.Pages {
 		protected void ButtonPrint_Click(object sender, EventArgs e) {
 			doPrintSearchResult();
 			SetPrintFinishedCookie();
+			Response.End();
 		}
 
 		protected void dropDownListVarParam1SelectedIndexChanged(object sender, EventArgs e) {
