@@ -25,9 +25,9 @@ namespace BRINEBEX.Vap.Web.Pages {
 
 		protected virtual void page_Init(object sender, System.EventArgs e) {
 			_optimalpHDChanged = false;
-			if (Page.IsPostBack) {
-				// Runs in Init, before Load, so the flag and hidden field are settled when
-				// PageProductMobile_Load reads them.
+			this.PreLoad += (s, a) => { if (Page.IsPostBack) {
+				// Runs in PreLoad, after the posted data is loaded and before Load, so the flag and
+				// hidden field are settled when PageProductMobile_Load reads them.
 				if (_UserProps.OptimalpHD != CheckBoxOptimalpHD.Checked) {
 					_UserProps.OptimalpHD = CheckBoxOptimalpHD.Checked;
 					_optimalpHDChanged = true;
@@ -46,7 +46,7 @@ namespace BRINEBEX.Vap.Web.Pages {
 						HiddenFieldOperatingCondition.Value = "NoOptimization";
 					}
 				}
-			}
+			} };
 			this.Load += PageProductMobile_Load;
 		}
 
