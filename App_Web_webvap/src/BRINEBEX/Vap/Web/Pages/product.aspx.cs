@@ -88,7 +88,7 @@ namespace BRINEBEX.Vap.Web.Pages
         /// <param name="e">Event args.</param>
         protected virtual void OnSelectedMotorChanged(object sender, EventArgs e)
         {
-            ((BlockMotor<Int32>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).SetData((Int32)this.SelectionMotor.SelectedValue, BlockMotor<Int32>.eSetPara.ID);
+            ((BlockMotor<double>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).SetData((Int32)this.SelectionMotor.SelectedValue, BlockMotor<double>.eSetPara.ID);
 
             // This first Calculate has to run before the candidate voltages are read, because the
             // new motor ID decides which voltages, frequencies and norm are offered.
@@ -103,9 +103,7 @@ namespace BRINEBEX.Vap.Web.Pages
             SelectionMotorFrequency.DataBindWithItems(((BlockMotor<double>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).GetCandidateFrequenciesByVoltage(((BlockMotor<double>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).NU));
             SelectionMotorFrequency.SetSelectedValue(((BlockMotor<double>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).FD, 0);
 
-            // EN is read through a BlockMotor<Int32> cast, while NU and FD are read through
-            // BlockMotor<double>. All of them cast the same Machine block.
-            RadioButtonListNorms.SetSelectedValue(((BlockMotor<Int32>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).EN);
+            RadioButtonListNorms.SetSelectedValue(((BlockMotor<double>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).EN);
 
             // Recalculates a second time after the controls are rebound, so the grid reflects the
             // state after rebinding.
@@ -121,7 +119,7 @@ namespace BRINEBEX.Vap.Web.Pages
         /// <param name="e">Event args.</param>
         protected virtual void RadioButtonListNorms_OnSelectedIndexChanged(object sender, EventArgs e)
         {
-            ((BlockMotor<Int32>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).SetData(Convert.ToInt32(((RadioButtonList)sender).SelectedValue), BlockMotor<Int32>.eSetPara.EN);
+            ((BlockMotor<double>)this.ProductCalc.CalcBlocks[CalcBlockGroup.Machine]).SetData(Convert.ToInt32(((RadioButtonList)sender).SelectedValue), BlockMotor<double>.eSetPara.EN);
 
             // The new norm can change which motors are candidates, so the block is recalculated
             // before the motor list is rebuilt.
